@@ -1,0 +1,23 @@
+/*
+ * Declares a vendor contacts form derived from CustomControls.CustomForm whose only field is its
+ * components container.
+ */
+using System.Windows.Forms;
+using System.Data.Common;
+
+using CustomControls;
+using CommonShare;
+using CommonShare.Vendors;
+using PosFront;
+using CustomForms;
+
+namespace PosSub
+{
+    /// <summary>
+    /// Summary description for frmVendorContacts.
+    /// </summary>
+    public class frmVendorContacts : CustomControls.CustomForm
+    {
+        private System.ComponentModel.IContainer components;
+    }
+}

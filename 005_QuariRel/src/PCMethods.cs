@@ -1,0 +1,195 @@
+/*
+ * Wires the comic add-on into the host point-of-sale through one startup routine and a set of
+ * static menu handlers. mainEntrance logs a version string, shows a notifier, runs a fixed
+ * sequence of Utils calls (tn twice, first with AttributeType and then with AttributeSet), and
+ * then runs the web-order sync. All of this sits inside one try, so the first exception skips
+ * every later step. Each dialog is created in a using block, so it is disposed once it closes.
+ * UpdateLicenseDetails and PrimaryDistributorSelection place their dialogs between Utils.td and
+ * Utils.te, and also call te in their catch blocks.
+ */
+using CustomControls;
+using System;
+using System.Windows.Forms;
+using PosFront;
+
+namespace QuariRel
+{
+    /// <summary>
+    /// Abstract and made only of static members, so it is used through the class name and never
+    /// instantiated.
+    /// </summary>
+    public abstract class PCMethods
+    {
+        public static void mainEntrance()
+        {
+            try
+            {
+                // A failure anywhere from here up to the sync call lands in the catch below, which
+                // logs the message and shows it; no step after the failing one runs.
+                HelperMethods.addErrorLog("popupcomic version october 15 2024");
+                SharedMethods.showNotifier("Checking for database changes.");
+                Utils.td();
+                Utils.sy();
+                Utils.tn("AttributeType");
+                Utils.tn("AttributeSet");
+                Utils.te();
+                Utils.th();
+                // below process as per the CRON JOB
+                PCMethods.RunCronJobForSyncWebOrder();
+            }
+            catch (Exception E)
+            {
+                HelperMethods.addActionLog("PCMethods mainEntrance Error: " + E.Message);
+                CustomMessageBox.Show(E.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
+        /// Runs Utils.td, then blocks on the comic form until it closes; there is no catch, so any
+        /// exception goes to the caller.
+        /// </summary>
+        public static void mnuLoadPopupComic_Click(object sender, EventArgs e)
+        {
+            Utils.td();
+            using (frmPopupComic x = new frmPopupComic())
+            {
+                x.ShowDialog();
+            }
+        }
+
+        public static void mnuLoadCustomerDashboard_Click(object sender, EventArgs e)
+        {
+            using (frmCustomerDashboard x = new frmCustomerDashboard())
+            {
+                x.ControlBox = true;
+                // Reload(true) runs before ShowDialog, so the dashboard is filled before the user
+                // sees it.
+                x.Reload(true);
+                x.ShowDialog();
+            }
+        }
+
+        #region mnuUtilities
+
+        public static void mnuCreateOrderForWeb_Click(object sender, EventArgs e)
+        {
+            Utils.sd(true);
+        }
+
+        #endregion
+
+        #region mnuOptions
+
+        public static void mnuCheckForGCIDData_Click(object sender, EventArgs e)
+        {
+            UpdateLicenseDetails();
+        }
+
+        #endregion
+
+        public static void frmpointofsalecustomers_Selected(int customerID, int storeID, string CustomerName)
+        {
+        }
+
+        #region Inventory Orders Received Sets Grid
+
+        public static void ltvInventoryOrders_Received_ReceivedItemsSets_SelectedIndexChanged(int InventoryOrderReceivingSetID, int InventoryOrderReceivingSetStoreID)
+        {
+        }
+
+        #endregion // Inventory Orders Received Sets Grid
+        public static void UpdateLicenseDetails()
+        {
+            try
+            {
+                Utils.td();
+                string licenseKey = Utils.sl();
+                if (!string.IsNullOrWhiteSpace(licenseKey))
+                {
+                    var response = Utils.so(licenseKey);
+                    // Only a success value of exactly true opens the data-filter form; any other
+                    // result opens the licence form and passes it the returned message.
+                    if (response.success == true)
+                    {
+                        using (frmGCIDDataFilter frm = new frmGCIDDataFilter())
+                        {
+                            // On this path te runs before ShowDialog, and it runs again after the
+                            // if/else below.
+                            Utils.te();
+                            frm.ShowDialog();
+                        }
+                    }
+                    else
+                    {
+                        Utils.te();
+                        using (frmAddLicense x = new frmAddLicense())
+                        {
+                            x.setMessge(response.message);
+                            x.ShowDialog();
+                        }
+                    }
+                }
+                else
+                {
+                    // An empty or whitespace-only key skips the check and opens the licence form
+                    // without setting a message.
+                    Utils.te();
+                    using (frmAddLicense x = new frmAddLicense())
+                    {
+                        x.ShowDialog();
+                    }
+                }
+                Utils.te();
+            }
+            catch (Exception E)
+            {
+                Utils.te();
+                HelperMethods.addActionLog("PCMethods UpdateLicenseDetails Error: " + E.Message);
+                CustomMessageBox.Show(E.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+        public static void RunCronJobForSyncWebOrder()
+        {
+            try
+            {
+                Utils.su();
+            }
+            catch (Exception E)
+            {
+                // The body runs once: it logs and shows the error, then breaks. Because exceptions
+                // are handled here, a failed sync never reaches mainEntrance's catch.
+                while (true)
+                {
+                    string err = "PCMethods RunCronJobForSyncWebOrder Error: " + E.Message;
+                    HelperMethods.addActionLog(err);
+                    CustomMessageBox.Show(E.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    break;
+                }
+            }
+        }
+
+
+        /// <summary>
+        /// Opens the distributor choice as a modal dialog between Utils.td and Utils.te; if an
+        /// exception is thrown, te still runs before the error is logged and shown.
+        /// </summary>
+        public static void PrimaryDistributorSelection()
+        {
+            try
+            {
+                Utils.td();
+                using (frmPrimaryDistributorSelection frm = new frmPrimaryDistributorSelection())
+                {
+                    frm.ShowDialog();
+                }
+                Utils.te();
+            }
+            catch (Exception E)
+            {
+                Utils.te();
+                HelperMethods.addActionLog("PCMethods UpdateLicenseDetails Error: " + E.Message);
+                CustomMessageBox.Show(E.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+/*
+ * Cache settings a Crystal report source reads through ICachedReport. IsCacheable enables caching,
+ * CacheTimeOut limits how long a copy is kept, and ShareDBLogonInfo governs logon reuse. Unset,
+ * they are false and zero.
+ */
+namespace ReportLib.Reports
+{
+    using CrystalDecisions.ReportSource;
+    using System;
+    using System.ComponentModel;
+    using System.Drawing;
+
+    [ToolboxBitmap(typeof(CrystalDecisions.Shared.ExportOptions), "report.bmp")]
+    public class CachedSpiffActivityByTransaction : Component, ICachedReport
+    {
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool IsCacheable { get; set; }
+
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool ShareDBLogonInfo { get; set; }
+
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual TimeSpan CacheTimeOut { get; set; }
+    }
+}
