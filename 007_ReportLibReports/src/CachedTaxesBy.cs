@@ -28,14 +28,14 @@ public class CachedTaxesBy : Component, ICachedReport
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
     public virtual TimeSpan CacheTimeOut { get; set; } = TimeSpan.Parse("00:00:00");
 
-    ReportDocument ICachedReport.CreateReport()
+    public virtual ReportDocument CreateReport()
     {
         TaxesBy report = new TaxesBy();
         report.Site = Site;
         return report;
     }
 
-    string ICachedReport.GetCustomizedCacheKey(RequestContext request)
+    public virtual string GetCustomizedCacheKey(RequestContext request)
     {
         // Returns null for every request, and the request argument is never read.
         return null;

@@ -28,14 +28,14 @@ public class CachedTimeCardReport : Component, ICachedReport
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
     public virtual TimeSpan CacheTimeOut { get; set; } = TimeSpan.Parse("00:00:00");
 
-    ReportDocument ICachedReport.CreateReport()
+    public virtual ReportDocument CreateReport()
     {
         TimeCardReport report = new TimeCardReport();
         report.Site = Site;
         return report;
     }
 
-    string ICachedReport.GetCustomizedCacheKey(RequestContext request)
+    public virtual string GetCustomizedCacheKey(RequestContext request)
     {
         // Returns null whatever the request, and the request is never read.
         return null;

@@ -28,14 +28,14 @@ public class CachedTrailingTwelveMonth : Component, ICachedReport
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
     public virtual TimeSpan CacheTimeOut { get; set; } = TimeSpan.Parse("00:00:00");
 
-    ReportDocument ICachedReport.CreateReport()
+    public virtual ReportDocument CreateReport()
     {
         TrailingTwelveMonth report = new TrailingTwelveMonth();
         report.Site = Site;
         return report;
     }
 
-    string ICachedReport.GetCustomizedCacheKey(RequestContext request)
+    public virtual string GetCustomizedCacheKey(RequestContext request)
     {
         // No request-specific key is produced; the argument is unused.
         return null;

@@ -28,14 +28,14 @@ public class CachedTransactionDetails : Component, ICachedReport
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
     public virtual TimeSpan CacheTimeOut { get; set; } = TimeSpan.Parse("00:00:00");
 
-    ReportDocument ICachedReport.CreateReport()
+    public virtual ReportDocument CreateReport()
     {
         TransactionDetails report = new TransactionDetails();
         report.Site = Site;
         return report;
     }
 
-    string ICachedReport.GetCustomizedCacheKey(RequestContext request)
+    public virtual string GetCustomizedCacheKey(RequestContext request)
     {
         // Gives null for every request without reading the request argument.
         return null;
