@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 
 using CrystalDecisions.CrystalReports.Engine;
-using Twilio;
 using System.IO.Ports;
 using CrystalDecisions.Shared;
 

@@ -12,13 +12,10 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Printing; 
 using System.Windows.Forms;
 using CommonShare;
-using C1.Win.C1BarCode.Cs;
 using CustomControls;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using CrystalDecisions.Windows.Forms;
-using Invoice_Builder;
-using ReportLib;
 using static PosFront.SharedMethods;
 
 namespace PosFront
@@ -90,5 +87,12 @@ namespace PosFront
         /// False until set.
         /// </summary>
         private  bool bPrintingPDFData;
+
+        public void Dispose()
+        {
+            if (myPrintDocument != null) myPrintDocument.Dispose();
+            if (dt != null) dt.Dispose();
+            if (dtAllPaymentLines != null) dtAllPaymentLines.Dispose();
+        }
     }
 }

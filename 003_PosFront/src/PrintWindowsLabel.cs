@@ -41,5 +41,10 @@ namespace PosFront
         private BCDShapeCollection BCD;
 
         private bool disposedValue;        
+
+        public void Dispose()
+        {
+            disposedValue = true;
+        }
     }
 }

@@ -8,21 +8,14 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using ACLs;
 using CommonShare;
 using CustomControls;
-using DataObjects;
-using ThirdParty;
-using WorkstationDataObjects;
-using DevicesWrapper;
 using CrystalDecisions.Shared;
 using System.Data.SqlClient;
-using C1.Win.C1BarCode.Cs;
 using SimpleTcp;
 
 using System.Security.Cryptography.X509Certificates;
 using System.Net.Security;
-using QR_Code_TLV;
 
 namespace PosFront
 {

@@ -8,7 +8,6 @@ namespace PosFront
 {
     using CommonShare;
     using CustomControls;
-    using ReportLib;
     using System.ComponentModel;
     using System.Diagnostics;
     using System.Windows.Forms;

@@ -5,12 +5,12 @@
  * 0, false or null. Public and internal fields are the only members other classes can reach
  * directly, and static fields are shared by every instance of their form.
  */
+using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using CustomControls;
 using CommonShare;
-using ThirdParty;
 
 namespace PosFront
 {

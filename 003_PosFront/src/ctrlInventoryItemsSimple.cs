@@ -7,7 +7,6 @@ namespace PosFront
 {
     using CommonShare;
     using CustomControls;
-    using ReportLib;
     using System.Collections;
     using System.ComponentModel;
     using System.Diagnostics;

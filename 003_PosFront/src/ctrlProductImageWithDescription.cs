@@ -6,7 +6,6 @@
 namespace PosFront
 {
     using CommonShare;
-    using ReportLib;
     using System.ComponentModel;
     using System.Diagnostics;
     using System.Windows.Forms;

@@ -8,7 +8,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using CustomControls;
-using ShoppingCarts;
 
 
 namespace PosFront
@@ -48,6 +47,20 @@ namespace PosFront
                 // with spaces and adds no parentheses. With Text "Price", operator text ">" and
                 // ValueString "10", the caption reads "Price > 10".
                 return this.cmbField.Text + " " + BellarenLib.Operators.Load(this.SelectedOperator).MSSQL + " " + this.ValueString;
+            }
+        }
+
+        // The value of the box shown for the field: a number as it is, a date or text as a quoted
+        // SQL literal.
+        public string ValueString
+        {
+            get
+            {
+                if (this.NValue.Visible)
+                    return decimal.Parse(this.NValue.Text).ToString(System.Globalization.CultureInfo.InvariantCulture);
+                if (this.DValue.Visible)
+                    return "'" + this.DValue.Value.ToString("yyyyMMdd") + "'";
+                return "'" + (this.BValue.Visible ? this.BValue.Text : this.CValue.Text).Replace("'", "''") + "'";
             }
         }
 	}

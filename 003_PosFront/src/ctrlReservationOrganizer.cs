@@ -13,7 +13,6 @@ using System.Windows.Forms;
 
 using C1.Win.C1FlexGrid;
 using CustomControls;
-using ShoppingCarts;
 
 
 namespace PosFront

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using PosFront;
 
 using CustomControls;
-using ShoppingCarts;
 
 
 namespace PosFront

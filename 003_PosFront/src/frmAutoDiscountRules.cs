@@ -12,7 +12,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 
 using CustomControls;
-using ShoppingCarts;
 
 
 namespace PosFront 

@@ -11,10 +11,6 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using CommonLib;
-using General;
-using IntegratedPayment;
-using ReportLib;
-using UpdateTransactionRef;
 
 namespace PosFront
 {

@@ -13,10 +13,6 @@ using System.Collections.Specialized;
 using System.Windows.Forms;
 using CommonLib;
 using CustomControls;
-using General;
-using MobileDevice;
-using ReportLib;
-using IntegratedPayment;
 using C1.Win.C1FlexGrid;
 namespace PosFront
 {

@@ -8,7 +8,6 @@
 using System;
 using System.Windows.Forms;
 using CommonLib;
-using MobileDevice;
 using CustomControls;
 
 namespace PosFront

@@ -9,7 +9,6 @@ using System.Collections;
 using System.Windows.Forms;
 using CommonLib;
 using CustomControls;
-using static PosFront.Program;
 namespace PosFront
 {
 	public class frmPointOfSaleCustomers: CustomControls.CustomForm

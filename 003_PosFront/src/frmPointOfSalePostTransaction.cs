@@ -9,10 +9,9 @@ using System.Windows.Forms;
 using CommonLib;
 using Microsoft.Win32;
 using CustomControls;
-using static PosFront.Program;
 using static PosFront.frmMain;
 
-[assembly: CLSCompliant(true)]
+[assembly: CLSCompliant(false)]
 namespace PosFront
 {
 	//Popup for the different printing options

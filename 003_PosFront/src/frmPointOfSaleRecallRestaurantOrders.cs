@@ -6,11 +6,8 @@
  */
 using System.Windows.Forms;
 using CommonLib;
-using CommonLib.Structure;
 using CustomControls;
-using static CommonLib.Structure.TranCommon;
 using static PosFront.frmMain;
-using static CommonLib.Common;
 
 namespace PosFront
 {

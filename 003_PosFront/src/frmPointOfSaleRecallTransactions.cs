@@ -10,13 +10,8 @@
 using System.Windows.Forms;
 using System.ComponentModel;
 using CommonLib;
-using CommonLib.Structure;
 using CustomControls;
-using static PosFront.Program;
-using static CommonLib.Common;
 using static PosFront.frmMain;
-using PosFront.Model;
-using PosFront.Repository;
 
 namespace PosFront
 {

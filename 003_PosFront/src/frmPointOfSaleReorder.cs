@@ -7,7 +7,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using CustomControls;
-using ShoppingCarts;
 
 
 namespace PosFront

@@ -6,12 +6,7 @@
  * box, while the rest stay private to the form.
  */
 using CommonShare;
-using CommonShare.Entities;
-using CommonShare.Enums;
-using CommonShare.IO;
-using CommonShare.Store;
 using CustomControls;
-using MobileDevice.IO;
 using System.Threading;
 using System.Web;
 using System.Windows.Forms;

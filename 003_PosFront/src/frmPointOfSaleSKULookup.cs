@@ -7,7 +7,6 @@
  * the work state for inventory pulls.
  */
 using CommonShare;
-using CommonShare.Utils;
 using CustomControls;
 using System;
 using System.Collections;

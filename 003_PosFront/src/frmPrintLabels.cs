@@ -7,7 +7,6 @@
  */
 using System.Windows;
 using System.Drawing.Printing;
-using ReportLib;
 
 namespace PosFront
 {

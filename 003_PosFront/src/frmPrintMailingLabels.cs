@@ -9,7 +9,6 @@
 using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.Collections;
-using ReportLib;
 
 namespace PosFront
 {

@@ -6,8 +6,6 @@
  * edits.
  */
 using CommonShare;
-using CommonShare.Entities;
-using CommonShare.Store;
 using CustomControls;
 using System;
 using System.Collections;

@@ -6,7 +6,6 @@
  * static, shared by every instance.
  */
 using CommonShare;
-using CommonShare.Data;
 using CustomControls;
 using System.Windows.Forms;
 

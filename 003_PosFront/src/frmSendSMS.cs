@@ -6,7 +6,6 @@
 using System.Data;
 using System.Windows.Forms;
 using CommonLib;
-using ThirdParty;
 using System.Data.SqlClient;
 
 namespace PosFront

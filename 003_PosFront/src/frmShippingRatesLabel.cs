@@ -5,9 +5,7 @@
  * btnRefresh_Click, and the Add button, which starts disabled, runs btnAdd_Click.
  */
 using CommonShare;
-using CommonShare.Entities;
 using CustomControls;
-using ShipStation4Net.Domain.Entities;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
@@ -98,5 +96,38 @@ namespace PosFront {
     private CustomButton customButton4;
     private InputBoxInteger ibiHeight;
     private Label label2;
+
+    public frmShippingRatesLabel() {
+      InitializeComponent();
+    }
+
+    // The charge is the amount in the shipping cost box (txtInsuredValue); Add is offered once it is above 0.
+    private void btnRefresh_Click(object sender, System.EventArgs e) {
+      shippingCost = txtInsuredValue.Text.Trim().TrimStart(txtInsuredValue.CurrencySymbol.ToCharArray()).ConvertToDecimal();
+      btnAddRate.Enabled = shippingCost > 0;
+      lblPrintStatus.Visible = !btnAddRate.Enabled;
+    }
+
+    private void btnAdd_Click(object sender, System.EventArgs e) {
+      if (addShippingCost != null)
+        addShippingCost(lblCarrier.Text, shippingCost, new_transactionGuid);
+      DialogResult = DialogResult.OK;
+      Close();
+    }
+
+    private void frmShippingRatesLabel_FormClosing(object sender, FormClosingEventArgs e) {
+      if (DialogResult != DialogResult.OK)
+        DialogResult = DialogResult.Cancel;
+    }
+
+    private void frmGiftcard_SizeChanged(object sender, System.EventArgs e) {
+      if (Owner != null)
+        CenterToParent();
+    }
+
+    private void frmShippingRateLabel_KeyDown(object sender, KeyEventArgs e) {
+      if (e.KeyCode == Keys.Escape)
+        Close();
+    }
   }
 }

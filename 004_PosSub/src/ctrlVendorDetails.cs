@@ -6,9 +6,9 @@
  * can only be read. Updated passes a vendor number, a store number, a name, the control itself and
  * a string, giving a handler the raising instance along with those values.
  */
+using System.ComponentModel;
 using System.Windows.Forms;
 using CommonShare;
-using CommonShare.Classes;
 using CustomControls;
 using PosFront;
 

@@ -14,9 +14,7 @@ using ReportLib;
 using CustomControls;
 
 using PosFront;
-using PosFront.ShoppingCart;
 
-using IntegratedPayment;
 
 
 namespace PosSub

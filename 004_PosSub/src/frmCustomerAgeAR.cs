@@ -5,7 +5,6 @@
 using System.Windows.Forms;
 using ReportLib;
 using PosFront;
-using PosFront.Utilities;
 using CommonShare;
 using CustomControls;
 

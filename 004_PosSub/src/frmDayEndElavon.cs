@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using ReportLib;
 using CustomControls;
 using PosFront;
-using IntegratedPayment;
 
 namespace PosSub
 {

@@ -1,13 +1,10 @@
 /*
- * Declares a CustomForm with a public decimal totalAmount and two panels; it imports
- * IntegratedPayment and its Elements namespace.
+ * Declares a CustomForm with a public decimal totalAmount and two panels.
  */
 using System.Windows.Forms;
 using ReportLib;
 using CommonShare;
 using PosFront;
-using IntegratedPayment;
-using IntegratedPayment.Elements;
 using CustomControls;
 
 namespace PosSub

@@ -5,7 +5,6 @@
 using System.Windows.Forms;
 using ReportLib;
 using CustomControls;
-using IntegratedPayment;
 
 namespace PosSub
 {

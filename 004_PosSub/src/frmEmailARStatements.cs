@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using ReportLib;
 using CommonShare;
 using PosFront;
-using PosFront.Utilities;
 using CustomControls;
 
 namespace PosSub

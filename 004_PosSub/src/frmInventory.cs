@@ -6,7 +6,6 @@
 using System.Windows.Forms;
 using ReportLib;
 using PosFront;
-using PosFront.ShoppingCart;
 using CustomControls;
 
 namespace PosSub

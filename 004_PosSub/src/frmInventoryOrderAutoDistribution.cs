@@ -8,8 +8,6 @@ using System.Collections;
 using System.Collections.Specialized;
 using CustomControls;
 using PosFront;
-using PosFront.Reports;
-using PosFront.Reports.XtraReports;
 using C1.Win.C1FlexGrid;
 using CommonShare;
 

@@ -7,7 +7,6 @@
 using System.Windows.Forms;
 
 using CommonShare;
-using CommonShare.Vendors;
 using CustomControls;
 using PosFront;
 using ShoppingCarts;

@@ -6,7 +6,6 @@
 using System.Data.Common;
 using System.Windows.Forms;
 
-using CustomForms;
 using CommonShare;
 using ShoppingCarts;
 using PosFront;

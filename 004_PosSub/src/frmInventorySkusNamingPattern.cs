@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using CommonShare;
 
 using CustomControls;
-using CommunicationLib;
 using System.ComponentModel;
 
 namespace PosSub

@@ -8,7 +8,6 @@ using System.ComponentModel;
 using CustomControls;
 using CommonShare;
 using PosFront;
-using CommunicationLib;
 
 namespace PosSub
 {

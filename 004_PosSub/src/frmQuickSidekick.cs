@@ -10,8 +10,6 @@ using System.Windows.Forms;
 using CustomControls;
 using PosFront;
 using CommonShare;
-using CommonShare.Dataaccess;
-using IntegratedPayment;
 
 namespace PosSub
 {

@@ -11,7 +11,6 @@ using System.Data.Common;
 using CustomControls;
 using CommonShare;
 using PosFront;
-using CommunicationLib;
 
 namespace PosSub
 {

@@ -7,9 +7,7 @@ using System.Data.Common;
 
 using CustomControls;
 using CommonShare;
-using CommonShare.Vendors;
 using PosFront;
-using CustomForms;
 
 namespace PosSub
 {

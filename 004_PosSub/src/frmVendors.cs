@@ -6,11 +6,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using PosFront;
-using CustomForms;
 using CommonShare;
-using CommonShare.Vendors;
 using CustomControls;
-using CommunicationLib;
 
 namespace PosSub
 {

@@ -35,7 +35,7 @@ namespace QuariRel
         {
             try
             {
-                Utils.SetFocusAtStart();
+                Utils.showLoader();
                 bool? activeOnly;
                 string Category = string.Empty;
                 if (chkActiveOnly.Checked)
@@ -78,7 +78,7 @@ namespace QuariRel
                             string[] arrRow = new string[] {
                                 ctl.sqlReader["_Id"].ToString(),
                                 ctl.sqlReader["SeriesCode"].ToString(),
-                                Utils.RemoveNewLineFromHtml(ctl.sqlReader["Description"].ToString()),
+                                Utils.RemoveTagsAndNbsp(ctl.sqlReader["Description"].ToString()),
                                 ctl.sqlReader["CategoryName"].ToString(),
                                 ctl.sqlReader["Frequency"].ToString(),
                                 ctl.sqlReader["Qty"].ToString()
@@ -91,10 +91,10 @@ namespace QuariRel
             }
             catch(Exception ex)
             {
-                Utils.SetFocusAtEnd();
+                Utils.hideLoader();
                 HelperMethods.addActionLog("frmPopupAddSeries BindAddSeriesGridView error " + ex.Message);
             }
-            Utils.SetFocusAtEnd();
+            Utils.hideLoader();
         }
         /// <summary>
         /// Builds the category box from db_GetCategoryList, with an "All Category" entry first
@@ -152,9 +152,9 @@ namespace QuariRel
         }
         private void btnFind_Click(object sender, EventArgs e)
         {
-            Utils.SetFocusAtStart();
+            Utils.showLoader();
             BindAddSeriesGridView();
-            Utils.SetFocusAtEnd();
+            Utils.hideLoader();
         }
         private void txtSearchFor_KeyDown(object sender, KeyEventArgs e)
         {
@@ -193,7 +193,7 @@ namespace QuariRel
         /// </summary>
         private void btnSelect_Click(object sender, EventArgs e)
         {
-            Utils.SetFocusAtStart();
+            Utils.showLoader();
             if (dataGridViewAddSeries.SelectedRows.Count > 0)
             {
                 // An empty _Id marks a group row. The group branch below is used for it.
@@ -201,7 +201,7 @@ namespace QuariRel
                 {
                     // The series is first registered online for the customer's email as Pending
                     // with the WooPos source. Only a successful response lets it reach the order.
-                    Shared.RestHelperEntity.WooCommerceSubscriptionResponse response = Utils.InsertUserSubscription(dataGridViewAddSeries.SelectedRows[0].Cells[ASColumnSeriesCode.Name].Value.ToString(),
+                    Shared.RestHelperEntity.WooCommerceSubscriptionResponse response = Utils.UpdateSubscriptionStatus(dataGridViewAddSeries.SelectedRows[0].Cells[ASColumnSeriesCode.Name].Value.ToString(),
                                                                                                 CustomerInfo.CustomerEmail,
                                                                                                 Convert.ToInt32(Shared.RestHelperEntity.SubscriptionStatus.Pending),
                                                                                                 Convert.ToInt32(Shared.RestHelperEntity.SubscriptionSource.WooPos));
@@ -210,7 +210,7 @@ namespace QuariRel
                     {
                         // The quantity comes from the Qty cell, which the grid query filled even
                         // while the column is hidden.
-                        Utils.AddToOrder(0,
+                        Utils.AddCustomerSeriesExist(0,
                             dataGridViewAddSeries.SelectedRows[0].Cells[ASColumn_Id.Name].Value.ToString(),
                             false,
                              dataGridViewAddSeries.SelectedRows[0].Cells[ASColumnSeriesCode.Name].Value.ToString(),
@@ -238,7 +238,7 @@ namespace QuariRel
                         BindAddSeriesGridView();
                         using (var frmAddSeriesConfirm = new frmAddSeriesConfirm())
                         {
-                            Utils.SetFocusAtEnd();
+                            Utils.hideLoader();
                             frmAddSeriesConfirm.ShowDialog(null);
                         }
                     }
@@ -262,10 +262,10 @@ namespace QuariRel
                             // SelectedRows[0] is read on every pass, so the grid must not be
                             // rebound until the loop ends. Rebinding clears the rows, including
                             // the selected one.
-                            Utils.AddToOrder(0,
+                            Utils.AddCustomerSeriesExist(0,
                                 ctl.sqlReader["Id"].ToString(),
                                 false,
-                                Utils.RemoveNewLineFromHtml(ctl.sqlReader["SeriesCode"].ToString()),
+                                Utils.RemoveTagsAndNbsp(ctl.sqlReader["SeriesCode"].ToString()),
                                 ctl.sqlReader["Description"].ToString(),
                                 Convert.ToInt32(dataGridViewAddSeries.SelectedRows[0].Cells[ASColumnQty.Name].Value.ToString()),
                                 0,
@@ -291,7 +291,7 @@ namespace QuariRel
                     BindAddSeriesGridView();
                     using (var frmAddSeriesConfirm = new frmAddSeriesConfirm())
                     {
-                        Utils.SetFocusAtEnd();
+                        Utils.hideLoader();
                         frmAddSeriesConfirm.ShowDialog(null);
                     }
                 }
@@ -301,7 +301,7 @@ namespace QuariRel
                 CustomMessageBox.Show("Please select a row.", "Invalid", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
 
-            Utils.SetFocusAtEnd();
+            Utils.hideLoader();
         }
 
         /// <summary>

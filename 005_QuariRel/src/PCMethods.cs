@@ -4,8 +4,8 @@
  * sequence of Utils calls (tn twice, first with AttributeType and then with AttributeSet), and
  * then runs the web-order sync. All of this sits inside one try, so the first exception skips
  * every later step. Each dialog is created in a using block, so it is disposed once it closes.
- * UpdateLicenseDetails and PrimaryDistributorSelection place their dialogs between Utils.td and
- * Utils.te, and also call te in their catch blocks.
+ * UpdateLicenseDetails and PrimaryDistributorSelection place their dialogs between Utils.showLoader and
+ * Utils.hideLoader, and also call hideLoader in their catch blocks.
  */
 using CustomControls;
 using System;
@@ -28,12 +28,12 @@ namespace QuariRel
                 // logs the message and shows it; no step after the failing one runs.
                 HelperMethods.addErrorLog("popupcomic version october 15 2024");
                 SharedMethods.showNotifier("Checking for database changes.");
-                Utils.td();
-                Utils.sy();
+                Utils.showLoader();
+                Utils.RunDefault();
                 Utils.tn("AttributeType");
                 Utils.tn("AttributeSet");
-                Utils.te();
-                Utils.th();
+                Utils.hideLoader();
+                Utils.RunARScheduleCheck();
                 // below process as per the CRON JOB
                 PCMethods.RunCronJobForSyncWebOrder();
             }
@@ -45,12 +45,12 @@ namespace QuariRel
         }
 
         /// <summary>
-        /// Runs Utils.td, then blocks on the comic form until it closes; there is no catch, so any
+        /// Runs Utils.showLoader, then blocks on the comic form until it closes; there is no catch, so any
         /// exception goes to the caller.
         /// </summary>
         public static void mnuLoadPopupComic_Click(object sender, EventArgs e)
         {
-            Utils.td();
+            Utils.showLoader();
             using (frmPopupComic x = new frmPopupComic())
             {
                 x.ShowDialog();
@@ -73,7 +73,7 @@ namespace QuariRel
 
         public static void mnuCreateOrderForWeb_Click(object sender, EventArgs e)
         {
-            Utils.sd(true);
+            Utils.CreteWooCommerceOrders(true);
         }
 
         #endregion
@@ -102,26 +102,26 @@ namespace QuariRel
         {
             try
             {
-                Utils.td();
-                string licenseKey = Utils.sl();
+                Utils.showLoader();
+                string licenseKey = Utils.GetLicense();
                 if (!string.IsNullOrWhiteSpace(licenseKey))
                 {
-                    var response = Utils.so(licenseKey);
+                    var response = Utils.VerifyLicense(licenseKey);
                     // Only a success value of exactly true opens the data-filter form; any other
                     // result opens the licence form and passes it the returned message.
                     if (response.success == true)
                     {
                         using (frmGCIDDataFilter frm = new frmGCIDDataFilter())
                         {
-                            // On this path te runs before ShowDialog, and it runs again after the
+                            // On this path hideLoader runs before ShowDialog, and it runs again after the
                             // if/else below.
-                            Utils.te();
+                            Utils.hideLoader();
                             frm.ShowDialog();
                         }
                     }
                     else
                     {
-                        Utils.te();
+                        Utils.hideLoader();
                         using (frmAddLicense x = new frmAddLicense())
                         {
                             x.setMessge(response.message);
@@ -133,17 +133,17 @@ namespace QuariRel
                 {
                     // An empty or whitespace-only key skips the check and opens the licence form
                     // without setting a message.
-                    Utils.te();
+                    Utils.hideLoader();
                     using (frmAddLicense x = new frmAddLicense())
                     {
                         x.ShowDialog();
                     }
                 }
-                Utils.te();
+                Utils.hideLoader();
             }
             catch (Exception E)
             {
-                Utils.te();
+                Utils.hideLoader();
                 HelperMethods.addActionLog("PCMethods UpdateLicenseDetails Error: " + E.Message);
                 CustomMessageBox.Show(E.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
@@ -152,7 +152,7 @@ namespace QuariRel
         {
             try
             {
-                Utils.su();
+                Utils.StartStatusTimer();
             }
             catch (Exception E)
             {
@@ -170,23 +170,23 @@ namespace QuariRel
 
 
         /// <summary>
-        /// Opens the distributor choice as a modal dialog between Utils.td and Utils.te; if an
+        /// Opens the distributor choice as a modal dialog between Utils.showLoader and Utils.hideLoader; if an
         /// exception is thrown, te still runs before the error is logged and shown.
         /// </summary>
         public static void PrimaryDistributorSelection()
         {
             try
             {
-                Utils.td();
+                Utils.showLoader();
                 using (frmPrimaryDistributorSelection frm = new frmPrimaryDistributorSelection())
                 {
                     frm.ShowDialog();
                 }
-                Utils.te();
+                Utils.hideLoader();
             }
             catch (Exception E)
             {
-                Utils.te();
+                Utils.hideLoader();
                 HelperMethods.addActionLog("PCMethods UpdateLicenseDetails Error: " + E.Message);
                 CustomMessageBox.Show(E.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }

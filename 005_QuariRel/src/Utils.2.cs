@@ -26,7 +26,7 @@ using Newtonsoft.Json;
 using System.Security.Cryptography;
 using Newtonsoft.Json.Linq;
 using CustomControls;
-using QuariRel.Shared.RestHelperEntity;
+using static QuariRel.Shared.RestHelperEntity;
 
 namespace QuariRel
 {
@@ -88,7 +88,7 @@ namespace QuariRel
                         if (jsonReqFileDetails != null && !string.IsNullOrEmpty(jsonReqFileDetails.url))
                         {
                             // The Uri is parsed only to pass its AbsolutePath, the path part
-                            // without host or query string, to downloadFile alongside the full
+                            // without host or query string, to SaveJsonInDbFromAPI alongside the full
                             // url. A url that is not absolute throws UriFormatException here,
                             // which counts as a failed attempt and is retried.
                             Uri uri = new Uri(jsonReqFileDetails.url);
@@ -116,8 +116,8 @@ namespace QuariRel
 
                                 // The file is downloaded first and then extracted, and the
                                 // extracted text is read as a JSON array of catalogue records.
-                                string path = Utils.downloadFile(jsonReqFileDetails.url, uri.AbsolutePath);
-                                string json = Utils.extractFile(path);
+                                string path = Utils.SaveJsonInDbFromAPI(jsonReqFileDetails.url, uri.AbsolutePath);
+                                string json = Utils.ReadFile(path);
                                 List<GCIDDataEntity> data = JsonConvert.DeserializeObject<List<GCIDDataEntity>>(json);
 
                                 DateTime dtFirstday = DateTime.Now;
@@ -223,7 +223,7 @@ namespace QuariRel
                                     if (publisherFilerUserRecords[j].gcid_sku.LastIndexOf("-") == -1)
                                     {
                                         //Check exists in database
-                                        if (Utils.existGCID_Sku(publisherFilerUserRecords[j].gcid_sku) == false)
+                                        if (Utils.IsExistsItemSku(publisherFilerUserRecords[j].gcid_sku) == false)
                                         {
 
                                             // Any exception while preparing this record lands in
@@ -712,7 +712,7 @@ namespace QuariRel
                                                 {
                                                     // A real UPC is also queued as a lookup code with an
                                                     // empty type, so each product's main barcode is
-                                                    // saved through saveLookupCode as well.
+                                                    // saved through Add_Lookups as well.
                                                     LookupCodes lkupUpc = new LookupCodes
                                                     {
                                                         NewLookup = publisherFilerUserRecords[j].upc,
@@ -1028,13 +1028,13 @@ namespace QuariRel
                                                     daSQL.Close();
                                                 }
 
-                                                // Lines are saved one saveSubscriptionTransaction
+                                                // Lines are saved one SaveTransactionDetails
                                                 // call at a time, after the reader's connection is
                                                 // closed. A product whose series code matches no
                                                 // transaction saves nothing.
                                                 foreach (TransactionDetails td in transactionDetails)
                                                 {
-                                                    Utils.saveSubscriptionTransaction(td);
+                                                    Utils.SaveTransactionDetails(td);
                                                 }
                                             }
 
@@ -1070,7 +1070,7 @@ namespace QuariRel
                                                 {
                                                     if (_lkup.NewLookup != "0")
                                                     {
-                                                        Utils.saveLookupCode(_lkup.NewLookup, _lkup.Sku, _lkup.UpcType);
+                                                        Utils.Add_Lookups(_lkup.NewLookup, _lkup.Sku, _lkup.UpcType);
                                                     }
                                                 }
                                                 gcidData_lookupcodes = new List<LookupCodes>();
@@ -1157,8 +1157,8 @@ namespace QuariRel
                             else if (item.release_type.ToLower() == "series_code")
                             {
                                 // Series-code files are not parsed record by record here.
-                                string path = Utils.downloadFile(jsonReqFileDetails.url, uri.AbsolutePath);
-                                string json = Utils.extractFile(path);
+                                string path = Utils.SaveJsonInDbFromAPI(jsonReqFileDetails.url, uri.AbsolutePath);
+                                string json = Utils.ReadFile(path);
 
                                 // The file is deserialized as a list of dictionaries only to count
                                 // its entries for the log. The stored procedure gets the whole
@@ -1187,8 +1187,8 @@ namespace QuariRel
                             {
                                 // SKU-update files are handled exactly like series-code files and
                                 // use the same procedure.
-                                string path = Utils.downloadFile(jsonReqFileDetails.url, uri.AbsolutePath);
-                                string json = Utils.extractFile(path);
+                                string path = Utils.SaveJsonInDbFromAPI(jsonReqFileDetails.url, uri.AbsolutePath);
+                                string json = Utils.ReadFile(path);
 
                                 List<IDictionary> seriesCodeData = JsonConvert.DeserializeObject<List<IDictionary>>(json);
                                 count = seriesCodeData.Count;
@@ -1212,8 +1212,8 @@ namespace QuariRel
                                 // A variant file lists parent SKUs, each with its own variant
                                 // SKUs. Variants are added only under parents that already exist
                                 // in the database.
-                                string path = Utils.downloadFile(jsonReqFileDetails.url, uri.AbsolutePath);
-                                string json = Utils.extractFile(path);
+                                string path = Utils.SaveJsonInDbFromAPI(jsonReqFileDetails.url, uri.AbsolutePath);
+                                string json = Utils.ReadFile(path);
 
                                 List<SkuVariantResponse> GCID_SkuVariantResponse = JsonConvert.DeserializeObject<List<SkuVariantResponse>>(json);
 
@@ -1270,7 +1270,7 @@ namespace QuariRel
                                             }
                                             // If the parent SKU is not in the database, the break
                                             // skips all of its remaining variants.
-                                            if (Utils.existGCID_Sku(mainSku) == true)
+                                            if (Utils.IsExistsItemSku(mainSku) == true)
                                             {
                                                 // nsku and i belong to one variant. subSkuAttributes
                                                 // starts as the parent's name and is replaced by an
@@ -1338,13 +1338,13 @@ namespace QuariRel
                                                 // A variant SKU that already exists is skipped
                                                 // entirely: no basic info, no update, no lookup and
                                                 // no count.
-                                                if (!Utils.existGCID_Sku(subSku))
+                                                if (!Utils.IsExistsItemSku(subSku))
                                                 {
-                                                    // saveBasicInfo creates the variant under the parent
+                                                    // getVariationSku creates the variant under the parent
                                                     // with the attribute text. A result starting with
                                                     // "Existing:" has that prefix removed, and any other
                                                     // result increments i.
-                                                    nsku = Utils.saveBasicInfo(mainSku, subSkuAttributes, GCID_SkuVariantResponse[itemIndex].product_variant[subItem].gcid_sku, true);
+                                                    nsku = Utils.getVariationSku(mainSku, subSkuAttributes, GCID_SkuVariantResponse[itemIndex].product_variant[subItem].gcid_sku, true);
 
                                                     if (nsku.StartsWith("Existing:"))
                                                         nsku = nsku.Replace("Existing:", "");
@@ -1407,7 +1407,7 @@ namespace QuariRel
                                                     // variant's own SKU.
                                                     if (!string.IsNullOrWhiteSpace(GCID_SkuVariantResponse[itemIndex].product_variant[subItem].upc) && GCID_SkuVariantResponse[itemIndex].product_variant[subItem].upc != "0")
                                                     {
-                                                        Utils.saveLookupCode(GCID_SkuVariantResponse[itemIndex].product_variant[subItem].upc, mainSku, string.Empty);
+                                                        Utils.Add_Lookups(GCID_SkuVariantResponse[itemIndex].product_variant[subItem].upc, mainSku, string.Empty);
                                                     }
 
                                                     //Update display ordering of parent skus to display them as sets 
@@ -1461,8 +1461,8 @@ namespace QuariRel
                                 // The same base-URL rule as for new products applies.
                                 imageBaseURL = string.IsNullOrWhiteSpace(jsonReqFileDetails.img_base_url) ? imageBaseURL : jsonReqFileDetails.img_base_url;
 
-                                string path = Utils.downloadFile(jsonReqFileDetails.url, uri.AbsolutePath);
-                                string json = Utils.extractFile(path);
+                                string path = Utils.SaveJsonInDbFromAPI(jsonReqFileDetails.url, uri.AbsolutePath);
+                                string json = Utils.ReadFile(path);
                                 List<GCIDDataEntity> data = JsonConvert.DeserializeObject<List<GCIDDataEntity>>(json);
 
 
@@ -1475,7 +1475,7 @@ namespace QuariRel
                                 for (int j = 0; j < data.Count; j++)
                                 {
                                     //Check exists in database → Update starts here
-                                    if (Utils.existGCID_Sku(data[j].gcid_sku))
+                                    if (Utils.IsExistsItemSku(data[j].gcid_sku))
                                     {
                                         {
                                             //Generate Child Nodes
@@ -1673,7 +1673,7 @@ namespace QuariRel
                             daSQL.RunProc("db_GetTransactionBySeriesCode");
                             while (daSQL.sqlReader.Read())
                             {
-                                Utils.saveSubscriptionTransaction(daSQL.sqlReader["TransactionsRowguid"].ToString(), data.Sku, data.SeriesCode, Convert.ToInt32(daSQL.sqlReader["CustomerStoreID"].ToString()),1,"Subscription");
+                                Utils.AddSkuToTransaction(daSQL.sqlReader["TransactionsRowguid"].ToString(), data.Sku, data.SeriesCode, Convert.ToInt32(daSQL.sqlReader["CustomerStoreID"].ToString()),1,"Subscription");
                             }
                             daSQL.Parameters.Clear();
                             daSQL.RunProc("db_DropTempTable");

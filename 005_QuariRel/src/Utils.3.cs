@@ -9,7 +9,7 @@
  */
 using CustomControls;
 using Newtonsoft.Json;
-using QuariRel.Shared.RestHelperEntity;
+using static QuariRel.Shared.RestHelperEntity;
 using System;
 using System.Collections.Generic;
 using System.Data;

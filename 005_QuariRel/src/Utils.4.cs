@@ -3,7 +3,7 @@
  * point-of-sale records, or removes the web order when the item's status is not "1".
  * CreteWooCommerceOrders drives the pass. It fetches the list, matches the customer by email and
  * then by website ID, records the subscription, collects the qualifying issues and hands them to
- * the list-taking CreateOrderForWeb overload. CreateOrderForWeb with a transaction type builds one
+ * createOrder. CreateOrderForWeb with a transaction type builds one
  * unfinalized transaction from the upcoming SKUs of a series. It reuses an existing transaction
  * when the SubscriptionSeriesCode attribute already links one to the customer. uploadWooPOSOrder
  * pushes a transaction to the web store and reports the new web order ID back to the service,
@@ -12,7 +12,7 @@
 using CommonShare;
 using CustomControls;
 using Newtonsoft.Json;
-using QuariRel.Shared.RestHelperEntity;
+using static QuariRel.Shared.RestHelperEntity;
 using PosFront;
 using ReportLib;
 using ShoppingCarts;
@@ -47,12 +47,12 @@ namespace QuariRel
                 // set, and the break at its end means the body runs at most once per call.
                 while (!string.IsNullOrWhiteSpace(WCMethods.StoreUrl))
                 {
-                    // A missing license key is looked up through getLicenseKey and stored with
+                    // A missing license key is looked up through GetLicense and stored with
                     // CustomerInfo.SetlicenseKey, so later calls and uploadWooPOSOrder read it
                     // from CustomerInfo.
                     if (string.IsNullOrWhiteSpace(CustomerInfo.licenseKey))
                     {
-                        CustomerInfo.SetlicenseKey(getLicenseKey());
+                        CustomerInfo.SetlicenseKey(GetLicense());
                     }
                     // If no key could be obtained, the pass ends here without calling the service,
                     // because every request below carries the key.
@@ -61,8 +61,8 @@ namespace QuariRel
                     using (var httpContent = new StringContent(JsonConvert.SerializeObject(new usersSubscriptionRequest()
                     {
                         license_key = CustomerInfo.licenseKey,
-                        domain = getDomain(),
-                        path = getPath(),
+                        domain = GetDomainName(),
+                        path = GetPath(),
                         source = Convert.ToInt32(SubscriptionSource.wpwc),
                         status = Convert.ToInt32(SubscriptionStatus.Pending),
                         order_by = "id"
@@ -105,10 +105,10 @@ namespace QuariRel
                                             // address. The website user ID, with an empty second
                                             // argument, is tried only when the email finds no
                                             // CustomerID.
-                                            CustomerDetailsResponse customerDetails = checkEmailAddressExist(item.user_email);
+                                            CustomerDetailsResponse customerDetails = GetCustomerDetailByMail(item.user_email);
                                             if (string.IsNullOrWhiteSpace(customerDetails.CustomerID))
                                             {
-                                                customerDetails = checkWebSiteIdExist(item.user_id, string.Empty);
+                                                customerDetails = getCustomerDetails(item.user_id, string.Empty);
                                             }
 
                                             // With no matching customer, the item is passed over:
@@ -156,7 +156,7 @@ namespace QuariRel
                                                     // CardVarAll and PostSubIssues flags passed through
                                                     // Convert.ToInt32, so true becomes 1 and false 0.
                                                     // This happens before the issue list is collected.
-                                                    SavePopUpComicNotes(0, listItem._Id, false, listItem.SeriesNo, listItem.Description, Convert.ToInt32(listItem.Qty), 0, 0, 1, Convert.ToInt32(customerDetails.StdVarAll), Convert.ToInt32(customerDetails.CardVarAll), 0, Convert.ToInt32(customerDetails.PostSubIssues), Convert.ToInt32(customerDetails.CustomerID), Convert.ToInt32(CustomerInfo.TransactionType.Subscription), Convert.ToInt32(customerDetails.StoreID), 0);
+                                                    AddCustomerSeriesExist(0, listItem._Id, false, listItem.SeriesNo, listItem.Description, Convert.ToInt32(listItem.Qty), 0, 0, 1, Convert.ToInt32(customerDetails.StdVarAll), Convert.ToInt32(customerDetails.CardVarAll), 0, Convert.ToInt32(customerDetails.PostSubIssues), Convert.ToInt32(customerDetails.CustomerID), Convert.ToInt32(CustomerInfo.TransactionType.Subscription), Convert.ToInt32(customerDetails.StoreID), 0);
 
                                                     // subItemLits collects the issues to order. It may
                                                     // end up empty and is still passed on below.
@@ -341,9 +341,9 @@ namespace QuariRel
 
                                                     // The collected issues, the customer and store IDs,
                                                     // and the variant and post-issue flags go to the
-                                                    // list-taking CreateOrderForWeb overload, even when
+                                                    // list-taking createOrder, even when
                                                     // no issue qualified.
-                                                    CreateOrderForWeb(subItemLits, Convert.ToInt32(customerDetails.CustomerID), Convert.ToInt32(customerDetails.StoreID), true, customerDetails.StdVarAll, customerDetails.CardVarAll, false, 0, 0, customerDetails.PostSubIssues, "Subscription", true);
+                                                    createOrder(subItemLits, Convert.ToInt32(customerDetails.CustomerID), Convert.ToInt32(customerDetails.StoreID), true, customerDetails.StdVarAll, customerDetails.CardVarAll, false, 0, 0, customerDetails.PostSubIssues, "Subscription", true);
                                                 }
                                             }
                                         }
@@ -405,9 +405,9 @@ namespace QuariRel
                                                 else
                                                 {
                                                     // Any other failure is also written through
-                                                    // SimpleLogger with the order ID, and the item gets
+                                                    // AddAPILog with the order ID, and the item gets
                                                     // no further handling in this pass.
-                                                    SimpleLogger(DateTime.Now, false, "CreteWooCommerceOrders", "WCMethods.deleteOrder : " + item.order_id + " Exception : " + ex.Message);
+                                                    AddAPILog(DateTime.Now, false, "WCMethods.deleteOrder : " + item.order_id + " Exception : " + ex.Message, "CreteWooCommerceOrders");
                                                 }
                                             }
                                         }
@@ -472,7 +472,7 @@ namespace QuariRel
                 if (!retValue)
                 {
                     // A failed report is logged with the transaction ID and the subscription id.
-                    SimpleLogger(DateTime.Now, false, "uploadWooPOSOrder", "transactionid : " + transactionId + " Order ID: " + id);
+                    AddAPILog(DateTime.Now, false, "transactionid : " + transactionId + " Order ID: " + id, "uploadWooPOSOrder");
                 }
                 break;
             }
@@ -692,7 +692,7 @@ namespace QuariRel
                     // store's ID.
                     foreach (var item_d in list)
                     {
-                        Utils.saveOrderDetail(Convert.ToString(TransactionGUIDParam.Value), item_d._Sku, item.series_code, Stores.WebStoreID, item.order_qty, "Subscription");
+                        Utils.AddSkuToTransaction(Convert.ToString(TransactionGUIDParam.Value), item_d._Sku, item.series_code, Stores.WebStoreID, item.order_qty, "Subscription");
                     }
                     // The commit comes only after every detail call returns; an exception before
                     // this point goes to the catch, which rolls the transaction back.

@@ -14,7 +14,7 @@ using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using CustomControls;
 using PosFront;
-using QuariRel.Shared.RestHelperEntity;
+using static QuariRel.Shared.RestHelperEntity;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.IO;

@@ -9,7 +9,7 @@
  * Locals, Users and the static frmpayment form.
  */
 using CustomControls;
-using QuariRel.Shared.RestHelperEntity;
+using static QuariRel.Shared.RestHelperEntity;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -21,7 +21,7 @@ namespace QuariRel
     /// Static helpers with no instance state; the only state shared between calls is the frmpayment
     /// field read by CreatePlaceHolder.
     /// </summary>
-    internal static class Utils
+    internal static partial class Utils
     {
         /// <summary>
         /// CreatePlaceHolder copies this form's change due, internal and invoice notes, PO number

@@ -205,7 +205,7 @@ namespace QuariRel
 
                     // The log entry records the customer email from CustomerInfo, not the
                     // userEmail that was sent.
-                    AddLogwithSucess(DateTime.Now, Convert.ToBoolean(subscribeResult.success), "UpdateSubscriptionStatus " + seriesCode + " status:" + status + " source:" + source + " user_email:" + CustomerInfo.CustomerEmail, subscribeResult.message);
+                    AddAPILog(DateTime.Now, Convert.ToBoolean(subscribeResult.success), "UpdateSubscriptionStatus " + seriesCode + " status:" + status + " source:" + source + " user_email:" + CustomerInfo.CustomerEmail, subscribeResult.message);
                 }
 
                 return subscribeResult;
@@ -283,7 +283,7 @@ namespace QuariRel
         /// <summary>
         /// Runs the Upgrade batch, then the CreateSP batch, then the db_AddDefaultAttributeType
         /// procedure, in that fixed order. The first exception stops the remaining steps; it is
-        /// written to the action log and as a failure through AddLogwithSucess, and is not
+        /// written to the action log and as a failure through AddAPILog, and is not
         /// rethrown.
         /// </summary>
         public static void RunDefault()
@@ -306,7 +306,7 @@ namespace QuariRel
             catch (Exception ex)
             {
                 HelperMethods.addActionLog("Utils RunDefault Error: " + ex.Message);
-                AddLogwithSucess(DateTime.Now, false, ex.Message, "RunDefault Main try catch block ");
+                AddAPILog(DateTime.Now, false, ex.Message, "RunDefault Main try catch block ");
             }
 
         }

@@ -11,7 +11,7 @@
  */
 using System.Collections.Generic;
 using System.Linq;
-using QuariRel.Shared.RestHelperEntity;
+using static QuariRel.Shared.RestHelperEntity;
 using System.Data.SqlClient;
 using System;
 using System.Data;
@@ -177,7 +177,7 @@ namespace QuariRel
                             }
                             else
                             {
-                                updateCustomerIssueSeries(0, items[i]._Id.ToString(), false, items[i].SeriesNo.ToString(), items[i].Description.ToString(), Convert.ToInt32(items[i].Qty), 0, 0,
+                                AddCustomerSeriesExist(0, items[i]._Id.ToString(), false, items[i].SeriesNo.ToString(), items[i].Description.ToString(), Convert.ToInt32(items[i].Qty), 0, 0,
                                     1, Convert.ToInt32(CustomerInfo.IsStdVar),
                                     Convert.ToInt32(CustomerInfo.IsCardVar), 0,
                                     Convert.ToInt32(CustomerInfo.PostSubIssues), Convert.ToInt32(CustomerInfo.CustomerAcctNo),
@@ -185,7 +185,7 @@ namespace QuariRel
                                     Convert.ToInt32(CustomerInfo.StoreID), Convert.ToInt32(TransactionNumberParam.Value));
                             }
                             //Insert SKUs into TransactionsDetail
-                            InsertSKUIntoTransactionDetail(TransactionGUIDParam.Value.ToString(), items[i].Sku, items[i].SeriesNo, customerStoreId, Convert.ToInt32(items[i].Qty), flowType);
+                            AddSkuToTransaction(TransactionGUIDParam.Value.ToString(), items[i].Sku, items[i].SeriesNo, customerStoreId, Convert.ToInt32(items[i].Qty), flowType);
                         }
                         //send to WooCommerce
                         CommonOrderResponse currentOrderResponse = new CommonOrderResponse
@@ -400,12 +400,12 @@ namespace QuariRel
                             {
                                 // Adds every item of this series to the subscription transaction,
                                 // whether that transaction was found or just inserted.
-                                InsertSKUIntoTransactionDetail(TransactionGUIDParam.Value.ToString(), currentSeries[index].Sku, currentSeries[index].SeriesNo, customerStoreId, Convert.ToInt32(currentSeries[index].Qty), flowType);
+                                AddSkuToTransaction(TransactionGUIDParam.Value.ToString(), currentSeries[index].Sku, currentSeries[index].SeriesNo, customerStoreId, Convert.ToInt32(currentSeries[index].Qty), flowType);
                             }
 
                             // Sends the series code and the customer's e-mail to WooCommerce with
                             // the subscription status and the WooPos source.
-                            WooCommerceSubscriptionResponse subscriptionResponse = updateWooCommerceSubscription(seriesList[count].ToString(), CustomerInfo.CustomerEmail, Convert.ToInt32(SubscriptionStatus.Subscription), Convert.ToInt32(SubscriptionSource.WooPos));
+                            WooCommerceSubscriptionResponse subscriptionResponse = UpdateSubscriptionStatus(seriesList[count].ToString(), CustomerInfo.CustomerEmail, Convert.ToInt32(SubscriptionStatus.Subscription), Convert.ToInt32(SubscriptionSource.WooPos));
                             sqlCtrl.Close();
 
                             // transactionType was set to subscription above, so each per-series
@@ -483,7 +483,7 @@ namespace QuariRel
                         {
                             // Logs the transaction GUID and error text under the
                             // uploadWooCommerceOrder name instead of stopping the order process.
-                            AddApiLog(DateTime.Now, false, "transactionid: " + transaction.TransactionID + " Error: " + ex.Message, "uploadWooCommerceOrder");
+                            AddAPILog(DateTime.Now, false, "transactionid: " + transaction.TransactionID + " Error: " + ex.Message, "uploadWooCommerceOrder");
                         }
                     }
                 }

@@ -9,7 +9,7 @@
  */
 using CustomControls;
 using Newtonsoft.Json;
-using QuariRel.Shared.RestHelperEntity;
+using static QuariRel.Shared.RestHelperEntity;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -482,7 +482,7 @@ namespace QuariRel
                                         Schedule s6 = new Schedule(DayOfWeek.Thursday);
                                         Schedule s7 = new Schedule(DayOfWeek.Friday);
                                         Schedule s8 = new Schedule(DayOfWeek.Saturday);
-                                        _AllSchedules.AddRange(new Schedule[] { s2, s3, s4, s5, s6, s7});
+                                        _AllSchedules.AddRange(new Schedule[] { s2, s3, s4, s5, s6, s7, s8});
                                     }
                                 }
                                 else if (sm.sqlReader["ARDailyPattern"].ToString() == "Every Weekday")
@@ -491,8 +491,8 @@ namespace QuariRel
                                     if (_AllSchedules == null)
                                     {
                                         _AllSchedules = new List<Schedule>();
-                                        Schedule s2 = new Schedule(DayOfWeek.Sunday);
-                                        _AllSchedules.AddRange(new Schedule[] { s2});
+                                        _AllSchedules.AddRange(new Schedule[] { new Schedule(DayOfWeek.Monday), new Schedule(DayOfWeek.Tuesday),
+                                            new Schedule(DayOfWeek.Wednesday), new Schedule(DayOfWeek.Thursday), new Schedule(DayOfWeek.Friday) });
                                     }
                                 }
                             }
@@ -586,17 +586,17 @@ namespace QuariRel
         /// </summary>
         public static DateTime? Next(DateTime from)
         {
-            // Entries with Weekday 0 are treated as month-day entries. Those on or after today's
+            // Entries without a Weekday are the month-day entries. Those on or after today's
             // day of month come first; when none are, the fallback is taken from those before
             // today.
-            Schedule monthSchedule = AllSchedules.Where(s => s.Weekday == 0 && s.MonthDay >= from.Day).OrderBy(s => s.Diff)
-                .DefaultIfEmpty(AllSchedules.Where(s => s.Weekday == 0 && s.MonthDay < from.Day).OrderByDescending(s => s.Diff).FirstOrDefault())
+            Schedule monthSchedule = AllSchedules.Where(s => s.Weekday == null && s.MonthDay >= from.Day).OrderBy(s => s.Diff)
+                .DefaultIfEmpty(AllSchedules.Where(s => s.Weekday == null && s.MonthDay < from.Day).OrderByDescending(s => s.Diff).FirstOrDefault())
                 .FirstOrDefault();
 
             // Diff is the weekday distance from today. Sorting on Diff < 0 puts today-or-later
             // days first, then the smallest Diff. On a Thursday with Monday (-3), Wednesday (-1)
             // and Friday (1), Friday wins.
-            var weekSchedule = AllSchedules.Where(s => s.Weekday > 0)
+            var weekSchedule = AllSchedules.Where(s => s.Weekday != null)
                 .Select(s => new { Schedule = s, Diff = (int)s.Weekday - (int)from.DayOfWeek })
                 .OrderBy(x => x.Diff < 0)
                 .ThenBy(x => x.Diff)

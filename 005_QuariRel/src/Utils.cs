@@ -2,21 +2,16 @@
  * Imports catalog items for each requested type and then restarts the application so the new data
  * is loaded. The import list is comma-separated, and each entry is posted as its own JSON request
  * through SyncDataIntoDbFromAPI. The calling thread blocks until the reply arrives, and the reply
- * is then saved item by item with SaveItem. The static _release_id and _request_date are shared by
+ * is then saved item by item with SaveJsonInDbFromAPI. The static _release_id and _request_date are shared by
  * all requests and reset before each one. After every type is done, the user is notified, the
  * database is pushed to the cloud and the application exits. Any exception is logged, and a
  * deadlock message restarts the whole import.
  */
 using CommonShare;
 using CustomControls;
-using ExCRDatabaseOperations;
-using Fizzler.Systems.HtmlAgilityPack;
 using Newtonsoft.Json;
-using PopupComic.Response;
-using QuariRel.Shared.RestHelperEntity;
-using PosBackend.Helpers;
+using static QuariRel.Shared.RestHelperEntity;
 using PosFront;
-using PosShared;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -50,8 +45,6 @@ namespace QuariRel
 
         private static string _sampleLicenseKey;
 
-        private static frmPayment frmpayment;
-
         private static List<CategoryDetail> categoryListdata;
 
         private static System.Windows.Forms.Timer timer2;
@@ -59,7 +52,7 @@ namespace QuariRel
         private static List<Schedule> _AllSchedules;
 
         /// <summary>
-        /// The clerk, layaway, customer and PO values are passed unchanged to every SaveItem call.
+        /// The clerk, layaway, customer and PO values are passed unchanged to every SaveJsonInDbFromAPI call.
         /// importdocids holds the request types, for example "comics,toys", which gives two
         /// requests.
         /// </summary>
@@ -113,7 +106,7 @@ namespace QuariRel
                                     // response order.
                                     if (item.release_type == "new")
                                     {
-                                        SaveItem(item, clerkempName, selectedlayawayid, selectCusName, commonPONumber);
+                                        SaveJsonInDbFromAPI(item, clerkempName, selectedlayawayid, selectCusName, commonPONumber);
                                     }
                                     else
                                     {
@@ -124,7 +117,7 @@ namespace QuariRel
                                 {
                                     foreach (ItemList item in pendingItems)
                                     {
-                                        SaveItem(item, clerkempName, selectedlayawayid, selectCusName, commonPONumber);
+                                        SaveJsonInDbFromAPI(item, clerkempName, selectedlayawayid, selectCusName, commonPONumber);
                                     }
                                 }
                             }
@@ -148,7 +141,7 @@ namespace QuariRel
             catch (Exception ex)
             {
                 HelperMethods.addActionLog("Utils SyncDataIntoDbFromAPI Error: " + ex.Message);
-                addLog(DateTime.Now, false, ex.Message, "Main try catch block");
+                AddAPILog(DateTime.Now, false, ex.Message, "Main try catch block");
                 // Only a message containing this deadlock text triggers a retry. The retry reruns
                 // the import from the first type with the same arguments, so items saved before
                 // the failure are saved again. It repeats until a run finishes or fails with a

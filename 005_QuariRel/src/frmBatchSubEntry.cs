@@ -13,7 +13,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using QuariRel.Shared.RestHelperEntity;
+using static QuariRel.Shared.RestHelperEntity;
 using CustomControls;
 using System.Data.SqlClient;
 using System.Linq;
@@ -137,7 +137,7 @@ namespace QuariRel
         /// </summary>
         private void btnBSEForward_Click(object sender, EventArgs e)
         {
-            Utils.BeginBusy();
+            Utils.showLoader();
             int totalSelected = dgvBSEAvailableSeries.Rows.GetRowCount(DataGridViewElementStates.Selected);
             if (totalSelected > 0)
             {
@@ -158,7 +158,7 @@ namespace QuariRel
                 CustomMessageBox.Show("Please select atleast one record.", "Invalid", MessageBoxButtons.OK,
                                       MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
             }
-            Utils.EndBusy();
+            Utils.hideLoader();
         }
 
         /// <summary>
@@ -171,7 +171,7 @@ namespace QuariRel
         {
             try
             {
-                Utils.BeginBusy();
+                Utils.showLoader();
                 int totalRows = dgvBSESubscribeSeries.Rows.Count;
                 if (totalRows > 0)
                 {
@@ -195,11 +195,11 @@ namespace QuariRel
                     CustomMessageBox.Show("No record exits.", "Invalid", MessageBoxButtons.OK,
                                        MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
                 }
-                Utils.EndBusy();
+                Utils.hideLoader();
             }
             catch (Exception ex)
             {
-                Utils.EndBusy();
+                Utils.hideLoader();
                 HelperMethods.addActionLog("btnBSEForwardAll_Click error " + ex.Message);
                 CustomMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK,
                                       MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
@@ -213,7 +213,7 @@ namespace QuariRel
         /// </summary>
         private void btnBSEBack_Click(object sender, EventArgs e)
         {
-            Utils.BeginBusy();
+            Utils.showLoader();
             int totalSelected = dgvBSESubscribeSeries.Rows.GetRowCount(DataGridViewElementStates.Selected);
             if (totalSelected > 0)
             {
@@ -232,7 +232,7 @@ namespace QuariRel
                 CustomMessageBox.Show("Please select atleast one record.", "Invalid", MessageBoxButtons.OK,
                                       MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
             }
-            Utils.EndBusy();
+            Utils.hideLoader();
         }
         private void btnBSMJumpTo_Click(object sender, EventArgs e)
         {
@@ -279,7 +279,7 @@ namespace QuariRel
             try
             {
                 SQLCtrl sqlCtrl = new SQLCtrl(DBConnections.DB_IP, DBConnections.DB_USER, DBConnections.DB_PASS, DBConnections.DB_NAME);
-                Utils.BeginBusy();
+                Utils.showLoader();
                 string strCustomerNo = CustomerInfo.CustomerAcctNo;
                 foreach (DataGridViewRow dr in dgvBSESubscribeSeries.Rows)
                 {
@@ -303,12 +303,12 @@ namespace QuariRel
                             // database with the quantity from its Qty cell.
                             if (!string.IsNullOrWhiteSpace(dr.Cells["ColumnSS_Id"].Value.ToString()))
                             {
-                                WooCommerceSubscriptionResponse response = Utils.CallWooWCSSSubscription(dr.Cells["columnSSSeriesCode"].Value.ToString(), CustomerInfo.CustomerEmail.ToString(), Convert.ToInt32(SubscriptionStatus.Subscription), Convert.ToInt32(SubscriptionSource.WooPos));
+                                WooCommerceSubscriptionResponse response = Utils.UpdateSubscriptionStatus(dr.Cells["columnSSSeriesCode"].Value.ToString(), CustomerInfo.CustomerEmail.ToString(), Convert.ToInt32(SubscriptionStatus.Subscription), Convert.ToInt32(SubscriptionSource.WooPos));
                                 if (Convert.ToBoolean(response.success))
                                 {
                                     // The Qty cell is editable, and Convert.ToInt32 throws on
                                     // non-numeric text, which ends the loop in the catch below.
-                                    Utils.AddSubscriptionsItem(0, dr.Cells["ColumnSS_Id"].Value.ToString(), false,
+                                    Utils.AddCustomerSeriesExist(0, dr.Cells["ColumnSS_Id"].Value.ToString(), false,
                                                                       dr.Cells["columnSSSeriesCode"].Value.ToString(),
                                                                       dr.Cells["columnSSDescription"].Value.ToString(),
                                                                       Convert.ToInt32(dr.Cells["columnSSQty"].Value.ToString()), 0, 0, 1, Convert.ToInt32(CustomerInfo.IsStdVar),
@@ -339,7 +339,7 @@ namespace QuariRel
                                 sqlCtrlCheckExist.RunProc("db_getUserDefinedSeriesAlreadyInGroup");
                                 while (sqlCtrlCheckExist.sqlReader.Read())
                                 {
-                                    Utils.AddSubscriptionsItem(0, sqlCtrlCheckExist.sqlReader["Id"].ToString(), false,
+                                    Utils.AddCustomerSeriesExist(0, sqlCtrlCheckExist.sqlReader["Id"].ToString(), false,
                                                                sqlCtrlCheckExist.sqlReader["SeriesCode"].ToString().ToDisplayText(),
                                                                sqlCtrlCheckExist.sqlReader["Description"].ToString(),
                                                                Convert.ToInt32(dr.Cells["columnSSQty"].Value.ToString()), 0, 0, 1, Convert.ToInt32(CustomerInfo.IsStdVar),
@@ -365,12 +365,12 @@ namespace QuariRel
             }
             catch (Exception ex)
             {
-                Utils.EndBusy();
+                Utils.hideLoader();
                 HelperMethods.addActionLog("btnBSEOk_Click error " + ex.Message);
                 CustomMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK,
                                       MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
             }
-            Utils.EndBusy();
+            Utils.hideLoader();
         }
         #region
         /// <summary>
@@ -400,10 +400,10 @@ namespace QuariRel
         /// </summary>
         private void btnBSMRefresh_Click(object sender, EventArgs e)
         {
-            Utils.BeginBusy();
+            Utils.showLoader();
             txtBSEJumpTo.Text = string.Empty;
             BindAvailableSeriesGrid();
-            Utils.EndBusy();
+            Utils.hideLoader();
         }
     }
 }

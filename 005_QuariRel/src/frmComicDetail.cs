@@ -14,13 +14,11 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
 using System.Drawing.Text;
-using Common;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using System.Drawing.Drawing2D;
 using CustomControls;
 using System.Drawing.Imaging;
-using PosFront.Helpers;
 #endregion
 namespace QuariRel
 {
@@ -320,10 +318,10 @@ namespace QuariRel
             catch (Exception ex)
             {
                 // Reached on connection, query or column errors, such as a missing column name in
-                // the reader. The message is logged, passed to Utils.sh with the current time and
+                // the reader. The message is logged, passed to Utils.AddAPILog with the current time and
                 // method name, and the form is closed.
                 HelperMethods.addActionLog("frmComicDetail LoadItemDetails error " + ex.Message);
-                Utils.sh(DateTime.Now, false, ex.Message, "LoadItemDetails");
+                Utils.AddAPILog(DateTime.Now, false, ex.Message, "LoadItemDetails");
                 this.Close();
             }
         }

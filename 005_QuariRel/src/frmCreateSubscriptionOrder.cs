@@ -6,12 +6,12 @@
  * on-hand count. For every row added, AddDataInCbo runs a second query that fills that row's combo
  * cell with "Create New Order" plus the customer's existing order names. The combo handlers record
  * the chosen order in CustomerInfo and open a new-order dialog. CreateOrder reads the checked rows
- * of all three grids into SubscriptionItems, hands them to Utils.ConnectSubscriptionConServer,
+ * of all three grids into SubscriptionItems, hands them to Utils.createOrder,
  * then refreshes the dashboard and closes. All steps share CustomerInfo's static state: account,
  * store, call source and variant flags.
  */
 using CustomControls;
-using QuariRel.Shared.RestHelperEntity;
+using static QuariRel.Shared.RestHelperEntity;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -594,7 +594,7 @@ namespace QuariRel
         /// <summary>
         /// Builds one SubscriptionItems per checked row across all three grids, taking every field
         /// from cells by column name, with price and dates as the displayed text. It then passes
-        /// the list to Utils.ConnectSubscriptionConServer. The call is made even when no row is
+        /// the list to Utils.createOrder. The call is made even when no row is
         /// checked and the list is empty.
         /// </summary>
         public void CreateOrder()
@@ -674,7 +674,7 @@ namespace QuariRel
                 // Everything except the item list, customer and store comes from fixed literals or
                 // CustomerInfo flags. The account number must convert to an int or the call is
                 // skipped and the error is logged.
-                Utils.ConnectSubscriptionConServer(data, Convert.ToInt32(CustomerInfo.CustomerAcctNo), CustomerInfo.StoreID,
+                Utils.createOrder(data, Convert.ToInt32(CustomerInfo.CustomerAcctNo), CustomerInfo.StoreID,
                                                     true, CustomerInfo.IsStdVar, CustomerInfo.IsCardVar, false, 0, 0, CustomerInfo.PostSubIssues, CustomerInfo.CallFrom, false);
                 // The dashboard is refreshed and this form closed only when a dashboard was found
                 // at construction. Otherwise the form stays open after posting.

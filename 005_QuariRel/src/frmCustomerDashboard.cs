@@ -56,7 +56,7 @@ namespace QuariRel
     /// <summary>
     /// Refreshes the whole form. loadCustomerList selects the first item, which already raises
     /// SelectedIndexChanged and loads that customer; loadCustomerData then loads the selected
-    /// customer once more. Only when isReload is true is a blank license key filled from Utils.sl.
+    /// customer once more. Only when isReload is true is a blank license key filled from Utils.GetLicense.
     /// Last, the window is locked to 96.5% of the primary screen's working area.
     /// </summary>
     public void Reload(Boolean isReload)
@@ -68,7 +68,7 @@ namespace QuariRel
       {
         if (string.IsNullOrWhiteSpace(CustomerInfo.licenseKey))
         {
-          CustomerInfo.SetlicenseKey(Utils.sl());
+          CustomerInfo.SetlicenseKey(Utils.GetLicense());
         }
       }
       Rectangle resolution = Screen.PrimaryScreen.WorkingArea;
@@ -83,7 +83,7 @@ namespace QuariRel
 
 
     /// <summary>
-    /// Does nothing when no item is selected. Otherwise the item's Tag1 value goes to Utils.sp, and
+    /// Does nothing when no item is selected. Otherwise the item's Tag1 value goes to Utils.GetCustomerDetailByMail, and
     /// the returned details set the shared name and account number. The name is 'Last, First', with
     /// a blank part left out. This happens before the loaders below run, because they all read
     /// CustomerInfo.CustomerAcctNo and StoreID.
@@ -94,7 +94,7 @@ namespace QuariRel
       {
         if (cbCustomerList.SelectedIndex != -1)
         {
-          RestHelperEntity.CustomerDetailsResponse customerDetails = Utils.sp(((TaggedText)cbCustomerList.SelectedItem).Tag1.ToString());
+          RestHelperEntity.CustomerDetailsResponse customerDetails = Utils.GetCustomerDetailByMail(((TaggedText)cbCustomerList.SelectedItem).Tag1.ToString());
 
           CustomerInfo.SetCustomerName((string.IsNullOrEmpty(customerDetails.LastName) ? string.Empty : customerDetails.LastName + ", ") + (string.IsNullOrEmpty(customerDetails.FirstName) ? string.Empty : customerDetails.FirstName));
           CustomerInfo.SetCustomerAcctNo(customerDetails.CustomerID);
@@ -490,7 +490,7 @@ namespace QuariRel
     /// </summary>
     public void btnSave_Click(object sender, EventArgs e)
     {
-      Utils.td();
+      Utils.showLoader();
       SQLCtrl mySql = new SQLCtrl(DBConnections.DB_IP, DBConnections.DB_USER, DBConnections.DB_PASS, DBConnections.DB_NAME, false, 9999);
       try
       {
@@ -525,7 +525,7 @@ namespace QuariRel
 
           // CustomerDelSubsIDs holds 'id~seriescode' entries joined by ', '. For 'g1~ABC, g2~XYZ',
           // splitting on ',' gives two entries. The part before '~' becomes the row GUID and the
-          // part after it the series code. Each deletion is also passed to Utils.sv with the
+          // part after it the series code. Each deletion is also passed to Utils.UpdateSubscriptionStatus with the
           // customer's email.
           if (!string.IsNullOrWhiteSpace(CustomerInfo.CustomerDelSubsIDs))
           {
@@ -537,7 +537,7 @@ namespace QuariRel
               mySql.AddParam(CustomerInfo.CustomerAcctNo, "@CustomerID", System.Data.SqlDbType.Int);
               mySql.RunProc("db_deleteSubscription");
 
-              RestHelperEntity.WooCommerceSubscriptionResponse subResponse = Utils.sv(CustomerInfo.CustomerDelSubsIDs.Split(',')[k].Split('~')[1], CustomerInfo.CustomerEmail, Convert.ToInt32(RestHelperEntity.SubscriptionStatus.Subscription), Convert.ToInt32(RestHelperEntity.SubscriptionSource.WooPos));
+              RestHelperEntity.WooCommerceSubscriptionResponse subResponse = Utils.UpdateSubscriptionStatus(CustomerInfo.CustomerDelSubsIDs.Split(',')[k].Split('~')[1], CustomerInfo.CustomerEmail, Convert.ToInt32(RestHelperEntity.SubscriptionStatus.Subscription), Convert.ToInt32(RestHelperEntity.SubscriptionSource.WooPos));
             }
           }
 
@@ -612,12 +612,12 @@ namespace QuariRel
         loadGridSubscription();
         loadSubscriptionsPostings();
         loadSpecialOrderPostings();
-        Utils.te();
+        Utils.hideLoader();
         CustomMessageBox.Show("Records updated successfully.", "Success", MessageBoxButtons.OK, MessageBoxIcon.None);
       }
       catch (Exception ex)
       {
-        Utils.te();
+        Utils.hideLoader();
         mySql.Close();
         HelperMethods.addActionLog("frmCustomerDashboard btnSave_Click error " + ex.Message);
         CustomMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -661,7 +661,7 @@ namespace QuariRel
     /// </summary>
     public void btnBatchSubEntry_Click(object sender, EventArgs e)
     {
-      Utils.td();
+      Utils.showLoader();
 
       //don't show if no subscriber
       if (String.IsNullOrWhiteSpace(CustomerInfo.CustomerAcctNo))
@@ -673,11 +673,11 @@ namespace QuariRel
 
         using (var bse = new frmBatchSubEntry(this))
         {
-          Utils.te();
+          Utils.hideLoader();
           bse.ShowDialog();
         }
       }
-      Utils.te();
+      Utils.hideLoader();
     }
 
     /// <summary>
@@ -705,14 +705,14 @@ namespace QuariRel
 
     private void btnVarientManagement_Click(object sender, EventArgs e)
     {
-      Utils.td();
+      Utils.showLoader();
       using (var vp = new frmVariantManagement())
       {
-        Utils.te();
+        Utils.hideLoader();
         HelperMethods.re_locate(vp, 5, 94);
         vp.ShowDialog();
       }
-      Utils.te();
+      Utils.hideLoader();
     }
     /// <summary>
     /// Fills the drop-down from db_GetAllCustomers and skips customers without an email. Each item
@@ -781,17 +781,17 @@ namespace QuariRel
       }
       else
       {
-        Utils.td();
+        Utils.showLoader();
 
         CustomerInfo.SetCallFrom("SpecialOrders");
         using (var pop = new frmPopupAddSpecialOrders())
         {
-          Utils.te();
+          Utils.hideLoader();
           pop.Size = new System.Drawing.Size(250, 200);
           HelperMethods.re_locate(pop, 5, 94);
           pop.ShowDialog();
         }
-        Utils.te();
+        Utils.hideLoader();
       }
     }
 
@@ -808,7 +808,7 @@ namespace QuariRel
     /// </summary>
     private void btnDeleteSeries_Click(object sender, EventArgs e)
     {
-      Utils.td();
+      Utils.showLoader();
 
       for (int i = dataGridViewSubscriptions.Rows.Count, j = i - 1; j >= 0; j--)
       {
@@ -821,7 +821,7 @@ namespace QuariRel
           dataGridViewSubscriptions.Rows.RemoveAt(j);
         }
       }
-      Utils.te();
+      Utils.hideLoader();
     }
 
 
@@ -831,7 +831,7 @@ namespace QuariRel
     /// </summary>
     private void btnDeleteAllSeries_Click(object sender, EventArgs e)
     {
-      Utils.td();
+      Utils.showLoader();
 
       for (int i = dataGridViewSubscriptions.Rows.Count, j = i - 1; j >= 0; j--)
       {
@@ -843,7 +843,7 @@ namespace QuariRel
           dataGridViewSubscriptions.Rows.RemoveAt(j);
         }
       }
-      Utils.te();
+      Utils.hideLoader();
     }
 
     /// <summary>
@@ -966,24 +966,24 @@ namespace QuariRel
     /// </summary>
     private void btnSelectAllSubs_Click(object sender, EventArgs e)
     {
-      Utils.td();
+      Utils.showLoader();
 
       for (int i = 0; i < dataGridViewSubPostrings.Rows.Count; i++)
       {
         dataGridViewSubPostrings.Rows[i].Cells["ColumnSubPostVoid"].Value = true;
       }
-      Utils.te();
+      Utils.hideLoader();
     }
 
     private void btnDeselectAllSubs_Click(object sender, EventArgs e)
     {
-      Utils.td();
+      Utils.showLoader();
 
       for (int i = 0; i < dataGridViewSubPostrings.Rows.Count; i++)
       {
         dataGridViewSubPostrings.Rows[i].Cells["ColumnSubPostVoid"].Value = false;
       }
-      Utils.te();
+      Utils.hideLoader();
     }
 
     /// <summary>
@@ -991,23 +991,23 @@ namespace QuariRel
     /// </summary>
     private void btnSelectAllSOs_Click(object sender, EventArgs e)
     {
-      Utils.td();
+      Utils.showLoader();
 
       for (int i = 0; i < dataGridViewSpecialOrdPosting.Rows.Count; i++)
       {
         dataGridViewSpecialOrdPosting.Rows[i].Cells["ColumnSplOrdPostVoid"].Value = true;
       }
-      Utils.te();
+      Utils.hideLoader();
     }
     private void btnDeselectAllSOs_Click(object sender, EventArgs e)
     {
-      Utils.td();
+      Utils.showLoader();
 
       for (int i = 0; i < dataGridViewSpecialOrdPosting.Rows.Count; i++)
       {
         dataGridViewSpecialOrdPosting.Rows[i].Cells["ColumnSplOrdPostVoid"].Value = false;
       }
-      Utils.te();
+      Utils.hideLoader();
     }
 
     /// <summary>
@@ -1017,7 +1017,7 @@ namespace QuariRel
     /// </summary>
     private void btnVoidSubs_Click(object sender, EventArgs e)
     {
-      Utils.td();
+      Utils.showLoader();
 
       for (int i = dataGridViewSubPostrings.Rows.Count, j = i - 1; j >= 0; j--)
       {
@@ -1030,7 +1030,7 @@ namespace QuariRel
           dataGridViewSubPostrings.Rows.RemoveAt(j);
         }
       }
-      Utils.te();
+      Utils.hideLoader();
     }
 
     /// <summary>
@@ -1039,7 +1039,7 @@ namespace QuariRel
     /// </summary>
     private void btnVoidSOs_Click(object sender, EventArgs e)
     {
-      Utils.td();
+      Utils.showLoader();
 
       for (int i = dataGridViewSpecialOrdPosting.Rows.Count, j = i - 1; j >= 0; j--)
       {
@@ -1052,7 +1052,7 @@ namespace QuariRel
           dataGridViewSpecialOrdPosting.Rows.RemoveAt(j);
         }
       }
-      Utils.te();
+      Utils.hideLoader();
     }
 
     /// <summary>
@@ -1425,11 +1425,11 @@ namespace QuariRel
           frmRunning.message = HelperMethods.TranslateString("Importing Subscriptions. " + (subscribers.Count - processRow) + " more records need to be processed.");
           frmRunning.UpdateProcessBar("UpdateProcessBar " + processRow + " of " + subscribers.Count);
 
-          // Utils.sq is called again only when MemberID differs from the previous row, so
+          // Utils.getCustomerDetails is called again only when MemberID differs from the previous row, so
           // consecutive rows for one member share a lookup; the order A, A, B, A makes three
           // calls.
           if (line.MemberID != customerDetails.MemberID)
-            customerDetails = Utils.sq(0, line.MemberID);
+            customerDetails = Utils.getCustomerDetails(0, line.MemberID);
 
           RestHelperEntity.SubscriptionDataResponse subscription = new RestHelperEntity.SubscriptionDataResponse();
           string customerEmail = customerDetails.Email;
@@ -1495,15 +1495,15 @@ namespace QuariRel
             }
 
 
-            // Only a resolved series id goes on. A successful Utils.sv result leads to Utils.sr
-            // and then to collecting the series' current items for Utils.ta. 'User Not Found' is
+            // Only a resolved series id goes on. A successful Utils.UpdateSubscriptionStatus result leads to Utils.AddCustomerSeriesExist
+            // and then to collecting the series' current items for Utils.createOrder. 'User Not Found' is
             // only logged; any other failure shows a warning, and the loop moves to the next row.
             if (!string.IsNullOrWhiteSpace(id))
             {
-              RestHelperEntity.WooCommerceSubscriptionResponse subResponse = Utils.sv(subscription.series_code, customerDetails.Email, Convert.ToInt32(RestHelperEntity.SubscriptionStatus.Subscription), Convert.ToInt32(RestHelperEntity.SubscriptionSource.WooPos));
+              RestHelperEntity.WooCommerceSubscriptionResponse subResponse = Utils.UpdateSubscriptionStatus(subscription.series_code, customerDetails.Email, Convert.ToInt32(RestHelperEntity.SubscriptionStatus.Subscription), Convert.ToInt32(RestHelperEntity.SubscriptionSource.WooPos));
               if (Convert.ToBoolean(subResponse.success))
               {
-                Utils.sr(0, id, false, subscription.series_code, focItemListSQL, subscription.order_qty, 0, 0, 1, Convert.ToInt32(customerDetails.StdVarAll), Convert.ToInt32(customerDetails.CardVarAll), 0, Convert.ToInt32(customerDetails.PostSubIssues), Convert.ToInt32(customerDetails.CustomerID), Convert.ToInt32(CustomerInfo.TransactionType.Subscription), Convert.ToInt32(customerDetails.StoreID), 0);
+                Utils.AddCustomerSeriesExist(0, id, false, subscription.series_code, focItemListSQL, subscription.order_qty, 0, 0, 1, Convert.ToInt32(customerDetails.StdVarAll), Convert.ToInt32(customerDetails.CardVarAll), 0, Convert.ToInt32(customerDetails.PostSubIssues), Convert.ToInt32(customerDetails.CustomerID), Convert.ToInt32(CustomerInfo.TransactionType.Subscription), Convert.ToInt32(customerDetails.StoreID), 0);
 
                 // Collects candidate items from db_GetSubscriptionBySeriesCodeByCustomer for this
                 // customer and store; the variant and date tests below decide which ones are kept.
@@ -1647,7 +1647,7 @@ namespace QuariRel
                   mySql3.Dispose();
                 }
 
-                Utils.ta(subsDetails, Convert.ToInt32(customerDetails.CustomerID), Convert.ToInt32(customerDetails.StoreID), true, customerDetails.StdVarAll, customerDetails.CardVarAll, false, 0, 0, customerDetails.PostSubIssues, "Subscription", true);
+                Utils.createOrder(subsDetails, Convert.ToInt32(customerDetails.CustomerID), Convert.ToInt32(customerDetails.StoreID), true, customerDetails.StdVarAll, customerDetails.CardVarAll, false, 0, 0, customerDetails.PostSubIssues, "Subscription", true);
               }
               else if (subResponse.message == "User Not Found")
               {

@@ -1,7 +1,7 @@
 /*
  * Lets staff pick catalogue categories in a checkbox tree, then the publishers returned for them
  * and the item kinds, and passes those choices to a background import. The form opens on page one,
- * with treeView1 filled from Utils.GetCategories and pre-checked from the ids saved in the
+ * with treeView1 filled from Utils.FetchCategoryList and pre-checked from the ids saved in the
  * database. Next sends the checked category ids to the get-publisher API and swaps to treeView2,
  * which lists the publishers. Sync Data saves the category picks, empties the two import log
  * tables, joins publishers and kinds into comma-separated strings, runs the master-data syncs and
@@ -10,7 +10,7 @@
  */
 using Newtonsoft.Json;
 using QuariRel.Shared;
-using QuariRel.Shared.RestHelperEntity;
+using static QuariRel.Shared.RestHelperEntity;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -92,7 +92,7 @@ namespace QuariRel
         {
             if (!string.IsNullOrWhiteSpace(CustomerInfo.licenseKey))
             {
-                var categoryData = Utils.GetCategories();
+                var categoryData = Utils.FetchCategoryList();
                 if (categoryData.Count > 0)
                 {
                     //Load the saved selection from the db
@@ -242,7 +242,7 @@ namespace QuariRel
         {
             try
             {
-                Utils.ToggleVisibility();
+                Utils.showLoader();
                 if (!string.IsNullOrWhiteSpace(CustomerInfo.licenseKey))
                 {
                     categoryNames = string.Empty;
@@ -303,12 +303,12 @@ namespace QuariRel
                 // On any failure the loader is hidden and the message is logged and shown.
                 // Execution then falls through to the close below, so the form closes after every
                 // sync attempt, whether it failed or not.
-                Utils.HideLoader();
+                Utils.hideLoader();
                 CustomControls.HelperMethods.addActionLog("frmGCIDDataFilter btnSyncData_Click error " + ex.Message);
                 CustomControls.CustomMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error,
                     MessageBoxDefaultButton.Button1);
             }
-            Utils.HideLoader();
+            Utils.hideLoader();
             Close();
         }
 
@@ -317,7 +317,7 @@ namespace QuariRel
         /// sets all of them before calling Start.
         /// </summary>
         private void DowNLoadXMLBG()
-        => Utils.DownloadData(true, categoryNames, selectedCategories, selectedPublishersIds, selectedPublishers, selectedType);
+        => Utils.Synccomic(true, categoryNames, selectedCategories, selectedPublishersIds, selectedPublishers, selectedType);
 
 
         /// <summary>
@@ -342,11 +342,11 @@ namespace QuariRel
         {
             try
             {
-                Utils.SyncVendorData();
+                Utils.SaveVendorListFromJson();
             }
             catch (Exception ex)
             {
-                Utils.HideLoader();
+                Utils.hideLoader();
                 CustomControls.HelperMethods.addActionLog("frmGCIDDataFilter SyncVendorData Error: " + ex.Message);
                 CustomControls.CustomMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
             }
@@ -355,11 +355,11 @@ namespace QuariRel
         {
             try
             {
-                Utils.SyncManufacturerData(); 
+                Utils.SaveManufactureFromJson(); 
             }
             catch (Exception ex)
             {
-                Utils.HideLoader();
+                Utils.hideLoader();
                 CustomControls.HelperMethods.addActionLog("frmGCIDDataFilter SyncManufacturersData Error: " + ex.Message);
                 CustomControls.CustomMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
             }
@@ -368,11 +368,11 @@ namespace QuariRel
         {
             try
             {
-                Utils.SyncBrandData();
+                Utils.SaveBrandFromJson();
             }
             catch (Exception ex)
             {
-                Utils.HideLoader();
+                Utils.hideLoader();
                 CustomControls.HelperMethods.addActionLog("frmGCIDDataFilter SyncBrandData Error: " + ex.Message);
                 CustomControls.CustomMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
             }
@@ -381,11 +381,11 @@ namespace QuariRel
         {
             try
             {
-                Utils.SyncDepartmentData();
+                Utils.SaveCategoryFromJson();
             }
             catch (Exception ex)
             {
-                Utils.HideLoader();
+                Utils.hideLoader();
                 CustomControls.HelperMethods.addActionLog("frmGCIDDataFilter SyncBrandData Error: " + ex.Message);
                 CustomControls.CustomMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
             }
@@ -589,7 +589,7 @@ namespace QuariRel
         /// </summary>
         private void btnNext_Click(object sender, EventArgs e)
         {
-            Utils.ToggleVisibility();
+            Utils.showLoader();
             PosFront.SharedMethods.showNotifier("Getting publisher for selected categories.\nPlease wait.");
 
             categoryNames = string.Empty;
@@ -615,7 +615,7 @@ namespace QuariRel
             };
             string requestData = JsonConvert.SerializeObject(getPublisherRequest);
             var httpContent = new StringContent(requestData, Encoding.UTF8, "application/json");
-            var task = Task.Run(() => Utils.CallApi("api/get-publisher", "GCID", httpContent));
+            var task = Task.Run(() => Utils.RestAPIAsync("api/get-publisher", "GCID", httpContent, "Post"));
             task.Wait();
             if (task != null && task.Result != null)
             {
@@ -629,10 +629,10 @@ namespace QuariRel
                 }
                 ShowPublisherFilter(data);
             }
-            // The second ToggleVisibility call pairs with the one at the top of this handler. The
+            // hideLoader pairs with the showLoader at the top of this handler. The
             // trees and footer buttons then flip to page two, where Sync Data sits at the same
             // spot as Next.
-            Utils.ToggleVisibility();
+            Utils.hideLoader();
             btnSyncData.Visible = true;
             btnNext.Visible = false;
             treeView1.Visible = false;
@@ -1023,7 +1023,7 @@ namespace QuariRel
             // btnPrevious
             // 
             this.btnPrevious.BackColor = Color.LightSteelBlue;
-            this.btnPrevious.BackgroundImage = ((Image)(resources.GetObject("btnPrevious.BackgroundImage")));
+            this.btnPrevious.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnPrevious.BackgroundImage")));
             this.btnPrevious.BackgroundImageLayout = ImageLayout.Stretch;
             this.btnPrevious.Location = new Point(165, 7);
             this.btnPrevious.Name = "btnPrevious";
@@ -1040,7 +1040,7 @@ namespace QuariRel
             // btnNext
             // 
             this.btnNext.BackColor = Color.LightSteelBlue;
-            this.btnNext.BackgroundImage = ((Image)(resources.GetObject("btnNext.BackgroundImage")));
+            this.btnNext.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnNext.BackgroundImage")));
             this.btnNext.BackgroundImageLayout = ImageLayout.Stretch;
             this.btnNext.Location = new Point(324, 8);
             this.btnNext.Name = "btnNext";
@@ -1056,7 +1056,7 @@ namespace QuariRel
             // btnSyncData
             // 
             this.btnSyncData.BackColor = Color.LightSteelBlue;
-            this.btnSyncData.BackgroundImage = ((Image)(resources.GetObject("btnSyncData.BackgroundImage")));
+            this.btnSyncData.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnSyncData.BackgroundImage")));
             this.btnSyncData.BackgroundImageLayout = ImageLayout.Stretch;
             this.btnSyncData.Location = new Point(324, 8);
             this.btnSyncData.Name = "btnSyncData";

@@ -26,7 +26,7 @@ namespace QuariRel
             loadUserDefinedSeriesGroups(group);
             loadAvailableSeries();
             loadSeriesAlreadyInGroup();
-            Utils.te();
+            Utils.hideLoader();
         }
 
         public void loadUserDefinedSeriesGroups (string group)
@@ -87,7 +87,7 @@ namespace QuariRel
                     item.Text = objSql.sqlReader["Description"].ToString();
                     // The series code goes into sub-item 1, which the move buttons and the save in
                     // btnGSMOK_Click read back as the code.
-                    item.SubItems.Add(objSql.sqlReader["SeriesCode"].ToString().si());
+                    item.SubItems.Add(Utils.RemoveTagsAndNbsp(objSql.sqlReader["SeriesCode"].ToString()));
                     ltvAvailSeries.Items.Add(item);
                 }
                 objSql.Close();
@@ -111,7 +111,7 @@ namespace QuariRel
                 {
                     ListViewItem item = new ListViewItem();
                     item.Text = objSql.sqlReader["Description"].ToString();
-                    item.SubItems.Add(objSql.sqlReader["SeriesCode"].ToString().si());
+                    item.SubItems.Add(Utils.RemoveTagsAndNbsp(objSql.sqlReader["SeriesCode"].ToString()));
                     ltvSeriesInGroup.Items.Add(item);
                 }
                 objSql.Close();
@@ -125,7 +125,7 @@ namespace QuariRel
         {
             try
             {
-                Utils.td();
+                Utils.showLoader();
                 // The loop runs exactly once, and every branch ends in break, so it serves only as
                 // a block to leave early.
                 for (int i = 0, ii = 1 ; i < ii ; i++)
@@ -191,11 +191,11 @@ namespace QuariRel
             }
             catch (Exception ex)
             {
-                Utils.te();
+                Utils.hideLoader();
                 HelperMethods.addActionLog("frmGroupSubscriptionMaintenance btnGSMOK_Click error " + ex.Message);
                 CustomMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
             }
-            Utils.te();
+            Utils.hideLoader();
         }
 
         private void btnGSMJumpTo_Click(object sender, EventArgs e)

@@ -155,45 +155,45 @@ namespace QuariRel
 				txtFindSearch.Text = string.Empty;
 				// The search box is cleared before loading, so the series grid always opens
 				// unfiltered by text.
-				this.BeginMaintainSeries();
+				this.loadCategoryList();
 				this.LoadMaintainSeriesGridView();
 				return;
 			}
 			if (tabComic.SelectedTab.Text == "Authorized Returns    ")
 			{
-				LoadAuthorizedReturn();
+				Clear_ARGridView();
 				return;
 			}
 			if (tabComic.SelectedTab.Text == "Maintain Subscription By Series    ")
 			{
-				this.BeginMaintainSubscription();
-				this.LoadSubscriptionCustomerList();
-				this.RefreshSubscriptionList();
+				this.loadMSBSSeriesCodeList();
+				this.loadMSBSAvailableCustomer();
+				this.loadMSBSSubscribedCustomer();
 				return;
 			}
 			if (tabComic.SelectedTab.Text == "Cycle Sheet    ")
 			{
-				LoadCycleSheet();
+				LoadCycleSheetSeriesCodeList();
 				return;
 			}
 			if (tabComic.SelectedTab.Text == "Final Order CutOff    ")
 			{
-				LoadFinalOrderCutOff();
+				LoadPublisherFilter();
 				return;
 			}
 			if (tabComic.SelectedTab.Text == "Receiving Entry - Weekly Invoice    ")
 			{
-				LoadReceivingEntryWeeklyInvoiceDefaults();
+				cmbRecEntryDistributores_Initialization1();
 				return;
 			}
 			if (tabComic.SelectedTab.Text == "User Defined Series Group    ")
 			{
-				LoadUserSeriesGroupDefaultData();
+				LoadUserDefinedSeriesGroups();
 				return;
 			}
 			if (tabComic.SelectedTab.Text == "Reconcile Invoice    ")
 			{
-				this.LoadInvoiceReconciliator();
+				this.cmbRecEntryDistributores_Initialization();
 				this.LoadReconcileDefaultData();
 				return;
 			}
@@ -202,12 +202,12 @@ namespace QuariRel
 			{
 				return;
 			}
-			this.LoadPullReports();
+			this.OrdersPullReports();
 		}
 
 		private void LoadSubscriptionList()
 		{
-			Utils.BeginLoad();
+			Utils.showLoader();
 			// The selected row's Rowguid is captured before Items.Clear so the same subscription
 			// can be selected again once the rows are rebuilt.
 			string RowGuid = string.Empty;
@@ -286,7 +286,7 @@ namespace QuariRel
 			{
 				this.ltvSubsription.SelectedItem.EnsureVisible();
 			}
-			Utils.EndLoad();
+			Utils.hideLoader();
 		}
 
 		private void ltvSeries_ItemSelectionChanged(object sender, ListViewItemSelectionChangedEventArgs e)
@@ -563,7 +563,7 @@ namespace QuariRel
 
 		private void LoadMaintainSeriesGridView()
 		{
-			Utils.BeginLoad();
+			Utils.showLoader();
 			try
 			{
 				// A null value asks for both active and inactive series; only the two "only"
@@ -608,7 +608,7 @@ namespace QuariRel
 							{
 								sQLCtrl.sqlReader["_Id"].ToString(),
 								sQLCtrl.sqlReader["SeriesCode"].ToString(),
-								Utils.RemoveSpecialCharAndSpace(sQLCtrl.sqlReader["Description"].ToString()),
+								Utils.RemoveTagsAndNbsp(sQLCtrl.sqlReader["Description"].ToString()),
 								sQLCtrl.sqlReader["Publisher"].ToString(),
 								sQLCtrl.sqlReader["product_type"].ToString(),
 								string.IsNullOrWhiteSpace(sQLCtrl.sqlReader["Frequency"].ToString()) ? string.Empty : sQLCtrl.sqlReader["Frequency"].ToString(),
@@ -627,10 +627,10 @@ namespace QuariRel
 			{
 				HelperMethods.addActionLog("frmPopupComic LoadMaintainSeriesGridView error " + ex.Message);
 			}
-			// These two calls sit outside the try, so the splash flag is reset and EndLoad runs
+			// These two calls sit outside the try, so the splash flag is reset and hideLoader runs
 			// even when loading fails.
 			PosFront.SharedMethods.showSplashScreen = false;
-			Utils.EndLoad();
+			Utils.hideLoader();
 		}
 	}
 }

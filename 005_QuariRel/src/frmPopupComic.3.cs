@@ -2,7 +2,7 @@
  * Runs the series, authorised-return and subscription parts of a point-of-sale window. Each
  * database step creates its own SQLCtrl, runs one stored procedure and copies reader rows into a
  * combo box or grid. Series flags in dgvSM are saved by comparing each row's active tick with a
- * kept old value, and the grid is then refreshed through LoadSM_SeriesGridView. Returns are read
+ * kept old value, and the grid is then refreshed through LoadMaintainSeriesGridView. Returns are read
  * from a semicolon-separated file into dgvAR, inserted row by row, and can be written out again as
  * a comma-separated file. The subscription grids both depend on the key selected in
  * cbxMSBSFindSeries, so that combo must be filled first, and moves between the grids stay in
@@ -83,7 +83,7 @@ namespace QuariRel
         /// </summary>
         private void btnSMSearch_Click(object sender, System.EventArgs e)
         {
-            Utils.DataGridViewsVisibility();
+            Utils.showLoader();
             try
             {
                 CustomControls.SQLCtrl db = new CustomControls.SQLCtrl(CustomControls.DBConnections.DB_IP, CustomControls.DBConnections.DB_USER, CustomControls.DBConnections.DB_PASS, CustomControls.DBConnections.DB_NAME, false, 9999m);
@@ -108,20 +108,20 @@ namespace QuariRel
                     // The reload and the success message run only if every update succeeded. An
                     // exception from any row skips them, and rows already sent before that row are
                     // not undone here.
-                    this.LoadSM_SeriesGridView();
+                    this.LoadMaintainSeriesGridView();
                     CustomControls.CustomMessageBox.Show("Records updated successfully.", "Success", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.None, System.Windows.Forms.MessageBoxDefaultButton.Button1);
                 }
             }
             catch (System.Exception ex)
             {
-                // ClearSeriesError runs here on the error path and again after the try, so it is
+                // hideLoader runs here on the error path and again after the try, so it is
                 // called twice when an update fails.
-                Utils.ClearSeriesError();
+                Utils.hideLoader();
                 CustomControls.HelperMethods.addActionLog((("frmPopupComic btnSMGridSave_Click error " 
                             + ex.Message) + ""));
                 CustomControls.CustomMessageBox.Show(ex.Message, "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand, System.Windows.Forms.MessageBoxDefaultButton.Button1);
             }
-            Utils.ClearSeriesError();
+            Utils.hideLoader();
         }
         
         /// <summary>
@@ -130,12 +130,12 @@ namespace QuariRel
         /// </summary>
         private void btnSMCancel_Click(object sender, System.EventArgs e)
         {
-            this.LoadSM_SeriesGridView();
+            this.LoadMaintainSeriesGridView();
         }
         
         private void btnSMBackwardMove_Click(object sender, System.EventArgs e)
         {
-            this.LoadSM_SeriesGridView();
+            this.LoadMaintainSeriesGridView();
         }
         
         /// <summary>
@@ -144,7 +144,7 @@ namespace QuariRel
         /// </summary>
         private void CbxSMCategory_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            this.LoadSM_SeriesGridView();
+            this.LoadMaintainSeriesGridView();
         }
         
         /// <summary>
@@ -162,7 +162,7 @@ namespace QuariRel
         
         private void SMtxtSearch_KeyDownEnter(object sender, System.EventArgs e)
         {
-            this.LoadSM_SeriesGridView();
+            this.LoadMaintainSeriesGridView();
         }
         
         /// <summary>
@@ -421,7 +421,7 @@ namespace QuariRel
         /// </summary>
         private void loadMSBSSeriesCodeList()
         {
-            Utils.DataGridViewsVisibility();
+            Utils.showLoader();
             try
             {
                 this.cbxMSBSFindSeries.DataSource = null;
@@ -468,7 +468,7 @@ namespace QuariRel
                 CustomControls.HelperMethods.addActionLog((("frmPopupComic loadMSBSSeriesCodeList error " 
                                 + (ex.Message + ""))));
             }
-            Utils.ClearSeriesError();
+            Utils.hideLoader();
         }
         
         /// <summary>
@@ -478,7 +478,7 @@ namespace QuariRel
         /// </summary>
         private void loadMSBSAvailableCustomer()
         {
-            Utils.DataGridViewsVisibility();
+            Utils.showLoader();
             try
             {
                 this.dgvMSBSAvailableCustomer.Rows.Clear();
@@ -540,7 +540,7 @@ namespace QuariRel
                 CustomControls.HelperMethods.addActionLog((("frmPopupComic loadMSBSAvailableCustomer error " 
                                 + (ex.Message + ""))));
             }
-            Utils.ClearSeriesError();
+            Utils.hideLoader();
         }
         
         /// <summary>
@@ -550,7 +550,7 @@ namespace QuariRel
         /// </summary>
         private void loadMSBSSubscribedCustomer()
         {
-            Utils.DataGridViewsVisibility();
+            Utils.showLoader();
             try
             {
                 // The grid is cleared before the selection check, so it is left empty when no
@@ -588,7 +588,7 @@ namespace QuariRel
                 CustomControls.HelperMethods.addActionLog((("frmPopupComic loadMSBSSubscribedCustomer error " 
                                 + (ex.Message + ""))));
             }
-            Utils.ClearSeriesError();
+            Utils.hideLoader();
         }
         
         /// <summary>

@@ -9,10 +9,7 @@
  */
 using CommonShare;
 using CustomControls;
-using QuariRel.Shared.RestHelperEntity;
-using PosFront.Shared;
-using PosFront.Shared.HelperEntity;
-using PosFront.Shared.Print;
+using static QuariRel.Shared.RestHelperEntity;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -35,11 +35,11 @@ namespace QuariRel
         /// "--Select--" entry under key "0" always first. Any failure is logged and leaves the
         /// combo with no data source, because the DataSource assignment is never reached. That
         /// includes the ArgumentException from Add when the procedure returns the same series code
-        /// twice. Utils.Terminate still runs afterwards because the catch handles the exception.
+        /// twice. Utils.hideLoader still runs afterwards because the catch handles the exception.
         /// </summary>
         private void LoadCycleSheetSeriesCodeList()
         {
-            Utils.Init();
+            Utils.showLoader();
             try
             {
                 // The data source is dropped before clearing because Items can't be changed while
@@ -87,7 +87,7 @@ namespace QuariRel
             {
                 HelperMethods.addActionLog("frmPopupComic loadCycleSheetSeriesCodeList error " + Ex.Message);
             }
-            Utils.Terminate();
+            Utils.hideLoader();
         }
 
         private void cbCSFindSeries_SelectedIndexChanged(object sender, EventArgs e)
@@ -98,7 +98,7 @@ namespace QuariRel
             {
                 lblCSSeriesText.Text = txtCSFindSeries.Text;
                 lblCSDescriptionValue.Text = string.Empty;
-                LoadCycleSheetList(string.Empty);
+                GenerateDynamicLabels(string.Empty);
                 return;
             }
             string selectedValue = ((KeyValuePair<string, string>)cbCSFindSeries.SelectedItem).Value;
@@ -110,7 +110,7 @@ namespace QuariRel
             // The description is the display text with the code and every separator removed, so
             // "Batman - BAT" leaves "Batman".
             lblCSDescriptionValue.Text = ((KeyValuePair<string, string>)cbCSFindSeries.SelectedItem).Value != "--Select--" ? ((KeyValuePair<string, string>)cbCSFindSeries.SelectedItem).Value.Replace(lblCSSeriesText.Text, string.Empty).Replace(" - ", string.Empty) : string.Empty;
-            LoadCycleSheetList(lblCSSeriesText.Text);
+            GenerateDynamicLabels(lblCSSeriesText.Text);
         }
 
         private void LoadCycleSheetList()
@@ -154,7 +154,7 @@ namespace QuariRel
 
         #region Screen Code # 002 - FOC
         /// <summary>
-        /// Fills the FOC file type combo from Utils.GetDictionaryColumnRow, keeping only the
+        /// Fills the FOC file type combo from Utils.loadVendorList, keeping only the
         /// Diamond Comics, Lunar Distribution and Penguin Random House entries. These three are the
         /// only names the view-detail handler builds a query for.
         /// </summary>
@@ -164,7 +164,7 @@ namespace QuariRel
             cbFOCFileType.Items.Clear();
 
             Dictionary<string, string> publisher = new Dictionary<string, string>();
-            publisher = Utils.GetDictionaryColumnRow();
+            publisher = Utils.loadVendorList();
             // Keys to drop are gathered first and removed after the loop, because removing from a
             // Dictionary while enumerating it throws InvalidOperationException.
             string keys = string.Empty;

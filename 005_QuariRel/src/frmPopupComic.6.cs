@@ -10,7 +10,6 @@
 using Newtonsoft.Json;
 using CustomControls;
 using QuariRel.Shared;
-using PopupComic.Service;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -22,8 +21,7 @@ using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
-using QuariRel.Shared.RestHelperEntity;
-using QuariRel.Shared.ViewModels;
+using static QuariRel.Shared.RestHelperEntity;
 
 namespace QuariRel
 {
@@ -190,7 +188,7 @@ namespace QuariRel
                 {
                     item = new ListViewItem();
                     item.Text = sql.sqlReader["Code"].ToString();
-                    item.SubItems.Add((sql.sqlReader["Description"].ToString()).si());
+                    item.SubItems.Add(Utils.RemoveTagsAndNbsp(sql.sqlReader["Description"].ToString()));
 
                     ltvUserDefinedSeriesGroup.Items.Add(item);
                 }
@@ -230,7 +228,7 @@ namespace QuariRel
                     {
                         item = new ListViewItem();
                         item.Text = sql.sqlReader["Description"].ToString();
-                        item.SubItems.Add(sql.sqlReader["SeriesCode"].ToString().si());
+                        item.SubItems.Add(Utils.RemoveTagsAndNbsp(sql.sqlReader["SeriesCode"].ToString()));
 
                         ltvUsrDefSeriesInGroup.Items.Add(item);
                     }
@@ -355,7 +353,7 @@ namespace QuariRel
             }
             else
             {
-                Utils.td();
+                Utils.showLoader();
                 using (frmGroupSubscriptionMaintenance frm = new frmGroupSubscriptionMaintenance(ltvUserDefinedSeriesGroup.SelectedItems[0].SubItems[1].Text))
                 {
                     frm.ShowDialog();
@@ -410,7 +408,7 @@ namespace QuariRel
         }
 
         /// <summary>
-        /// Saves reconciliation data through SaveTempReconcileData, then opens frmReceiving2Popup
+        /// Saves reconciliation data through SaveData, then opens frmReceiving2Popup
         /// with the serialized list and the distributor Value. Saving comes first, so the temporary
         /// data is written before receiving starts.
         /// </summary>
@@ -420,13 +418,13 @@ namespace QuariRel
             string message = "Saving Changes.\r\nPlease Wait...";
 
             CustomControls.frmRunning.show(title, message);
-            SaveTempReconcileData();
+            SaveData();
             // This wait blocks the UI thread for half a second while the progress form is still
             // shown.
             Thread.Sleep(500);
             CustomControls.frmRunning.close();
 
-            // The JSON is built after SaveTempReconcileData returns, so it reflects the list at
+            // The JSON is built after SaveData returns, so it reflects the list at
             // that point.
             string jsonValue = JsonConvert.SerializeObject(_ReconCileGridEntity);
 

@@ -20,9 +20,7 @@ using System.Windows.Forms;
 using System.IO;
 using System.Diagnostics;
 using CustomControls;
-using QuariRel.Shared.EntityModels;
-using QuariRel.Shared.Query;
-using QuariRel.Shared.RestHelperEntity;
+using static QuariRel.Shared.RestHelperEntity;
 
 namespace QuariRel
 {
@@ -551,7 +549,7 @@ namespace QuariRel
         /// </summary>
         private void cmbRecEntryDistributores_Initialization()
         {
-            var _distributores = Utils.tc();
+            var _distributores = Utils.loadVendorList();
             cmbRecInvDistributores.DataSource = null;
             cmbRecInvDistributores.Items.Clear();
             if (!(_distributores.Count > 0)) return;
@@ -622,7 +620,7 @@ namespace QuariRel
         /// </summary>
         private void cmbRecEntryDistributores_Initialization1()
         {
-            var _distributores = Utils.tc();
+            var _distributores = Utils.loadVendorList();
             cmbRecEntryDistributores.DataSource = null;
             cmbRecEntryDistributores.Items.Clear();
             if (!(_distributores.Count > 0)) return;

@@ -16,18 +16,12 @@ using System.Net.Http;
 using System.Reflection;
 using System.Windows.Forms;
 using CommonShare;
-using CommonShare.Orders;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using CustomControls;
-using CustomControls.Communicator;
 using Newtonsoft.Json;
-using PopupComicReport;
-using PopupReport;
 using ReportLib;
 using ShoppingCarts;
-using ShoppingCarts.Main;
-using ShoppingCarts.Server;
 using QuariRel.Shared;
 using static QuariRel.Shared.RestHelperEntity;
 

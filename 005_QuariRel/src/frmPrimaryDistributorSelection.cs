@@ -7,7 +7,6 @@
 using CommonShare;
 using CustomControls;
 using QuariRel.Shared;
-using PopUpComic.POPUPApi;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -38,8 +37,8 @@ namespace QuariRel
             dgvPrimaryDistributorSelection.DataSource = null;
             DataGridViewRowCollection rows = dgvPrimaryDistributorSelection.Rows;
             rows.Clear();
-            List<QuariRel.Shared.RestHelperEntity.CommonComboBoxClass> allSeasons = Utils.getQueryView("Seasons");
-            List<QuariRel.Shared.RestHelperEntity.CommonComboBoxClass> vendor = Utils.getQueryView("Vendor");
+            List<QuariRel.Shared.RestHelperEntity.CommonComboBoxClass> allSeasons = Utils.LoadStringData("Seasons");
+            List<QuariRel.Shared.RestHelperEntity.CommonComboBoxClass> vendor = Utils.LoadStringData("Vendor");
             
             DataGridViewComboBoxColumn dataGridViewComboBoxColumn = (DataGridViewComboBoxColumn)dgvPrimaryDistributorSelection.Columns["clmPreferredDistributor"];
             // The combo cell stores the vendor's Key and shows its Value, so the Key is what Save

@@ -20,13 +20,12 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.IO;
 using CommonShare;
-using QuariRel.AccountingClasses;
 using CustomControls;
-using QuariRel.Shared.RestHelperEntity;
+using static QuariRel.Shared.RestHelperEntity;
 
 namespace QuariRel
 {
-    public partial class frmQuariRel : Form
+    public partial class frmPopupComic : Form
     {
         /// <summary>
         /// Runs the whole upload on the UI thread: choose a file, read every line, branch on
@@ -502,7 +501,7 @@ namespace QuariRel
             if (cmbRecEntryDistributores.SelectedItem != null)
             {
 
-                Utils.initWait();
+                Utils.showLoader();
                 try
                 {
                     // Existing rows are removed first, so the loaded rows replace any uploaded
@@ -567,7 +566,7 @@ namespace QuariRel
                 }
                 // This runs after both the normal path and the catch, because the catch does not
                 // rethrow.
-                Utils.endWait();
+                Utils.hideLoader();
             }
         }
 

@@ -27,7 +27,7 @@ using System.IO.Compression;
 
 namespace QuariRel
 {
-    public partial class frmQuariRel : Form
+    public partial class frmPopupComic : Form
     {
 
         /// <summary>
@@ -582,14 +582,19 @@ namespace QuariRel
         }
 
         /// <summary>
-        /// Shows the pull reports form as a modal dialog and disposes it when it closes.
+        /// Shows the pull reports form as a modal dialog, runs the report chosen there for its
+        /// date range, and disposes the form when it closes.
         /// </summary>
         private void OrdersPullReports()
         {
 
             using (frmOrdersPullReports frm = new frmOrdersPullReports())
             {
-                frm.ShowDialog();
+                if (frm.ShowDialog() == DialogResult.OK)
+                {
+                    prepareQueryColumnList(frm.ReportName);
+                    CustomReceivingReport(frm.ReportName, "", "", false, false, false, false, false, false, false, frm.dtpStart, frm.dtpEnd);
+                }
             }
         }
     }

@@ -25,17 +25,8 @@ using System.Windows.Forms;
 
 namespace QuariRel
 {
-    public partial class frmQuariRel : Form
+    public partial class frmPopupComic : Form
     {
-        #region Report Methods
-
-        /// <summary>
-        /// Snapshot of the subscribe grid, set by the print click and read by
-        /// MSBSPrintDocument_PrintPage; it stays null until the print button has been pressed once.
-        /// </summary>
-        Bitmap bmp;
-
-        #endregion
         /// <summary>
         /// Moves rows from the subscribe grid back to the available grid. Only the current row's
         /// account, customer, address, email and phone are copied across, once, and the quantity
@@ -138,6 +129,28 @@ namespace QuariRel
         }
 
         /// <summary>
+        /// Selects and scrolls to the first subscribed customer whose account equals the jump-to
+        /// text or whose name contains it (case ignored); a blank text does nothing.
+        /// </summary>
+        private void jumpToMSBSSubscribeCustomer()
+        {
+            string text = txtMSBSJumpTo.Text.Trim();
+            if (text.Length == 0) return;
+            foreach (DataGridViewRow row in dgvMSBSSubscribeCustomer.Rows)
+            {
+                if (Convert.ToString(row.Cells[ColumnMSBSSCAccount.Name].Value) == text
+                    || Convert.ToString(row.Cells[ColumnMSBSSCCustomer.Name].Value).IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0)
+                {
+                    dgvMSBSSubscribeCustomer.ClearSelection();
+                    dgvMSBSSubscribeCustomer.CurrentCell = row.Cells[ColumnMSBSSCAccount.Name];
+                    row.Selected = true;
+                    return;
+                }
+            }
+            CustomMessageBox.Show("No subscribed customer matches \"" + text + "\".", "Info", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        /// <summary>
         /// Subscribes each customer in the subscribe grid to the selected series. Rows already
         /// subscribed are skipped, but their accounts still join _custMessage. Any exception stops
         /// the loop, is logged and shown, and also skips the delete step at the end.
@@ -213,13 +226,13 @@ namespace QuariRel
                                     // The customer is looked up by the grid's email. An empty
                                     // CustomerID means no match, and the row is skipped with a
                                     // message.
-                                    var _customerDetailsRes = Utils.getCustomerDetailsByEmail(row.Cells[ColumnMSBSSCEmailId.Name].Value.ToString());
+                                    var _customerDetailsRes = Utils.GetCustomerDetailByMail(row.Cells[ColumnMSBSSCEmailId.Name].Value.ToString());
                                     if (!string.IsNullOrWhiteSpace(_customerDetailsRes.CustomerID))
                                     {
                                         // Subscribes the customer through the web-shop API, using
                                         // the series key, the email, and the Subscription status
                                         // and WooPos source codes as integers.
-                                        var _wooCommerceSubscriptionResponse = Utils.callWooPosSubscriptionAPI(((KeyValuePair<string, string>)cbxMSBSFindSeries.SelectedItem).Key,
+                                        var _wooCommerceSubscriptionResponse = Utils.UpdateSubscriptionStatus(((KeyValuePair<string, string>)cbxMSBSFindSeries.SelectedItem).Key,
                                             row.Cells[ColumnMSBSSCEmailId.Name].Value.ToString(),
                                             Convert.ToInt32(RestHelperEntity.SubscriptionStatus.Subscription),
                                             Convert.ToInt32(RestHelperEntity.SubscriptionSource.WooPos));
@@ -229,7 +242,7 @@ namespace QuariRel
                                             // using the grid's quantity. The bool flags StdVarAll
                                             // and CardVarAll are converted to 1 or 0. A blank or
                                             // non-numeric quantity cell throws here.
-                                            Utils.callSeriesSave(0, _seriesId,
+                                            Utils.AddCustomerSeriesExist(0, _seriesId,
                                                 false,
                                                 ((KeyValuePair<string, string>)cbxMSBSFindSeries.SelectedItem).Key,
                                                 _description,
@@ -405,7 +418,7 @@ namespace QuariRel
                                             // Writes the collected issues for this customer and
                                             // store to the temp table, with the variant flags and
                                             // PostSubIssues; an empty list is passed as it is.
-                                            Utils.saveSubscriptionArrInTempTable(_bsSubscriptionArr, Convert.ToInt32(_customerDetailsRes.CustomerID), Convert.ToInt32(_customerDetailsRes.StoreID), true, _customerDetailsRes.StdVarAll, _customerDetailsRes.CardVarAll, false, 0, 0, _customerDetailsRes.PostSubIssues, "Subscription", false);
+                                            Utils.createOrder(_bsSubscriptionArr, Convert.ToInt32(_customerDetailsRes.CustomerID), Convert.ToInt32(_customerDetailsRes.StoreID), true, _customerDetailsRes.StdVarAll, _customerDetailsRes.CardVarAll, false, 0, 0, _customerDetailsRes.PostSubIssues, "Subscription", false);
                                         }
                                         else if (_wooCommerceSubscriptionResponse.message == "User Not Found")
                                         {
@@ -459,7 +472,7 @@ namespace QuariRel
 
         protected void frmQuariRel_btnMSBSSearch_Click(object sender, EventArgs e)
         {
-            searchMSBSAvailableCustomer();
+            loadMSBSAvailableCustomer();
         }
 
         protected void frmQuariRel_MSBStxtSearch_KeyDown(object sender, KeyEventArgs e)
@@ -505,11 +518,11 @@ namespace QuariRel
             // is passed instead.
             if (cbCSFindSeries.SelectedValue != null && cbCSFindSeries.SelectedValue != (object)"0")
             {
-                loadDataCSVariants(cbCSFindSeries.SelectedValue.ToString());
+                GenerateDynamicLabels(cbCSFindSeries.SelectedValue.ToString());
             }
             else
             {
-                loadDataCSVariants(string.Empty);
+                GenerateDynamicLabels(string.Empty);
             }
         }
     }

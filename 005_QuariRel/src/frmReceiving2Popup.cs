@@ -89,7 +89,7 @@ namespace QuariRel
                 Dictionary<string, string> cmbSource = new Dictionary<string, string>();
                 // One dictionary feeds every row's combo box: Key is the value stored on confirm
                 // and Value is the text shown.
-                cmbSource = Utils.FillCategoryCombobox();
+                cmbSource = Utils.loadCategoryList();
 
                 // Rebuilt from scratch on each load, so row indexes start at 0 and line up with
                 // the control names made below.

@@ -15,7 +15,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using CommonShare;
-using CommonShare.ShoppingTypes;
 using CustomControls;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -58,9 +57,9 @@ namespace QuariRel
 
                     foreach (Shared.RestHelperEntity.UpdateJsonProp item in updateItemsList)
                     {
-                        // Records for which Utils.tm rejects gcid_sku are skipped entirely and
+                        // Records for which Utils.IsExistsItemSku rejects gcid_sku are skipped entirely and
                         // never reach the database lookup.
-                        if (Utils.tm(item.gcid_sku))
+                        if (Utils.IsExistsItemSku(item.gcid_sku))
                         {
                             // itemIndex counts the fields found to differ. Only rows with a count
                             // above 0 are added to the list, so records that match the database in

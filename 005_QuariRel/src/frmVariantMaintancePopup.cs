@@ -37,25 +37,25 @@ namespace QuariRel
         /// </summary>
         private static string _SeriesCode = string.Empty;
         /// <summary>
-        /// Customer id set by loadSelectedData; the save passes it to the series lookup, Utils.sr
-        /// and Utils.ta.
+        /// Customer id set by loadSelectedData; the save passes it to the series lookup, Utils.AddCustomerSeriesExist
+        /// and Utils.createOrder.
         /// </summary>
         private static int _customerId = 0;
         /// <summary>
-        /// Store id set by loadSelectedData and forwarded by the save to Utils.sr and Utils.ta.
+        /// Store id set by loadSelectedData and forwarded by the save to Utils.AddCustomerSeriesExist and Utils.createOrder.
         /// </summary>
         private static int _CustomerStoreID = 0;
         /// <summary>
         /// Cover flags copied from loadSelectedData's arguments; main covers start on, standard and
         /// cardstock start off. The row filter reads the arguments directly, while the save
-        /// forwards the standard and cardstock flags to Utils.sr and Utils.ta.
+        /// forwards the standard and cardstock flags to Utils.AddCustomerSeriesExist and Utils.createOrder.
         /// </summary>
         private static bool _MainCvr = true;
         private static bool _StdVar = false;
         private static bool _CardVar = false;
         /// <summary>
         /// Nothing in this form assigns it, so it keeps its false start value; it is forwarded as a
-        /// flag to Utils.sr and Utils.ta.
+        /// flag to Utils.AddCustomerSeriesExist and Utils.createOrder.
         /// </summary>
         private static bool _PostSubIssues = false;
         #endregion
@@ -96,8 +96,8 @@ namespace QuariRel
         /// </summary>
         public void loadSelectedData(string _transactionRowId, int customerId, int CustomerStoreID, string seriesCode, string Description, bool MainCvr, bool StdVar, bool CardVar, string callFrom)
         {
-            // Paired with the Utils.te call at the end of the method.
-            Utils.td();
+            // Paired with the Utils.hideLoader call at the end of the method.
+            Utils.showLoader();
             using (SQLCtrl SQLCmd = new SQLCtrl(false, false, 2))
             {
                 _SeriesCode = seriesCode;
@@ -364,7 +364,7 @@ namespace QuariRel
                 // Closes the reader before the using block disposes the controller.
                 SQLCmd.Close();
             }
-            Utils.te();
+            Utils.hideLoader();
         }
 
       
@@ -375,13 +375,13 @@ namespace QuariRel
         /// <param name="e"></param>
         private void btnVMPSave_Click(object sender, EventArgs e)
         {
-            // The dialog only asks for confirmation. The grid is written by
-            // UpdateVariantSubscription, which is public and not called from this form's own
-            // handlers.
+            // The dialog only asks for confirmation; on Yes the grid is written by
+            // UpdateVariantSubscription.
             using (frmVariantMaintancePopupConfirmation frmPopup = new frmVariantMaintancePopupConfirmation())
             {
                 HelperMethods.re_locate(frmPopup, 5, 94);
-                frmPopup.ShowDialog();
+                if (frmPopup.ShowDialog() == DialogResult.Yes)
+                    UpdateVariantSubscription();
             }
         }
 
@@ -396,7 +396,7 @@ namespace QuariRel
         public void UpdateVariantSubscription()
         {
             SQLCtrl SQLCmd = new SQLCtrl(false, false, 2);
-            // Items collected during the loop; each list goes to Utils.ta in a single call after
+            // Items collected during the loop; each list goes to Utils.createOrder in a single call after
             // all rows are read.
             List<Shared.RestHelperEntity.SubscriptionItems> subMainOrListAdd = new List<Shared.RestHelperEntity.SubscriptionItems>();
             List<Shared.RestHelperEntity.SubscriptionItems> subVarOrListAdd = new List<Shared.RestHelperEntity.SubscriptionItems>();
@@ -451,10 +451,10 @@ namespace QuariRel
                             }
                             else
                             {
-                                // Without a matching transaction, Utils.sr is called with the
+                                // Without a matching transaction, Utils.AddCustomerSeriesExist is called with the
                                 // special-order transaction type, the customer, store and cover
                                 // flags, and the new quantity, before the item is queued.
-                                Utils.sr(0, item.Cells["ColumnVMPVariant_Id"].Value.ToString(), false, _SeriesCode, item.Cells["ColumnVMPLastItem"].Value.ToString(),
+                                Utils.AddCustomerSeriesExist(0, item.Cells["ColumnVMPVariant_Id"].Value.ToString(), false, _SeriesCode, item.Cells["ColumnVMPLastItem"].Value.ToString(),
                                 string.IsNullOrWhiteSpace(item.Cells["ColumnVMPQtyOrd"].Value.ToString()) ? 0 :
                                 Convert.ToInt32(item.Cells["ColumnVMPQtyOrd"].Value.ToString()), 0, 0, 1, Convert.ToInt32(_StdVar), Convert.ToInt32(_CardVar), 0, Convert.ToInt32(_PostSubIssues),
                                 Convert.ToInt32(_customerId), Convert.ToInt32(CustomerInfo.TransactionType.Special_Order), Convert.ToInt32(_CustomerStoreID), 0);
@@ -499,13 +499,13 @@ namespace QuariRel
                 // items and the final label string.
                 if (subMainOrListAdd.Count > 0)
                 {
-                    Utils.ta(subMainOrListAdd, Convert.ToInt32(_customerId), _CustomerStoreID, true,
+                    Utils.createOrder(subMainOrListAdd, Convert.ToInt32(_customerId), _CustomerStoreID, true,
                        _StdVar, _CardVar, false,
                        0, 0, _PostSubIssues, "Subscription", false);
                 }
                 if (subVarOrListAdd.Count > 0)
                 {
-                    Utils.ta(subVarOrListAdd, Convert.ToInt32(_customerId), _CustomerStoreID, true,
+                    Utils.createOrder(subVarOrListAdd, Convert.ToInt32(_customerId), _CustomerStoreID, true,
                        _StdVar, _CardVar, false,
                        0, 0, _PostSubIssues, "SpecialOrders", false);
                 }

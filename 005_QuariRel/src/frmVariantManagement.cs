@@ -236,7 +236,7 @@ namespace QuariRel
         {
             try
             {
-                Utils.ShowLoading();
+                Utils.showLoader();
                 int reqTotal = 0;
                 int ordTotal = 0;
                 int ordQty = 0;
@@ -290,11 +290,11 @@ namespace QuariRel
                     lblQtyOrd.Text = ordTotal.ToString();
                     lblQtyReq.Text = reqTotal.ToString();
                 }
-                Utils.HideLoading();
+                Utils.hideLoader();
             }
             catch (Exception ex)
             {
-                Utils.WriteLog(DateTime.Now, false, "Error: " + ex.Message, "GetVariantDetialsByFilter");
+                Utils.AddAPILog(DateTime.Now, false, "Error: " + ex.Message, "GetVariantDetialsByFilter");
             }
         }
 

@@ -4,25 +4,11 @@
  * from outside with the store address, access token, tax texts, rates and location map. The
  * private cache tables, paging values and running flag are reachable only from this class.
  */
-using Shopify.SpecializedApi;
 using ShopifySharp;
-using ShopifySharp.Factories;
-using ShopifySharp.Filters;
-using ShopifySharp.Infrastructure;
-using ShopifySharp.Lib;
-using ShopifySharp.Lists;
-using ShopifySharp.Services;
-using StringFormating;
 using System;
 using System.Collections;
 using System.Net.Http;
-using ThirdParty.Json.LitJson;
 using System.Windows.Forms;
-using ClassLibrary1.Square;
-using ClassLibrary1.ShopifiedApp;
-using RestSharp;
-using RestSharp.Serialization;
-using ShopifySharp.Rest.Factories;
 
 namespace ShoppingCarts
 {

@@ -3,26 +3,14 @@
  * texts, conversion rates, location map and primary location ID. It also keeps a private sync flag
  * and status text, and because everything is static, all callers share one copy.
  */
-using ClassLibrary1.Square;
 using Newtonsoft.Json;
 using ShopifySharp;
-using ShopifySharp.Filters;
-using ShopifySharp.Infrastructure;
-using ShopifySharp.Lib;
-using ShopifySharp.Lists;
-using ShopifySharp.Services;
-using StringFormating;
 using System;
 using System.Collections;
 using System.Drawing.Imaging;
 using System.Net.Http;
 using System.Web;
 using System.Windows.Forms;
-using ThirdParty.Json.LitJson;
-using Square.Connect.Api;
-using Square.Connect.Client;
-using Square.Connect.Model;
-using Customer = Square.Connect.Model.Customer;
 
 namespace ShoppingCarts
 {

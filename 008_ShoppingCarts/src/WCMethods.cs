@@ -6,10 +6,7 @@
  * changed by any code. Because nothing is per instance, two runs in the same process see each
  * other's values.
  */
-using CommonShare.Request;
 using Newtonsoft.Json;
-using Renci.SshNet;
-using StringFormating;
 using System;
 using System.Collections;
 using System.Net.Http;
@@ -17,30 +14,9 @@ using System.Net.Mail;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 
-using WooCommerceAPI.Clients;
 using WooCommerceAPI.Data;
-using WooCommerceAPI.Data.Customers;
-using WooCommerceAPI.Data.Payment;
-using WooCommerceAPI.Data.PaymentGateways;
-using WooCommerceAPI.Data.Payments;
 using WooCommerceAPI.Data.Products;
-using WooCommerceAPI.Data.Shipping;
-using WooCommerceAPI.Data.Taxes;
 using WooCommerceAPI.Data.TaxClasses;
-using WooCommerceAPI.Inerfaces.Service;
-using WooCommerceAPI.Requests.Customers;
-using WooCommerceAPI.Requests.Orders;
-using WooCommerceAPI.Requests.PaymentGateways;
-using WooCommerceAPI.Requests.Payments;
-using WooCommerceAPI.Requests.Products;
-using WooCommerceAPI.Requests.ShippingMethods;
-using WooCommerceAPI.Requests.Settings;
-using WooCommerceAPI.Requests.SystemStatus;
-using WooCommerceAPI.Requests.Taxes;
-using WooCommerceAPI.Requests.TaxClasses;
-using WooCommerceAPI.Service;
-using WooCommerceNET.WooCommerceAPI.Requests.Coupons;
-using WooCommerceNET.WooCommerceAPI.Requests.Reports;
 using static ShoppingCarts.WebMethods;
 
 namespace ShoppingCarts

@@ -5,11 +5,6 @@
  */
 using System;
 using System.Windows.Forms;
-using CommonShare.SystemObject;
-using CustomControls.Classes;
-using CustomControls.Wrappers;
-using StringFormating;
-using CommonShare.Request;
 
 namespace ShoppingCarts
 {

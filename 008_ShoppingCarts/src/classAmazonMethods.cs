@@ -7,12 +7,10 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using FikaAmazonAPI;
-using FikaAmazonAPI.AmazonSpApiSDK.Models.CatalogItems;
-using FikaAmazonAPI.ServicesShare;
 
 namespace ShoppingCarts
 {
-    public class classAmazonMethods : classWebMethods, IWebMethods
+    public class classAmazonMethods : classWebMethods
     {
         private string storeMarketPlaceIds;
         private string storeProxyKey;

@@ -9,7 +9,7 @@ using System.Net.Http.Headers;
 
 namespace ShoppingCarts
 {
-    public class classFreshBooksMethods : classWebMethods, IWebMethods
+    public class classFreshBooksMethods : classWebMethods
     {
         private string fbToken;
         private string imgurURL;

@@ -7,11 +7,10 @@ using System.Collections;
 using System.Windows.Forms;
 using CommonShare;
 using ShopifySharp;
-using ShopifySharp.Lists;
 
 namespace ShoppingCarts
 {
-    public class classSPFMethods : classWebMethods, IWebMethods
+    public class classSPFMethods : classWebMethods
     {
         public string StoreUrl;
         public string AccessToken;

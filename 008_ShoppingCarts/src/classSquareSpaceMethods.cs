@@ -9,7 +9,7 @@ using CommonShare;
 
 namespace ShoppingCarts
 {
-    public class classSquareSpaceMethods : classWebMethods, IWebMethods
+    public class classSquareSpaceMethods : classWebMethods
     {
         public static string StoreUrl = "";
         public static string AccessToken = "";

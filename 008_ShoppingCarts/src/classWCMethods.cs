@@ -15,7 +15,7 @@ using System.Net.Http;
 
 namespace ShoppingCarts
 {
-    public class classWCMethods : classWebMethods, IWebMethods
+    public class classWCMethods : classWebMethods
     {
         public string StoreUrl;
         public string ConsumerKey;

@@ -126,6 +126,7 @@ namespace QuariRel.Shared
             public string Price { get; set; }
             public string FocDate { get; set; }
             public string ShipDate { get; set; }
+            public decimal Cost { get; set; }
         }
 
 
@@ -268,6 +269,8 @@ namespace QuariRel.Shared
             public Variant variant { get; set; } = new Variant();
             // For Check Sku have Duplicate GCID
             public bool is_duplicate { get; set; } = false;
+            // Marks the catalogue's master inventory products
+            public bool master_inventory_item { get; set; }
             // For Genre
             public List<GenreDetails> genre { get; set; } = new List<GenreDetails>();
             // For Artist

@@ -19,7 +19,6 @@ namespace ShoppingCarts.FreshBooks
     using System.Net.Http.Headers;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
-    using Renci.SshNet.Messages;
 
     /// <summary>
     /// Used both to read invoices and to build new ones, so every field may arrive empty from the

@@ -140,6 +140,7 @@ namespace ShoppingCarts.ShopifyGraphQL
         public string value { get; set; }
         public string type { get; set; }
         public string ownerType { get; set; }
+        [JsonProperty("createdAt")]
         public DateTime createAt { get; set; }
         public DateTime updatedAt { get; set; }
     }

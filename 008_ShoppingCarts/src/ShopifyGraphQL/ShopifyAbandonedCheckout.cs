@@ -6,13 +6,11 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Text.Json.Serialization;
 
-using CommonSettings;
 
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using static ShoppingCarts.ShopifyAPI.ShopifyAbandonedCheckout;
 
-using DravoRo.CustomerCarts;
 using System.Text.Json;
 
 

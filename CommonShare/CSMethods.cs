@@ -1,0 +1,62 @@
+/*
+ * Program-wide services: the brand settings, the SQL port, the cloud re-push and the Crystal
+ * Reports runtime check.
+ */
+using System;
+using System.Configuration;
+using System.Data;
+using System.IO;
+using System.Reflection;
+using CustomControls;
+
+namespace CommonShare
+{
+    public static class CSMethods
+    {
+        // The product's names, and its data folder in the machine's common application data
+        // (the program moves it when it runs outside the product folder).
+        public static void loadVeldaZa()
+        {
+            Defaults.ProductShortName = "VeldaZa POS";
+            Defaults.ProductCompanyShortName = "VeldaZa";
+            Defaults.AppDataFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), Defaults.ProductShortName.Replace(" ", ""));
+        }
+
+        // The port of the product's own SQL Server instance (setting DB_PORT; SQL Server's 1433
+        // when unset).
+        public static string getSQLPort()
+        {
+            return ConfigurationManager.AppSettings["DB_PORT"] ?? "1433";
+        }
+
+        // Marks the local database's data (all of it when tableNames is blank) to be sent to the
+        // cloud database again; nothing to do without a cloud server.
+        public static void repushDatabaseToCloud(string tableNames)
+        {
+            if (string.IsNullOrWhiteSpace(DBConnections.CLOUD_IP))
+                return;
+            using (SQLCtrl sql = new SQLCtrl())
+            {
+                sql.AddParam(tableNames ?? "", "@TableNames", SqlDbType.NVarChar);
+                sql.RunProc("db_RepushToCloud");
+                sql.Close();
+            }
+            HelperMethods.addActionLog("repushDatabaseToCloud " + tableNames);
+        }
+
+        // Whether the Crystal Reports runtime can be loaded: its engine assembly with the
+        // publisher's key.
+        public static bool CrystalReportsInstalled()
+        {
+            try
+            {
+                Assembly engine = Assembly.Load("CrystalDecisions.CrystalReports.Engine, Version=13.0.2000.0, Culture=neutral, PublicKeyToken=692fbea5521e1304");
+                return BitConverter.ToString(engine.GetName().GetPublicKeyToken() ?? new byte[0]).Replace("-", "").ToLowerInvariant() == "692fbea5521e1304";
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+    }
+}

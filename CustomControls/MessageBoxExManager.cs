@@ -1,0 +1,13 @@
+/*
+ * Makes named MessageBoxEx boxes; the name keys the answer a box saves.
+ */
+namespace CustomControls
+{
+    public static class MessageBoxExManager
+    {
+        public static MessageBoxEx CreateMessageBox(string name)
+        {
+            return new MessageBoxEx(name);
+        }
+    }
+}

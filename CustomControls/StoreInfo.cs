@@ -1,0 +1,7 @@
+/* The store whose shopping-cart settings are edited. */
+namespace CustomControls
+{
+    public class StoreInfo
+    {
+    }
+}

@@ -1,0 +1,10 @@
+/*
+ * Stand-in for the ShipStation4Net client library (not served by any registry here): the carrier
+ * entity that 003's frmShippingRatesLabel holds a list of. Nothing calls a member.
+ */
+namespace ShipStation4Net.Domain.Entities
+{
+    public class Carrier
+    {
+    }
+}

@@ -1,0 +1,10 @@
+/*
+ * Stand-in for the SimpleTcp library (not served by any registry here): the TCP server type that
+ * 003's TCPServer holds as a field. Nothing calls a member.
+ */
+namespace SimpleTcp
+{
+    public class SimpleTcpServer
+    {
+    }
+}
