@@ -168,10 +168,12 @@ namespace CustomControls
             connection.Close();
         }
 
-        // Gives the connection back to the pool; callers use the object again after a using block.
+        // Gives the connection back to the pool; callers use the object again after a using block,
+        // and commit or roll back a transaction begun inside the block after it ends.
         public void Dispose()
         {
-            Close();
+            if (transaction == null)
+                Close();
         }
 
         public static string e3(string text, byte[] key)

@@ -3,7 +3,9 @@
  * controls, column headers and input boxes, plus a few values each dialog exchanges with its
  * caller through public fields. Control fields are null until created, and value fields start at
  * 0, false or null. Public and internal fields are the only members other classes can reach
- * directly, and static fields are shared by every instance of their form.
+ * directly, and static fields are shared by every instance of their form. The members of
+ * frmCrystalReport, frmImportMatchColumns, frmLogin, frmPointOfSalePrintInvoice and
+ * frmPointOfSaleRecallItemsDetails stand in files of their own names.
  */
 using System.Collections.Generic;
 using System.Data;
@@ -276,7 +278,7 @@ namespace PosFront
         private System.ComponentModel.Container components;       
     }
 
-    public class frmCrystalReport : CustomIconForm
+    public partial class frmCrystalReport : CustomIconForm
     {        
 
         private System.ComponentModel.Container components;
@@ -423,7 +425,7 @@ namespace PosFront
         private System.ComponentModel.Container components;
     }
 
-    public class frmImportMatchColumns : CustomForm
+    public partial class frmImportMatchColumns : CustomForm
     {
 
         /// <summary>
@@ -750,7 +752,7 @@ namespace PosFront
         private Label label1;                  
     }
 
-    public class frmLogin : CustomForm
+    public partial class frmLogin : CustomForm
     {
         /// <summary>
         /// Public and static: one flag for every frmLogin instance, visible to all code. It starts
@@ -1255,7 +1257,7 @@ namespace PosFront
         private bool ShowNewPrice;
     }
 
-    public class frmPointOfSalePrintInvoice : CustomForm
+    public partial class frmPointOfSalePrintInvoice : CustomForm
     {
         /// <summary>
         /// An int field rather than a const, so it starts at 0 until assigned.
@@ -1355,7 +1357,7 @@ namespace PosFront
         private CustomColumnHeader Sku;
     }
 
-    public class frmPointOfSaleRecallItemsDetails : CustomForm
+    public partial class frmPointOfSaleRecallItemsDetails : CustomForm
     {        
 
         private CustomColumnHeader Dim1;

@@ -5,7 +5,7 @@
  * button, a customer picker and an amount box. These are kept in parallel arrays that share one
  * index, alongside matching visibility flags and amounts. Card attempts are tracked in two lists
  * of result codes and bank messages, and two more lists carry the payments made and the sums still
- * owing.
+ * owing. Its view holds the sale's internal and invoice notes, PO number and expiry date.
  */
 using System;
 using System.Collections;
@@ -170,8 +170,65 @@ namespace PosFront
 		/// </summary>
 		private static int paymentTypeRows;
 		private static string[,] paymentType;
+		public System.Windows.Forms.TextBox txtInternalNotes;
+		public System.Windows.Forms.TextBox txtInvoiceNotes;
+		public System.Windows.Forms.TextBox txtPONumber;
+		private System.Windows.Forms.Label lblInternalNotes;
+		private System.Windows.Forms.Label lblInvoiceNotes;
+		private System.Windows.Forms.Label lblPONumber;
+		private System.Windows.Forms.Label lblExpiryDate;
+
+		// The notes, PO number and expiry date of the sale, which the transaction is saved with.
+		private void InitializeComponent()
+		{
+			this.lblInternalNotes = new System.Windows.Forms.Label();
+			this.txtInternalNotes = new System.Windows.Forms.TextBox();
+			this.lblInvoiceNotes = new System.Windows.Forms.Label();
+			this.txtInvoiceNotes = new System.Windows.Forms.TextBox();
+			this.lblPONumber = new System.Windows.Forms.Label();
+			this.txtPONumber = new System.Windows.Forms.TextBox();
+			this.lblExpiryDate = new System.Windows.Forms.Label();
+			this.dtpTransactionExpiryDate = new System.Windows.Forms.DateTimePicker();
+			this.SuspendLayout();
+			this.lblInternalNotes.Location = new System.Drawing.Point(12, 15);
+			this.lblInternalNotes.Size = new System.Drawing.Size(100, 20);
+			this.lblInternalNotes.Text = "Internal Notes:";
+			this.txtInternalNotes.Location = new System.Drawing.Point(120, 12);
+			this.txtInternalNotes.Name = "txtInternalNotes";
+			this.txtInternalNotes.Size = new System.Drawing.Size(260, 20);
+			this.lblInvoiceNotes.Location = new System.Drawing.Point(12, 45);
+			this.lblInvoiceNotes.Size = new System.Drawing.Size(100, 20);
+			this.lblInvoiceNotes.Text = "Invoice Notes:";
+			this.txtInvoiceNotes.Location = new System.Drawing.Point(120, 42);
+			this.txtInvoiceNotes.Name = "txtInvoiceNotes";
+			this.txtInvoiceNotes.Size = new System.Drawing.Size(260, 20);
+			this.lblPONumber.Location = new System.Drawing.Point(12, 75);
+			this.lblPONumber.Size = new System.Drawing.Size(100, 20);
+			this.lblPONumber.Text = "PO Number:";
+			this.txtPONumber.Location = new System.Drawing.Point(120, 72);
+			this.txtPONumber.Name = "txtPONumber";
+			this.txtPONumber.Size = new System.Drawing.Size(160, 20);
+			this.lblExpiryDate.Location = new System.Drawing.Point(12, 105);
+			this.lblExpiryDate.Size = new System.Drawing.Size(100, 20);
+			this.lblExpiryDate.Text = "Expiry Date:";
+			this.dtpTransactionExpiryDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+			this.dtpTransactionExpiryDate.Location = new System.Drawing.Point(120, 102);
+			this.dtpTransactionExpiryDate.Name = "dtpTransactionExpiryDate";
+			this.dtpTransactionExpiryDate.Size = new System.Drawing.Size(160, 20);
+			this.ClientSize = new System.Drawing.Size(400, 140);
+			this.Controls.AddRange(new System.Windows.Forms.Control[] { this.lblInternalNotes, this.txtInternalNotes, this.lblInvoiceNotes, this.txtInvoiceNotes,
+				this.lblPONumber, this.txtPONumber, this.lblExpiryDate, this.dtpTransactionExpiryDate });
+			this.Name = "frmPayment";
+			this.Text = "Payment";
+			this.ResumeLayout(false);
+		}
 
 		#endregion
+
+		public frmPayment()
+		{
+			InitializeComponent();
+		}
 
 	}
 }

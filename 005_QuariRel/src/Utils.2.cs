@@ -740,13 +740,12 @@ namespace QuariRel
 
                                                 if (!string.IsNullOrWhiteSpace(publisherFilerUserRecords[j].ean) && publisherFilerUserRecords[j].ean != "0")
                                                 {
-                                                    // A non-zero EAN is queued too, with the same type
-                                                    // string as the ISBN row.
+                                                    // A non-zero EAN is queued too, typed "Ean".
                                                     LookupCodes lkupEan = new LookupCodes
                                                     {
                                                         NewLookup = publisherFilerUserRecords[j].ean,
                                                         Sku = publisherFilerUserRecords[j].gcid_sku,
-                                                        UpcType = "Isbn"
+                                                        UpcType = "Ean"
                                                     };
                                                     gcidData_lookupcodes.Add(lkupEan);
                                                 }
@@ -883,7 +882,7 @@ namespace QuariRel
                                                     // are skipped.
                                                     if (publisherFilerUserRecords[j].image.low != null && publisherFilerUserRecords[j].image.low.Count > 0)
                                                     {
-                                                        for (int k = 1; k < publisherFilerUserRecords[j].image.low.Count - 1; k++)
+                                                        for (int k = 0; k < publisherFilerUserRecords[j].image.low.Count; k++)
                                                         {
                                                             if (!string.IsNullOrWhiteSpace(publisherFilerUserRecords[j].image.low[k]))
                                                             {
@@ -1021,7 +1020,7 @@ namespace QuariRel
                                                             transD = new TransactionDetails { Sku = im.gcid_sku, lineNumer = 1, Description = im.name, AvgCost = im.cost, Qty = im.qty, Price1 = im.price, SystemPrice = im.price, Price = im.price, Points = 0 };
                                                         }
                                                         transD.TransactionGUID = daSQL.sqlReader["TransactionGUID"].ToString();
-                                                        transD.customerID = daSQL.sqlReader["TransactionGUID"].ToString();
+                                                        transD.customerID = daSQL.sqlReader["customerID"].ToString();
                                                         transD.customerStoreID = daSQL.sqlReader["customerStoreID"].ToString();
                                                         transactionDetails.Add(transD);
                                                     }
@@ -1614,7 +1613,7 @@ namespace QuariRel
                     else
                     {
                         // The failure log is filed under the release id rather than the file name.
-                        Utils.saveImportLog(DateTime.Now, false, item._id + " " + rs.Result.ToString(), item.release_id);
+                        Utils.saveImportLog(DateTime.Now, false, item._id + " " + rs.Result, item.release_id);
                     }
 
                     // Records the file in the import-details table on every attempt that gets this
@@ -1657,6 +1656,7 @@ namespace QuariRel
                                 Sku = daSQL.sqlReader["Sku"].ToString(),
                                 SeriesCode = daSQL.sqlReader["SeriesCode"].ToString()
                             };
+                            tempDetails.Add(tempDetail);
                         }
                         daSQL.Close();
                     }

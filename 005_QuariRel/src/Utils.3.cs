@@ -339,10 +339,9 @@ namespace QuariRel
                     {
                         foreach (var item in obj.data)
                         {
-                            // Nameless entries are dropped. Duplicates are detected with
-                            // CommonListResponse's own equality, because List.Contains uses
-                            // Equals.
-                            if (!string.IsNullOrWhiteSpace(item.name) && !res.Contains(item))
+                            // Nameless entries are dropped, and so is an entry whose _id is
+                            // already in the list.
+                            if (!string.IsNullOrWhiteSpace(item.name) && !res.Exists(r => r._id == item._id))
                             {
                                 res.Add(item);
                             }
@@ -395,7 +394,7 @@ namespace QuariRel
                     {
                         foreach (var item in obj.data)
                         {
-                            if (!string.IsNullOrWhiteSpace(item.name) && !res.Contains(item))
+                            if (!string.IsNullOrWhiteSpace(item.name) && !res.Exists(r => r._id == item._id))
                             {
                                 res.Add(item);
                             }
@@ -447,9 +446,8 @@ namespace QuariRel
                     {
                         foreach (var item in obj.data)
                         {
-                            // Every non-empty page replaces res, so the method returns the last
-                            // non-empty page received, not all pages combined.
-                            res = obj.data;
+                            // Every non-empty page is added, so all pages come back combined.
+                            res.Add(item);
                         }
                     }
                     else //detail not available.

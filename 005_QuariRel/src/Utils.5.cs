@@ -78,18 +78,18 @@ namespace QuariRel
             }
         }
         /// <summary>
-        /// Turns HTML-ish text into a single-line-friendly string: it removes tags and the literal
-        /// &amp;nbsp; entity, trims, and then collapses runs of whitespace. For example, "&lt;p&gt;
+        /// Turns HTML-ish text into a single-line-friendly string: it removes tags, makes the literal
+        /// &amp;nbsp; entity a space, trims, and then collapses runs of whitespace. For example, "&lt;p&gt;
         /// Spider-Man  &lt;b&gt;#1&lt;/b&gt; &lt;/p&gt;" becomes " Spider-Man  #1 ", then
         /// "Spider-Man  #1" after Trim, then "Spider-Man #1". A null value makes Regex.Replace
         /// throw ArgumentNullException.
         /// </summary>
         public static string RemoveTagsAndNbsp(string value)
         {
-            // The pattern removes either a "<" through the next ">" or the exact text "&nbsp;".
-            // Nothing is put in its place, so "a&nbsp;b" becomes "ab". A lone "<" with no closing
-            // ">" and the pair "<>" are both left as they are.
-            string noTags = Regex.Replace(value, @"<[^>]+>|&nbsp;", "").Trim();
+            // The pattern removes a "<" through the next ">", and each "&nbsp;" becomes a space, so
+            // "a&nbsp;b" becomes "a b". A lone "<" with no closing ">" and the pair "<>" are both
+            // left as they are.
+            string noTags = Regex.Replace(value, @"<[^>]+>", "").Replace("&nbsp;", " ").Trim();
             string str;
             // Trim has already run, so this step only shrinks interior runs. Two or more
             // whitespace characters of any kind, including newlines, become one space, so "a\n\nb"
@@ -340,6 +340,9 @@ namespace QuariRel
 				mResponse.CustomerNameWithCompany = ((_conn.sqlReader["CustomerNameWithCompany"] != DBNull.Value) ? (_conn.sqlReader["CustomerNameWithCompany"].ToString()) : string.Empty);
 				mResponse.Picture = ((_conn.sqlReader["Picture"] != DBNull.Value) ? (_conn.sqlReader["Picture"].ToString()) : string.Empty);
 				mResponse.CustomerTypeName = ((_conn.sqlReader["CustomerTypeName"] != DBNull.Value) ? (_conn.sqlReader["CustomerTypeName"].ToString()) : string.Empty);
+				mResponse.StdVarAll = _conn.sqlReader["StdVarAll"].ToString() == "1";
+				mResponse.CardVarAll = _conn.sqlReader["CardVarAll"].ToString() == "1";
+				mResponse.PostSubIssues = _conn.sqlReader["PostSubIssues"].ToString() == "1";
                 // CustomerID is read last and, like StoreID, falls back to a store default rather
                 // than to an empty string, so a row with a null ID still yields an ID.
                 mResponse.CustomerID = ((_conn.sqlReader["CustomerID"] != DBNull.Value) ? (_conn.sqlReader["CustomerID"].ToString()) : CustomControls.Stores.StoreDefaultCustomerID);

@@ -28,7 +28,7 @@ namespace QuariRel
         /// and expiry date picker into the placeholder sale, so these values come from whatever
         /// form the field refers to at call time.
         /// </summary>
-        private static PosFront.frmPayment frmpayment;
+        private static PosFront.frmPayment frmpayment = new PosFront.frmPayment();
         /// <summary>
         /// Returns one customer's profile as text fields plus a few booleans. The stored procedure
         /// receives both identifiers and decides which one matches; this method only maps the row

@@ -216,6 +216,7 @@ namespace QuariRel
         public static string GetDomainName()
         {
             string sDomainName = string.Empty;
+            if (string.IsNullOrEmpty(WCMethods.StoreUrl)) return sDomainName;
             string url = string.Empty;
             if (WCMethods.StoreUrl.Contains("https://"))
             {
@@ -224,6 +225,10 @@ namespace QuariRel
             else if (WCMethods.StoreUrl.Contains("https:/"))
             {
                 url = WCMethods.StoreUrl.Replace("https:/", string.Empty);
+            }
+            else if (WCMethods.StoreUrl.Contains("http://"))
+            {
+                url = WCMethods.StoreUrl.Replace("http://", string.Empty);
             }
             if (url.EndsWith("/"))
             {
@@ -255,6 +260,7 @@ namespace QuariRel
         public static string GetPath()
         {
             string spath = string.Empty;
+            if (string.IsNullOrEmpty(WCMethods.StoreUrl)) return spath;
             string url = string.Empty;
             if (WCMethods.StoreUrl.Contains("https://"))
             {
@@ -263,6 +269,10 @@ namespace QuariRel
             else if (WCMethods.StoreUrl.Contains("https:/"))
             {
                 url = WCMethods.StoreUrl.Replace("https:/", string.Empty);
+            }
+            else if (WCMethods.StoreUrl.Contains("http://"))
+            {
+                url = WCMethods.StoreUrl.Replace("http://", string.Empty);
             }
             if (url.EndsWith("/"))
             {

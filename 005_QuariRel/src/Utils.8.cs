@@ -155,8 +155,7 @@ namespace QuariRel
                             // Non-subscription flows link the existing customer series row, chosen
                             // by the item's Id, to this order. The subscription flow instead
                             // updates the customer's issue-series record through
-                            // updateCustomerIssueSeries, using the customer flags from
-                            // CustomerInfo.
+                            // AddCustomerSeriesExist, using this order's customer and flags.
                             if (flowType != "Subscription")
                             {
                                 //Update CustomerStoreIssueSeries Table
@@ -178,11 +177,11 @@ namespace QuariRel
                             else
                             {
                                 AddCustomerSeriesExist(0, items[i]._Id.ToString(), false, items[i].SeriesNo.ToString(), items[i].Description.ToString(), Convert.ToInt32(items[i].Qty), 0, 0,
-                                    1, Convert.ToInt32(CustomerInfo.IsStdVar),
-                                    Convert.ToInt32(CustomerInfo.IsCardVar), 0,
-                                    Convert.ToInt32(CustomerInfo.PostSubIssues), Convert.ToInt32(CustomerInfo.CustomerAcctNo),
+                                    1, Convert.ToInt32(IsStdVar),
+                                    Convert.ToInt32(IsCardVar), 0,
+                                    Convert.ToInt32(ShipMainCvr), customerId,
                                     Convert.ToInt32(CustomerInfo.TransactionType.Special_Order),
-                                    Convert.ToInt32(CustomerInfo.StoreID), Convert.ToInt32(TransactionNumberParam.Value));
+                                    customerStoreId, Convert.ToInt32(TransactionNumberParam.Value));
                             }
                             //Insert SKUs into TransactionsDetail
                             AddSkuToTransaction(TransactionGUIDParam.Value.ToString(), items[i].Sku, items[i].SeriesNo, customerStoreId, Convert.ToInt32(items[i].Qty), flowType);
@@ -211,6 +210,16 @@ namespace QuariRel
                 {
                     transactionType = Convert.ToInt32(CustomerInfo.TransactionType.Subscription);
                     string transactionNumber= string.Empty;
+                    // The series go to the web shop under this order's customer, who is not the
+                    // dashboard's customer when the web-order pass or an import orders.
+                    string customerEmail = string.Empty;
+                    using (SQLCtrl mailCtrl = new SQLCtrl(DBConnections.DB_IP, DBConnections.DB_USER, DBConnections.DB_PASS, DBConnections.DB_NAME))
+                    {
+                        mailCtrl.AddParam(customerId, "@CustomerID", SqlDbType.Int);
+                        mailCtrl.RunProc("db_GetCustomerDetailsById");
+                        if (mailCtrl.sqlReader.Read()) customerEmail = mailCtrl.sqlReader["Email"].ToString();
+                        mailCtrl.Close();
+                    }
                     items = items.Where(x => x.IsAdjustOrder == false).OrderBy(x => x.SeriesNo).ToList();
 
                     // Builds the distinct series codes in sorted order. For example, items in
@@ -242,7 +251,7 @@ namespace QuariRel
                             SqlParameter TransactionNumberParam = null, TransactionGUIDParam = null;
 
                             totalItems = currentSeries.Count;
-                            totalCost += Convert.ToDecimal(currentSeries.Sum(x => x.Cost));
+                            totalCost = Convert.ToDecimal(currentSeries.Sum(x => x.Cost));
                             sqlCtrl.Parameters.Clear();
                             sqlCtrl.AddParam(seriesList[count].ToString(),"@SeriesCode", SqlDbType.NVarChar);
                             sqlCtrl.AddParam(customerId, "@CustomerID", SqlDbType.Int);
@@ -305,7 +314,7 @@ namespace QuariRel
                                 sqlCtrl.BeginTransaction();
 
                                 totalItems = currentSeries.Count;
-                                totalCost += Convert.ToDecimal(currentSeries.Sum(x => x.Cost));
+                                totalCost = Convert.ToDecimal(currentSeries.Sum(x => x.Cost));
                                 sqlCtrl.Parameters.Clear();
 
 
@@ -405,7 +414,7 @@ namespace QuariRel
 
                             // Sends the series code and the customer's e-mail to WooCommerce with
                             // the subscription status and the WooPos source.
-                            WooCommerceSubscriptionResponse subscriptionResponse = UpdateSubscriptionStatus(seriesList[count].ToString(), CustomerInfo.CustomerEmail, Convert.ToInt32(SubscriptionStatus.Subscription), Convert.ToInt32(SubscriptionSource.WooPos));
+                            WooCommerceSubscriptionResponse subscriptionResponse = UpdateSubscriptionStatus(seriesList[count].ToString(), customerEmail, Convert.ToInt32(SubscriptionStatus.Subscription), Convert.ToInt32(SubscriptionSource.WooPos));
                             sqlCtrl.Close();
 
                             // transactionType was set to subscription above, so each per-series
@@ -448,6 +457,14 @@ namespace QuariRel
                             string email = string.Empty;
                             if (!string.IsNullOrWhiteSpace(ARPaymentLink))
                             {
+                                // The link goes to the order customer's e-mail address.
+                                using (SQLCtrl mailCtrl = new SQLCtrl(DBConnections.DB_IP, DBConnections.DB_USER, DBConnections.DB_PASS, DBConnections.DB_NAME))
+                                {
+                                    mailCtrl.AddParam(customerId, "@CustomerID", SqlDbType.Int);
+                                    mailCtrl.RunProc("db_GetCustomerDetailsById");
+                                    if (mailCtrl.sqlReader.Read()) email = mailCtrl.sqlReader["Email"].ToString();
+                                    mailCtrl.Close();
+                                }
                                 email = email.Trim().ToLowerInvariant();
                                 // The pattern needs a word-character name, an @, and a domain with
                                 // at least one dot. A failed match shows an error and skips the

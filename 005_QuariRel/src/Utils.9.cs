@@ -607,11 +607,12 @@ namespace QuariRel
 
             if (monthSchedule != null)
             {
-                // A day already past moves to next month: from the 20th, month day 15 gives -5, so
-                // one month ahead minus 5 days lands on the 15th of next month.
+                // A day already past moves to next month, counted from that month's first day: from
+                // the 20th, month day 15 lands on the 15th of next month, and from January 31st,
+                // month day 1 on February 1st.
                 int days = monthSchedule.MonthDay - from.Day;
                 if (days < 0)
-                    monthDate = from.AddMonths(1).AddDays(days);
+                    monthDate = from.AddDays(1 - from.Day).AddMonths(1).AddDays(monthSchedule.MonthDay - 1);
                 else
                     monthDate = from.AddDays(days);
             }

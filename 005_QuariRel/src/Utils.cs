@@ -27,7 +27,7 @@ namespace QuariRel
 {
     internal static partial class Utils
     {
-        private static readonly string GCIDAPIUrl;
+        internal static string GCIDAPIUrl = System.Configuration.ConfigurationManager.AppSettings["GCIDAPIUrl"];
 
         private static readonly string WooCommerceUrl;
 

@@ -340,8 +340,8 @@ namespace QuariRel
                                 while (sqlCtrlCheckExist.sqlReader.Read())
                                 {
                                     Utils.AddCustomerSeriesExist(0, sqlCtrlCheckExist.sqlReader["Id"].ToString(), false,
-                                                               sqlCtrlCheckExist.sqlReader["SeriesCode"].ToString().ToDisplayText(),
-                                                               sqlCtrlCheckExist.sqlReader["Description"].ToString(),
+                                                               sqlCtrlCheckExist.sqlReader["SeriesCode"].ToString(),
+                                                               sqlCtrlCheckExist.sqlReader["Description"].ToString().ToDisplayText(),
                                                                Convert.ToInt32(dr.Cells["columnSSQty"].Value.ToString()), 0, 0, 1, Convert.ToInt32(CustomerInfo.IsStdVar),
                                                                Convert.ToInt32(CustomerInfo.IsCardVar), 0, Convert.ToInt32(CustomerInfo.PostSubIssues), Convert.ToInt32(CustomerInfo.CustomerAcctNo), Convert.ToInt32(CustomerInfo.TransactionType.Subscription), Convert.ToInt32(CustomerInfo.StoreID), 0);
                                 }

@@ -724,7 +724,7 @@ namespace QuariRel
             var input = sender as ComboBox;
             if (input.SelectedItem != null && input.SelectedItem.ToString() != "Create New Order")
             {
-                CustomerInfo.SetSeriesId(dgvAvlBefFocDate.Rows[dgvAvlBefFocDate.CurrentCell.RowIndex].Cells[1].Value.ToString());
+                CustomerInfo.SetSeriesId(dgvAvlBefFocDate.Rows[dgvAvlBefFocDate.CurrentCell.RowIndex].Cells[0].Value.ToString());
             }
             // Reads SelectedItem outside the null check above, so this line needs an item to be
             // selected.
@@ -736,10 +736,10 @@ namespace QuariRel
             }
         }
 
-        //For The Available dgvBefArrivalDate Index Of "Select Order Type" Is 7
+        //For The Available dgvBefArrivalDate Index Of "Select Order Type" Is 10
         private void dgvBefArrivalDate_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
-            if (dgvBefArrivalDate.CurrentCell.ColumnIndex == 7) //Desired Column
+            if (dgvBefArrivalDate.CurrentCell.ColumnIndex == 10) //Desired Column
             {
                 if (e.Control is ComboBox)
                 {
@@ -765,7 +765,7 @@ namespace QuariRel
             var input = sender as ComboBox;
             if (input.SelectedItem != null && input.SelectedItem.ToString() != "Create New Order")
             {
-                CustomerInfo.SetSeriesId(dgvAvlBefFocDate.Rows[dgvAvlBefFocDate.CurrentCell.RowIndex].Cells[0].Value.ToString());
+                CustomerInfo.SetSeriesId(dgvBefArrivalDate.Rows[dgvBefArrivalDate.CurrentCell.RowIndex].Cells[0].Value.ToString());
             }
             CustomerInfo.SetorderId(input.SelectedItem.ToString());
 
@@ -775,10 +775,10 @@ namespace QuariRel
             }
         }
 
-        //For The Available Index Of "Select Order Type" Is 7
+        //For The Available Index Of "Select Order Type" Is 10
         private void dgvAvlInStock_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
-            if (dgvAvlInStock.CurrentCell.ColumnIndex == 7) //Desired Column
+            if (dgvAvlInStock.CurrentCell.ColumnIndex == 10) //Desired Column
             {
                 if (e.Control is ComboBox)
                 {
@@ -803,7 +803,7 @@ namespace QuariRel
             var input = sender as ComboBox;
             if (input.SelectedItem != null && input.SelectedItem.ToString() != "Create New Order")
             {
-                CustomerInfo.SetSeriesId(dgvAvlBefFocDate.Rows[dgvAvlBefFocDate.CurrentCell.RowIndex].Cells[0].Value.ToString());
+                CustomerInfo.SetSeriesId(dgvAvlInStock.Rows[dgvAvlInStock.CurrentCell.RowIndex].Cells[0].Value.ToString());
             }
             CustomerInfo.SetorderId(input.SelectedItem.ToString());
 

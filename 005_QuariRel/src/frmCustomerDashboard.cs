@@ -113,9 +113,10 @@ namespace QuariRel
     }
 
     /// <summary>
-    /// Adds one row per subscription returned by db_GetSubscriptions for the shared account and
-    /// store. With a blank account number the grid is cleared and nothing is queried. The values in
-    /// Rows.Add must follow the grid's column order, from the hidden Id through Date Created.
+    /// Refills the grid with one row per subscription returned by db_GetSubscriptions for the shared
+    /// account and store. With a blank account number the grid is cleared and nothing is queried.
+    /// The values in Rows.Add must follow the grid's column order, from the hidden Id through Date
+    /// Created.
     /// </summary>
     internal void loadGridSubscription()
     {
@@ -128,6 +129,7 @@ namespace QuariRel
       SQLCtrl mySql = new SQLCtrl(DBConnections.DB_IP, DBConnections.DB_USER, DBConnections.DB_PASS, DBConnections.DB_NAME, false, 9999);
       try
       {
+        dataGridViewSubscriptions.Rows.Clear();
         Int32 intTotalOngoingSeries = 0;
 
         mySql.AddParam(CustomerInfo.CustomerAcctNo, "@CustomerID", SqlDbType.Int);
@@ -1371,7 +1373,7 @@ namespace QuariRel
         // counted.
         mySql.ReaderQuery(@"update TEMP_DefaultSubscriber set Email='' where Email is null
                    update TEMP_DefaultSubscriber set SeriesCode='' where SeriesCode is null
-                   update TEMP_DefaultSubscriber set SeriesName='' where SeriesCode is null
+                   update TEMP_DefaultSubscriber set SeriesName='' where SeriesName is null
                    update TEMP_DefaultSubscriber set [ErrMsg]='Line:'+convert(varchar,RowID)+' User does not exist: '+[FirstName]+ ' '+[LastName]+ ' '+[Email]
                 where MemberID not in (select MemberID from Customers WITH (NOLOCK))
                    select * from TEMP_DefaultSubscriber where len([ErrMsg])>0");
@@ -1680,7 +1682,7 @@ namespace QuariRel
     {
       Int32 amount = Stores.StoreID;
       string paymentLink = HelperMethods.getPaymentLink(amount + "-" + CustomerInfo.CustomerAcctNo, true);
-      string customerEmail = string.Empty;
+      string customerEmail = CustomerInfo.CustomerEmail ?? string.Empty;
 
       if (string.IsNullOrWhiteSpace(paymentLink))
       {

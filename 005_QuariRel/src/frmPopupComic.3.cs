@@ -611,24 +611,23 @@ namespace QuariRel
             int count = this.dgvMSBSAvailableCustomer.Rows.GetRowCount(System.Windows.Forms.DataGridViewElementStates.Selected);
             if ((count > 0))
             {
-                // The new row takes the subscribed grid's layout: a constant 1, then the account,
-                // customer name, address, email and phone read from CurrentRow of the available
-                // grid.
-                this.dgvMSBSSubscribeCustomer.Rows.Add(new object[] 
-                        {
-                                1,
-                                this.dgvMSBSAvailableCustomer.CurrentRow.Cells["ColumnMSBSACAccount"].Value,
-                                this.dgvMSBSAvailableCustomer.CurrentRow.Cells["ColumnMSBSACCustomer"].Value,
-                                this.dgvMSBSAvailableCustomer.CurrentRow.Cells["ColumnMSBSACAddress"].Value,
-                                this.dgvMSBSAvailableCustomer.CurrentRow.Cells["ColumnMSBSACEmailId"].Value,
-                                this.dgvMSBSAvailableCustomer.CurrentRow.Cells["ColumnMSBSACPhone"].Value});
                 int iCnt = 0;
                 while ((iCnt < count))
                 {
-                    // Each pass reads SelectedRows[0] again, because removing a row changes the
-                    // selected collection. The loop stops after count removals, count being the
-                    // number of rows selected when the click began.
-                    this.dgvMSBSAvailableCustomer.Rows.RemoveAt(this.dgvMSBSAvailableCustomer.SelectedRows[0].Index);
+                    // Each pass moves SelectedRows[0], read again because removing a row changes
+                    // the selected collection, into the subscribed grid's layout: a constant 1,
+                    // then the account, customer name, address, email and phone. The loop stops
+                    // after count rows, count being the number selected when the click began.
+                    System.Windows.Forms.DataGridViewRow row = this.dgvMSBSAvailableCustomer.SelectedRows[0];
+                    this.dgvMSBSSubscribeCustomer.Rows.Add(new object[] 
+                        {
+                                1,
+                                row.Cells["ColumnMSBSACAccount"].Value,
+                                row.Cells["ColumnMSBSACCustomer"].Value,
+                                row.Cells["ColumnMSBSACAddress"].Value,
+                                row.Cells["ColumnMSBSACEmailId"].Value,
+                                row.Cells["ColumnMSBSACPhone"].Value});
+                    this.dgvMSBSAvailableCustomer.Rows.RemoveAt(row.Index);
                     iCnt = (iCnt + 1);
                 }
             }

@@ -250,7 +250,7 @@ namespace QuariRel
                         else if (fields[j].Contains("Qty")) row.Cells[4].Value = LineFields[j];
                         else if (fields[j].Contains("New")) row.Cells[5].Value = 0;
                         else if (fields[j].Contains("Retail")) row.Cells[6].Value = Math.Round(Convert.ToDecimal(LineFields[j]), 2);
-                        else if (fields[j].Contains("Ext")) row.Cells[6].Value = 0;
+                        else if (fields[j].Contains("Ext")) row.Cells[7].Value = 0;
                     }
                 }
                 dataGridViewFOC.AllowUserToAddRows = false;

@@ -374,7 +374,7 @@ namespace QuariRel
         {
             foreach (DataGridViewRow row in this.dgvReconcileInvoice.Rows)
             {
-                row.Cells[10].Value = true;
+                row.Cells[14].Value = true;
             }
         }
 
@@ -382,7 +382,7 @@ namespace QuariRel
         {
             foreach (DataGridViewRow row in this.dgvReconcileInvoice.Rows)
             {
-                row.Cells[10].Value = false;
+                row.Cells[14].Value = false;
             }
         }
 
@@ -556,9 +556,9 @@ namespace QuariRel
                 }
 
                 dgvReconcileInvoice.DataSource = dt;
-                // Hides the column named Sku. Its cells are filled at index 13 and carried only
-                // for data, not display.
-                dgvReconcileInvoice.Columns["Sku"].Visible = false;
+                // Hides the column named sku (the table's lower-cased name; Mono matches it
+                // case-sensitively). Its cells are filled at index 13 and carried only for data.
+                dgvReconcileInvoice.Columns["sku"].Visible = false;
                 // Turning this off keeps the grid from showing an empty new row, which the
                 // select-all buttons would otherwise also touch.
                 dgvReconcileInvoice.AllowUserToAddRows = false;

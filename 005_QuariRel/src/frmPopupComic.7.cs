@@ -329,9 +329,9 @@ namespace QuariRel
                                 using (var sql = new SQLCtrl(false, false, 3))
                                 {
                                     sql.Parameters.Clear();
-                                    // The lookup sends column 1 with the current store; the row's
-                                    // own item number is taken from column 0 below.
-                                    sql.AddParam(RemoveSpecial(arrvalues[1]), "@ItemNumber", SqlDbType.NVarChar);
+                                    // The lookup sends the item number, column 0, with the current
+                                    // store.
+                                    sql.AddParam(RemoveSpecial(arrvalues[0]), "@ItemNumber", SqlDbType.NVarChar);
                                     sql.AddParam(Stores.StoreID, "@StoreID", SqlDbType.Int);
                                     sql.RunProc("db_GetItemDetailsByItemNumber");
                                     while (sql.sqlReader.Read())
@@ -405,16 +405,16 @@ namespace QuariRel
                                     sql.Close();
                                 }
 
-                                // Column layout: 3 description, 5 price, 9 quantity, and 10 for
-                                // both the item number and the PO number.
+                                // Column layout: 1 item number (as looked up), 3 description, 5
+                                // price, 9 quantity, 10 PO number.
                                 ReconCileGridEntity obj = new ReconCileGridEntity()
                                 {
                                     Sku = SkuOriginal,
-                                    ItemNumber = arrvalues[10],
+                                    ItemNumber = arrvalues[1],
                                     Description = arrvalues[3],
                                     Qty = string.IsNullOrWhiteSpace(arrvalues[9]) ? 0 : Convert.ToInt32(RemoveSpecial(arrvalues[9])),
-                                    Cost = Math.Round(Convert.ToInt32(arrvalues[5]) * Convert.ToDecimal(0), 2).ToString(),
-                                    TotalCost = (Math.Round((string.IsNullOrWhiteSpace(arrvalues[9]) ? 0 : Convert.ToInt32(RemoveSpecial(arrvalues[9]))) * Convert.ToInt32(arrvalues[5]) * Convert.ToDecimal(0), 2)).ToString(),
+                                    Cost = Math.Round(Convert.ToDecimal(arrvalues[5]) * Convert.ToDecimal(0), 2).ToString(),
+                                    TotalCost = (Math.Round((string.IsNullOrWhiteSpace(arrvalues[9]) ? 0 : Convert.ToInt32(RemoveSpecial(arrvalues[9]))) * Convert.ToDecimal(arrvalues[5]) * Convert.ToDecimal(0), 2)).ToString(),
                                     Price = arrvalues[5],
                                     PONumber = arrvalues[10],
                                     ReorderPointOldQty = reorderOldQty,
@@ -507,7 +507,7 @@ namespace QuariRel
                 // Binding the table fills the grid. The new-row placeholder, switched on while the
                 // table was built, is switched off again and the SKU column is hidden.
                 this.dgvReconcileInvoice.DataSource = table;
-                dgvReconcileInvoice.Columns["Sku"].Visible = false;
+                dgvReconcileInvoice.Columns["sku"].Visible = false;
                 dgvReconcileInvoice.AllowUserToAddRows = false;
                 ResetReconcileInvoiceGridUI();
             }

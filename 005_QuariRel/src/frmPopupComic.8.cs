@@ -278,26 +278,14 @@ namespace QuariRel
             {
                 // The names compared come from SharedMethods.getTransactionTypeName for codes 203
                 // and 210; this branch and the next both build SkusOnSpecialOrder, with
-                // QueryString sent as @Query.
+                // QueryString sent as @Query by setValue.
                 this.setValue(CrystalReportViewer1, custStoreId, typeofreport, rcvStatus, _sortBy, hideAddress, _hideSubtotal, hidePrice, hideComicSuiteNotes, hidePosNotes, hidePhoneNumber, pagePerCustomer, dtStart, dtEnd);
-                CrystalDecisions.Shared.ParameterField param = new CrystalDecisions.Shared.ParameterField();
-                param.ParameterFieldName = "@Query";
-                CrystalDecisions.Shared.ParameterDiscreteValue param21 = new CrystalDecisions.Shared.ParameterDiscreteValue();
-                param21.Value = QueryString;
-                param.CurrentValues.Add(param21);
-                CrystalReportViewer1.ParameterFieldInfo.Add(param);
 
                 return new SkusOnSpecialOrder();
             }
             else if (selectedreport == SharedMethods.getTransactionTypeName(210))
             {
                 this.setValue(CrystalReportViewer1, custStoreId, typeofreport, rcvStatus, _sortBy, hideAddress, _hideSubtotal, hidePrice, hideComicSuiteNotes, hidePosNotes, hidePhoneNumber, pagePerCustomer, dtStart, dtEnd);
-                CrystalDecisions.Shared.ParameterField param = new CrystalDecisions.Shared.ParameterField();
-                param.ParameterFieldName = "@Query";
-                CrystalDecisions.Shared.ParameterDiscreteValue param21 = new CrystalDecisions.Shared.ParameterDiscreteValue();
-                param21.Value = QueryString;
-                param.CurrentValues.Add(param21);
-                CrystalReportViewer1.ParameterFieldInfo.Add(param);
 
                 return new SkusOnSpecialOrder();            
             }
@@ -306,12 +294,6 @@ namespace QuariRel
                 // Reached for any name not matched above, since selectedreport equals typeofreport
                 // when called from CustomReceivingReport.
                 this.setValue(CrystalReportViewer1, custStoreId, typeofreport, rcvStatus, _sortBy, hideAddress, _hideSubtotal, hidePrice, hideComicSuiteNotes, hidePosNotes, hidePhoneNumber, pagePerCustomer, dtStart, dtEnd);
-                CrystalDecisions.Shared.ParameterField param = new CrystalDecisions.Shared.ParameterField();
-                param.ParameterFieldName = "@Query";
-                CrystalDecisions.Shared.ParameterDiscreteValue param21 = new CrystalDecisions.Shared.ParameterDiscreteValue();
-                param21.Value = QueryString;
-                param.CurrentValues.Add(param21);
-                CrystalReportViewer1.ParameterFieldInfo.Add(param);
 
                 return new SkusOnSpecialOrder();
             }

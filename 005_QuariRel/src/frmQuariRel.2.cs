@@ -334,9 +334,11 @@ namespace QuariRel
                             {
                                 sqlc.Parameters.Clear();
                                 // Parameters are cleared first so that only the item number (file
-                                // column 1, stripped) and the current store ID reach
-                                // db_GetItemDetailsByItemNumber.
-                                sqlc.AddParam(RemoveSpecial(descriptions[1]), "@ItemNumber", SqlDbType.NVarChar);
+                                // column 0, stripped) and the current store ID reach
+                                // db_GetItemDetailsByItemNumber. A line the lookup doesn't find
+                                // gets no SKU and zero levels rather than the previous line's.
+                                SkuOriginal = string.Empty; ReorderPointOldQty = RestockLevelOldMinQty = RestockLevelOldMaxQty = 0;
+                                sqlc.AddParam(RemoveSpecial(descriptions[0]), "@ItemNumber", SqlDbType.NVarChar);
                                 sqlc.AddParam(Stores.StoreID, "@StoreID", SqlDbType.Int);
                                 sqlc.RunProc("db_GetItemDetailsByItemNumber");
                                 // If the procedure returns several rows, the values from the last
@@ -406,13 +408,14 @@ namespace QuariRel
 
                         if (descriptions.Length > 7)
                         {
-                            // Same lookup as the Lunar branch: the item number comes from file
-                            // column 1, stripped by RemoveSpecial, together with the current store
-                            // ID.
+                            // The item number comes from file column 1, stripped by RemoveSpecial,
+                            // together with the current store ID; a line not found gets no SKU and
+                            // zero levels.
                             SQLCtrl sqlc = new SQLCtrl(false, false, 3);
                             using (sqlc)
                             {
                                 sqlc.Parameters.Clear();
+                                SkuOriginal = string.Empty; ReorderPointOldQty = RestockLevelOldMinQty = RestockLevelOldMaxQty = 0;
                                 sqlc.AddParam(RemoveSpecial(descriptions[1]), "@ItemNumber", SqlDbType.NVarChar);
                                 sqlc.AddParam(Stores.StoreID, "@StoreID", SqlDbType.Int);
                                 sqlc.RunProc("db_GetItemDetailsByItemNumber");
@@ -429,19 +432,17 @@ namespace QuariRel
                                 sqlc.Close();
                             }
 
-                            // The Penguin layout is mapped as: column 10 is both the item number
-                            // and the PO number, column 3 the description, column 9 the quantity
-                            // (blank becomes 0) and column 5 the price. Column 5 is also passed
-                            // through Convert.ToInt32 when building Cost and TotalCost, so a price
-                            // with decimals such as "12.99" throws FormatException.
+                            // The Penguin layout is mapped as: column 1 the item number (as
+                            // looked up), column 10 the PO number, column 3 the description,
+                            // column 9 the quantity (blank becomes 0) and column 5 the price.
                             ReconCileGridEntity _ReconCileGridEntity1 = new ReconCileGridEntity()
                             {
                                 Sku = SkuOriginal,
-                                ItemNumber = descriptions[10],
+                                ItemNumber = descriptions[1],
                                 Description = descriptions[3],
                                 Qty = string.IsNullOrWhiteSpace(descriptions[9]) == true ? 0 : Convert.ToInt32(RemoveSpecial(descriptions[9])),//9 is Qty on Excel Sheet
-                                Cost = Math.Round(Convert.ToInt32(descriptions[5]) * Convert.ToDecimal(0), 2).ToString(),
-                                TotalCost = Math.Round((string.IsNullOrWhiteSpace(descriptions[9]) == true ? 0 : Convert.ToInt32(RemoveSpecial(descriptions[9]))) * Convert.ToInt32(descriptions[5]) * Convert.ToDecimal(0), 2).ToString(),
+                                Cost = Math.Round(Convert.ToDecimal(descriptions[5]) * Convert.ToDecimal(0), 2).ToString(),
+                                TotalCost = Math.Round((string.IsNullOrWhiteSpace(descriptions[9]) == true ? 0 : Convert.ToInt32(RemoveSpecial(descriptions[9]))) * Convert.ToDecimal(descriptions[5]) * Convert.ToDecimal(0), 2).ToString(),
                                 Price = descriptions[5],
                                 PONumber = descriptions[10],
                                 ReorderPointOldQty = ReorderPointOldQty,

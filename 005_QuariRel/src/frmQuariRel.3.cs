@@ -360,8 +360,7 @@ namespace QuariRel
                             SQLCtrl sqlDmg = new SQLCtrl(false, false, 10);
                             sqlDmg.Parameters.Clear();
 
-                            // The SKU text is bound with SqlDbType.Int.
-                            sqlDmg.AddParam(sqlRcv.sqlReader["SKU"].ToString(), "@SKU", SqlDbType.Int);
+                            sqlDmg.AddParam(sqlRcv.sqlReader["SKU"].ToString(), "@SKU", SqlDbType.NVarChar);
                             sqlDmg.AddParam(receivingSetID, "@InventoryOrderReceivingSetID", SqlDbType.Int);
                             sqlDmg.AddParam(CustomControls.HelperMethods.ConvertToDecimal(dgvRecEntryWeeklyInv.Rows[int_updateDamagedQtyInInventoryOrderReceiving].Cells["ColumnREWIQtyShort"].Value), "@QtyShort", SqlDbType.Decimal);
                             sqlDmg.AddParam(CustomControls.HelperMethods.ConvertToDecimal(dgvRecEntryWeeklyInv.Rows[int_updateDamagedQtyInInventoryOrderReceiving].Cells["ColumnREWIDamaged"].Value), "@QtyDamaged", SqlDbType.Decimal);
@@ -393,13 +392,14 @@ namespace QuariRel
             {
 
                 // On failure the progress window is closed and the message is shown. Commit is
-                // never reached.
+                // never reached, and the form stays open without the report.
                 CustomControls.frmRunning.close();
                 CustomMessageBox.Show("Error: " + ex.Message, CustomControls.Defaults.ProductShortName, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
+                return;
             }
 
-            // This runs on both success and failure. On a form shown with ShowDialog, setting
-            // DialogResult closes it.
+            // This runs on success only. On a form shown with ShowDialog, setting DialogResult
+            // closes it.
             this.DialogResult = DialogResult.OK;
 
         

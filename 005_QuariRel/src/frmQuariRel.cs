@@ -28,14 +28,14 @@ namespace QuariRel
     public partial class frmPopupComic : Form
     {
         /// <summary>
-        /// Moves rows from the subscribe grid back to the available grid. Only the current row's
-        /// account, customer, address, email and phone are copied across, once, and the quantity
-        /// column is not copied. Then every selected row is removed.
+        /// Moves the selected rows from the subscribe grid back to the available grid: each one's
+        /// account, customer, address, email and phone are copied across (the quantity column is
+        /// not), and the row is removed.
         /// </summary>
         protected void frmQuariRel_MSBSbtnCombine_Click(object sender, EventArgs e)
         {
             // Counts selected rows, not cells; the count is fixed here, before any removal, and
-            // drives how many rows are deleted below.
+            // drives how many rows are moved below.
             int selectedCells = dgvMSBSSubscribeCustomer.Rows.GetRowCount(DataGridViewElementStates.Selected);
             if (selectedCells > 0)
             {
@@ -44,18 +44,21 @@ namespace QuariRel
                 bool chk = selectedCells > 0;
                 while (chk)
                 {
-                    dgvMSBSAvailableCustomer.Rows.Add(
-                        dgvMSBSSubscribeCustomer.CurrentRow.Cells[ColumnMSBSSCAccount.Name].Value,
-                        dgvMSBSSubscribeCustomer.CurrentRow.Cells[ColumnMSBSSCCustomer.Name].Value,
-                        dgvMSBSSubscribeCustomer.CurrentRow.Cells[ColumnMSBSSCAddress.Name].Value,
-                        dgvMSBSSubscribeCustomer.CurrentRow.Cells[ColumnMSBSSCEmailId.Name].Value,
-                        dgvMSBSSubscribeCustomer.CurrentRow.Cells[ColumnMSBSSCPhone.Name].Value
-                    );
-                    // Each pass removes the first row still selected, and the selection shrinks by
-                    // one. With 3 selected rows, the loop removes them one after another and none
-                    // is skipped.
+                    // Each pass copies the first row still selected and removes it, and the
+                    // selection shrinks by one. With 3 selected rows, all 3 move and none is
+                    // skipped.
                     for (int x = 0; x < selectedCells; x++)
-                        dgvMSBSSubscribeCustomer.Rows.RemoveAt(dgvMSBSSubscribeCustomer.SelectedRows[0].Index);
+                    {
+                        DataGridViewRow row = dgvMSBSSubscribeCustomer.SelectedRows[0];
+                        dgvMSBSAvailableCustomer.Rows.Add(
+                            row.Cells[ColumnMSBSSCAccount.Name].Value,
+                            row.Cells[ColumnMSBSSCCustomer.Name].Value,
+                            row.Cells[ColumnMSBSSCAddress.Name].Value,
+                            row.Cells[ColumnMSBSSCEmailId.Name].Value,
+                            row.Cells[ColumnMSBSSCPhone.Name].Value
+                        );
+                        dgvMSBSSubscribeCustomer.Rows.RemoveAt(row.Index);
+                    }
                     break;
                 }
             }

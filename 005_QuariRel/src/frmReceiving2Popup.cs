@@ -201,9 +201,9 @@ namespace QuariRel
                     cmbDepartment.DataSource = new BindingSource(cmbSource, null);
                     cmbDepartment.DisplayMember = "Value";
                     cmbDepartment.ValueMember = "Key";
-                    cmbDepartment.DataBindings.Add("Selectedvalue", new BindingSource(cmbSource, null), "Key");
-                    // Every later change to this row's selected value runs AssignComboboxField,
-                    // which selects the row's catalogue category again by its display text.
+                    // The first change of this row's selected value (the list filling as the combo
+                    // joins the form) runs AssignComboboxField, which selects the row's catalogue
+                    // category by its display text; later choices are the user's.
                     cmbDepartment.SelectedValueChanged += new EventHandler(AssignComboboxField);
 
                     //Cat/Category
@@ -370,8 +370,8 @@ namespace QuariRel
                     lblGen.Text = "Gen:";
 
                     Label lblGenIdValue = new Label();
-                    lblFam.AutoSize = true;
-                    lblFam.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+                    lblGenIdValue.AutoSize = true;
+                    lblGenIdValue.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
                     lblGenIdValue.Location = new Point(546, 64);
                     lblGenIdValue.Name = "lblGenIdValue" + count.ToString();
                     lblGenIdValue.Size = new Size(58, 13);
@@ -446,14 +446,15 @@ namespace QuariRel
         /// <summary>
         /// Reads the row index from the sender's name and selects the entry whose display text
         /// exactly matches that row's catalogue Category. If nothing matches, FindStringExact
-        /// returns -1 and the selection is cleared. Setting SelectedIndex raises this event again
-        /// when the value changes; the second pass finds the same index, so it stops there.
+        /// returns -1 and the selection is cleared. It runs once per combo: it detaches itself
+        /// first, so the clerk's own choice is kept.
         /// </summary>
         private void AssignComboboxField(object sender, EventArgs e)
         {
             ComboBox selectedCmb = (ComboBox)sender;
             if (selectedCmb != null)
             {
+                selectedCmb.SelectedValueChanged -= AssignComboboxField;
                 string name = selectedCmb.Name;
                 // Takes the text after the prefix: "cmbDepartment7" gives 7, which then indexes
                 // Receiving2Details.

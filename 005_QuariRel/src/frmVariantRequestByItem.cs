@@ -113,14 +113,14 @@ namespace QuariRel
 
         private void GetSubscribedCustomers()
         {
-            // Same steps as GetAvailableCustomers, filling the subscribed grid instead.
+            // Like GetAvailableCustomers, but lists the series' subscribed customers
+            // (db_GetSubscritionCustomer) in the subscribed grid.
             dataGridViewSubscribedCustomer.Rows.Clear();
 
             using ( SQLCtrl sqlCtrl = new SQLCtrl( DBConnections.DB_IP, DBConnections.DB_USER, DBConnections.DB_PASS, DBConnections.DB_NAME, false, 9999 ) )
             {
                 sqlCtrl.AddParam( ( ( KeyValuePair<string, string> )cbFindSeries.SelectedItem ).Key, "@SeriesCode", SqlDbType.NVarChar );
-                sqlCtrl.AddParam( tbxFindItem.Text, "@SearchText", SqlDbType.NVarChar );
-                sqlCtrl.RunProc( "db_GetCustomerBySeriesCode" );
+                sqlCtrl.RunProc( "db_GetSubscritionCustomer" );
 
                 while ( sqlCtrl.sqlReader.Read() )
                 {

@@ -54,6 +54,7 @@ static class SqlServerStandIn
 		for (int id = 1; ; id++)
 		{
 			var client = listener.AcceptTcpClient();
+			client.NoDelay = true;
 			int n = id;
 			new Thread(() => { try { using (client) new Conn(client.GetStream(), n).Run(); } catch (Exception e) when (e is IOException || e is SocketException || e is EndOfStreamException || e is ObjectDisposedException) { } }) { IsBackground = true }.Start();
 		}
@@ -87,7 +88,8 @@ static class SqlServerStandIn
 		return null;
 	}
 
-	static string Norm(string s) => Regex.Replace(s ?? "", @"\s+", " ").Trim();
+	// The command comes as logged (OneLine): its line breaks count as white space too.
+	static string Norm(string s) => Regex.Replace((s ?? "").Replace("\\n", " "), @"\s+", " ").Trim();
 	internal static long NextTran() => Interlocked.Increment(ref tranCount);
 }
 

@@ -4,11 +4,6 @@
  */
 using System.Threading;
 using System.Windows.Forms;
-using PosBase.Utils;
-using PosBase.GUIInfra;
-using POSMain.RegularSale;
-using InvConfig;
-using StyleBase;
 
 namespace POSMain
 {

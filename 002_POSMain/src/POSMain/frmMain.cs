@@ -16,7 +16,7 @@ namespace POSMain
     /// Derives from Form. All fields belong to each instance except idleTime and isClock, which are
     /// static.
     /// </summary>
-    public class frmMain : Form
+    public partial class frmMain : Form
     {
         #region Variable Declaration
 

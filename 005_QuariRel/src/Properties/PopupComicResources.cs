@@ -1,7 +1,7 @@
 /*
  * The add-on's database scripts, Upgrade and CreateSP, read as strings from the embedded resource
- * set PopupComic.Properties.Resources. The scripts are not part of the source; where the set is
- * not embedded, reading one throws MissingManifestResourceException, which RunDefault logs.
+ * set PopupComic.Properties.Resources: Upgrade.sql and CreateSP.sql beside this file, embedded
+ * through PopupComicResources.resx.
  */
 using System.Resources;
 

@@ -126,7 +126,11 @@ namespace QuariRel.Shared
             public string Price { get; set; }
             public string FocDate { get; set; }
             public string ShipDate { get; set; }
-            public decimal Cost { get; set; }
+            /// <summary>
+            /// The line's amount, which createOrder totals: Price (a unit price) times Qty, unless set.
+            /// </summary>
+            public decimal Cost { get => cost ?? (decimal.TryParse(Price, out decimal price) ? price * Qty : 0); set => cost = value; }
+            private decimal? cost;
         }
 
 

@@ -70,5 +70,6 @@ namespace POS.Tests.DataLayer
     }
 
     [CollectionDefinition("SqlServer")]
-    public class SqlServerCollection : ICollectionFixture<SqlServerFixture> { }
+    // The tests that reach both the database and the web services run here too (one stand-in of each).
+    public class SqlServerCollection : ICollectionFixture<SqlServerFixture>, ICollectionFixture<POS.Tests.WebServices.WebServicesFixture> { }
 }

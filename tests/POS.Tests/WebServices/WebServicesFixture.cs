@@ -1,13 +1,16 @@
 /*
  * Starts the web-services stand-in (stubs/WebServices) on free loopback ports, with a data folder
- * of its own, for the tests of the program's web-service clients; stops it when they are done.
+ * of its own, for the tests of the program's web-service clients (and, on request, of the store's
+ * mail); stops it when they are done.
  */
 using System;
+using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Threading;
 using Xunit;
 
@@ -42,6 +45,21 @@ namespace POS.Tests.WebServices
                 throw new InvalidOperationException("the web-services stand-in did not start");
             }
             Url = "http://127.0.0.1:" + httpPort + "/";
+        }
+
+        /// <summary>
+        /// Points the store's mail settings at the stand-in's SMTP port. They are program settings,
+        /// which a running program only reads: they go into the configuration that Mono has loaded.
+        /// </summary>
+        public void UseForMail()
+        {
+            object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            var loaded = (Configuration)system.GetType().GetProperty("Configuration", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(system);
+            foreach (string[] setting in new[] { new[] { "SMTP_HOST", "127.0.0.1" }, new[] { "SMTP_PORT", SmtpPort.ToString() }, new[] { "SMTP_FROM", "store@localhost" } })
+            {
+                loaded.AppSettings.Settings.Remove(setting[0]);
+                loaded.AppSettings.Settings.Add(setting[0], setting[1]);
+            }
         }
 
         private static int FreePort()
