@@ -391,6 +391,57 @@ namespace PosFront
         public InputBoxRegex txtCC;
 
         private Label lblCC;
+
+        public frmEmailAddress()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.btnSendEmail = new CustomButton();
+            this.btnCancel = new CustomButton();
+            this.txtEmail = new InputBoxRegex();
+            this.lblEmail = new Label();
+            this.txtCC = new InputBoxRegex();
+            this.lblCC = new Label();
+            this.SuspendLayout();
+            this.lblEmail.AutoSize = true;
+            this.lblEmail.Name = "lblEmail";
+            this.lblEmail.Location = new System.Drawing.Point(12, 15);
+            this.lblEmail.Text = "Email:";
+            this.txtEmail.Name = "txtEmail";
+            this.txtEmail.Location = new System.Drawing.Point(60, 12);
+            this.txtEmail.Size = new System.Drawing.Size(260, 20);
+            this.lblCC.AutoSize = true;
+            this.lblCC.Name = "lblCC";
+            this.lblCC.Location = new System.Drawing.Point(12, 41);
+            this.lblCC.Text = "CC:";
+            this.txtCC.Name = "txtCC";
+            this.txtCC.Location = new System.Drawing.Point(60, 38);
+            this.txtCC.Size = new System.Drawing.Size(260, 20);
+            this.btnSendEmail.DialogResult = DialogResult.OK;
+            this.btnSendEmail.Name = "btnSendEmail";
+            this.btnSendEmail.Location = new System.Drawing.Point(164, 68);
+            this.btnSendEmail.Size = new System.Drawing.Size(75, 26);
+            this.btnSendEmail.Text = "Send";
+            this.btnCancel.DialogResult = DialogResult.Cancel;
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Location = new System.Drawing.Point(245, 68);
+            this.btnCancel.Size = new System.Drawing.Size(75, 26);
+            this.btnCancel.Text = "Cancel";
+            this.AcceptButton = this.btnSendEmail;
+            this.CancelButton = this.btnCancel;
+            this.ClientSize = new System.Drawing.Size(334, 106);
+            this.Controls.AddRange(new Control[] { this.lblEmail, this.txtEmail, this.lblCC, this.txtCC, this.btnSendEmail, this.btnCancel });
+            this.FormBorderStyle = FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "frmEmailAddress";
+            this.Text = "Email";
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
     }
 
     public class frmExecuteSQL : CustomForm

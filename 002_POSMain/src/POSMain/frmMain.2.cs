@@ -55,6 +55,17 @@ namespace POSMain
                 backup_Click(this, EventArgs.Empty);
         }
 
+        // Sends the SQL commands that screens queue on CustomListView.SQLCommandQueue instead of
+        // running them themselves; a failing one is written to the error log.
+        private void ctmrsend_Tick(object sender, EventArgs e)
+        {
+            if (CustomListView.SQLCommandQueue.Count == 0)
+                return;
+            using (SQLCtrl sql = new SQLCtrl(false, true))
+                while (CustomListView.SQLCommandQueue.Count > 0)
+                    sql.ExecuteNonQuery(CustomListView.SQLCommandQueue.Dequeue());
+        }
+
         // A screen the window keeps: one copy, brought to the front when opened again.
         private void showScreen<T>(ref T screen) where T : Form, new()
         {

@@ -37,6 +37,9 @@ namespace POSMain
             this.c1TileControl1 = new C1.Win.C1Tile.C1TileControl();
             this.components.Add(this.ctmrsend);
             this.components.Add(this.cxmrsend);
+            this.ctmrsend.Enabled = true;
+            this.ctmrsend.Interval = 1000;
+            this.ctmrsend.Tick += this.ctmrsend_Tick;
             this.SuspendLayout();
             //
             // panel1: the restaurant and window buttons along the top

@@ -103,6 +103,20 @@ namespace POS.Tests.AddOn
         }
 
         [Fact]
+        public void SubscriptionList_IsEmailedDirectlyToTheAddressGiven()
+        {
+            web.UseForMail();
+            using (var dashboard = new frmCustomerDashboard())
+            using (User<Form>(box => box.Controls.OfType<Button>().Single(b => b.Text == "Direct").PerformClick(),
+                address => { address.Controls.Find("txtEmail", true)[0].Text = "list@shop.test"; ((Button)address.AcceptButton).PerformClick(); }))
+            {
+                dashboard.Show();
+                Click(dashboard, "btnEmailSubList");
+                Assert.Contains(Directory.GetFiles(web.MailFolder, "*.eml"), f => File.ReadAllText(f).Contains("To: list@shop.test") && File.ReadAllText(f).Contains("Subject: " + dashboard.Text + " ---"));
+            }
+        }
+
+        [Fact]
         public void ImportSubscribers_SubscribesEachListedMemberToTheirSeries_AndOrdersTheIssues()
         {
             string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".csv");

@@ -10,6 +10,8 @@ using Xunit;
 
 namespace POS.Tests
 {
+    // Shares the local settings with the dashboard's e-mail test: not run beside it.
+    [Collection("SqlServer")]
     public class MessageBoxExTests
     {
         [Fact]
@@ -22,31 +24,21 @@ namespace POS.Tests
             box.AllowSaveResponse = true;
             foreach (string value in new[] { "Yes", "No", "Cancel" })
                 box.AddButton(new MessageBoxExButton { Text = value + "!", Value = value });
-            int dialogs = 0;
-            Timer user = new Timer { Interval = 100 };
-            user.Tick += (s, e) =>
+            try
             {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
-                if (dialog == null)
-                    return;
-                if (++dialogs == 1)
+                using (var user = Screen.User<Form>(dialog =>
                 {
                     dialog.Controls.OfType<CheckBox>().Single().Checked = true;
                     dialog.Controls.OfType<Button>().Single(b => b.Text == "No!").PerformClick();
+                }))
+                {
+                    Assert.Equal("No", box.Show());
+                    Assert.Equal("No", box.Show());
+                    Assert.Single(user.Seen);
                 }
-                else
-                    dialog.Close();
-            };
-            user.Start();
-            try
-            {
-                Assert.Equal("No", box.Show());
-                Assert.Equal("No", box.Show());
-                Assert.Equal(1, dialogs);
             }
             finally
             {
-                user.Dispose();
                 Directory.Delete(Defaults.AppDataFolder, true);
                 Defaults.AppDataFolder = oldFolder;
                 HelperMethods.clearLocalSettings();

@@ -164,6 +164,20 @@ namespace POS.Tests.Start
 
         public MainWindowTests(SqlServerFixture db) => this.db = db;
 
+        [Fact]
+        public void QueuedSqlCommands_AreSentToTheDatabase()
+        {
+            using (new User(false))
+            using (var main = new frmMain())
+            {
+                main.Show();
+                db.ClearLog();
+                CustomListView.SQLCommandQueue.Enqueue("exec resetPaymentReferences 'T-1'");
+                User.Pump(1500);
+            }
+            Assert.Contains("QUERY exec resetPaymentReferences 'T-1'", db.Calls());
+        }
+
         // expected: the type of the window opened, "menu:<field>" for a menu shown, "sql:<call>"
         // for a job seen at the database, or "closed" for the main window closed.
         [Theory]
