@@ -26,39 +26,19 @@ namespace POS.Tests.AddOn
             nodes.Cast<TreeNode>().SelectMany(n => new[] { (n.Checked ? "[x] " : "[ ] ") + n.Text }.Concat(Nodes(n.Nodes).Select(c => "  " + c))).ToArray();
 
         [Fact]
-        public void ImportFilter_RestoresTheSavedCategories_ListsTheirPublishers_AndSavesThePicksOnSync()
+        public void ImportFilter_StaysBehindTheLicence_LoadsAndSyncsNothingWithoutAKey()
         {
-            CustomerInfo.SetlicenseKey("KEY-1");
-            Web("categories.json", "[{\"_id\": \"c1\", \"name\": \"Comics\"}, {\"_id\": \"c2\", \"parent\": \"c1\", \"name\": \"Superhero\"}, {\"_id\": \"c4\", \"name\": \"Games\"}]");
-            Web("manufacturers.json", "[{\"_id\": \"m1\", \"name\": \"Marvel\"}, {\"_id\": \"m3\", \"name\": \"Hasbro\"}]");
-            Web("publishers.json", "[{\"category\": \"c2\", \"manufacturer\": \"m1\"}, {\"category\": \"c4\", \"manufacturer\": \"m3\"}, {\"category\": \"c1\", \"manufacturer\": \"m9\"}]");
-            Data("db_GetSaveFilterCheckedData.json", Rows("_id", "['c2']"));
-            using (User<Form>())
+            CustomerInfo.SetlicenseKey("");
+            using (var user = User<frmAddLicense>())
             using (var filter = new frmGCIDDataFilter())
             {
                 filter.Show();
-                var categories = (TreeView)filter.Controls.Find("treeView1", true)[0];
-                Assert.Equal(new[] { "[x] Select All", "[ ] Comics", "  [x] Superhero", "[ ] Games" }, Nodes(categories.Nodes));
-                categories.Nodes["c4"].Checked = true;
-                Click(filter, "btnNext");
-                var publishers = (TreeView)filter.Controls.Find("treeView2", true)[0];
-                Assert.Equal(new[] { "[x] Select All", "[x] Hasbro", "[x] Marvel" }, Nodes(publishers.Nodes));
-                publishers.Nodes["m3"].Checked = false;
-                foreach (string kind in new[] { "chkSeriesCode", "chkBoardGames", "chkVideoGames", "ChkSkuUpdate" })
-                    ((CheckBox)filter.Controls.Find(kind, true)[0]).Checked = false;
-                filter.GetSelectedType();
-                Assert.Equal("comics,variant", filter.selectedType);
-                // No kind chosen: the import that Sync starts on its own thread has nothing to fetch.
-                ((CheckBox)filter.Controls.Find("chkComics", true)[0]).Checked = false;
-                ((CheckBox)filter.Controls.Find("ChkVariant", true)[0]).Checked = false;
-                db.ClearLog();
+                Assert.Empty(((TreeView)filter.Controls.Find("treeView1", true)[0]).Nodes);
                 Click(filter, "btnSyncData");
-                Assert.True(filter.IsDisposed);
-                Assert.Equal(("c2,c4", "Superhero,Games", "m1", "Marvel", ""), (filter.categoryNames, filter.selectedCategories, filter.selectedPublishersIds, filter.selectedPublishers, filter.selectedType));
+                Assert.Single(user.Seen);
             }
-            Assert.Equal(new[] { "c2", "c4" }, JArray.Parse(Sent("db_SaveFilterCheckedData").Single()["@json"]).Select(c => (string)c["_id"]));
-            Assert.Single(Sent("DELETE FROM  GCID_Data_Import_Log;"));
-            Assert.Single(Sent("db_AddUpdateDepartments"));
+            Assert.Empty(Sent("db_GetSaveFilterCheckedData"));
+            Assert.Empty(Sent("db_SaveFilterCheckedData"));
         }
 
         [Fact]

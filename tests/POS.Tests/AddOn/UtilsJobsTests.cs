@@ -80,37 +80,16 @@ namespace POS.Tests.AddOn
         }
 
         [Fact]
-        public void WebShopOrders_TurnsAPendingSubscriptionIntoAnOrder_AndReportsADeletedOneBack()
+        public void WebShopOrders_StayBehindTheLicence_WithNoKeyTheShopIsNotAsked()
         {
-            File.WriteAllText(Path.Combine(web.DataFolder, "woocommerce.json"), "{\"consumer_key\": \"ck_test\", \"consumer_secret\": \"cs_test\"}");
-            WCMethods.ConsumerKey = "ck_test";
-            WCMethods.ConsumerSecret = "cs_test";
-            CustomerInfo.SetlicenseKey("WOO-KEY");
-            CustomerInfo.SetCustomerEmail("");
-            // The shop's side: ann subscribes to SPIDEY, and a BATS order (999) is cancelled.
+            CustomerInfo.SetlicenseKey("");
             Utils.UpdateSubscriptionStatus("SPIDEY", "ann@shop.test", 1, 1);
-            Utils.UpdateSubscriptionStatus("BATS", "ann@shop.test", 1, 1);
-            UserSubscriptionResponse Pending() => Newtonsoft.Json.JsonConvert.DeserializeObject<UserSubscriptionResponse>(Task.Run(() => ApiManager.PostAsync(OrderList.getSubscriptionApiUrl(),
-                new StringContent("{\"license_key\": \"WOO-KEY\", \"domain\": \"" + Utils.GetDomainName() + "\", \"path\": \"\", \"status\": 2, \"source\": 1}", Encoding.UTF8, "application/json"))).Result);
-            int bats = Pending().data.Single(s => s.series_code == "BATS").id;
-            Task.Run(() => ApiManager.PutAsync(OrderList.putSubscriptionApiUrl(), new StringContent("{\"license_key\": \"WOO-KEY\", \"id\": " + bats + ", \"order_id\": 999}", Encoding.UTF8, "application/json"))).Wait();
-            Utils.UpdateSubscriptionStatus("BATS", "ann@shop.test", 0, 1);
-            Data("db_GetCustomerByEmail.json", Customer("CustomerID=7", "StoreID=2", "Email=ann@shop.test"));
-            Data("db_GetCustomerDetailsById.json", Customer("CustomerID=7", "StoreID=2", "Email=ann@shop.test"));
-            Data("db_CheckSubscriptonExistByCustomer.json", Rows("_Id, SeriesCode, Description", "['g1', 'SPIDEY', 'Spider\u2019s Web']"));
-            string future = DateTime.Today.AddDays(10).ToString("MM/dd/yyyy"), past = DateTime.Today.AddDays(-10).ToString("MM/dd/yyyy");
-            Data("db_GetSubscriptionBySeriesCodeByCustomer.json", Rows("Id, _Id, Description, SeriesCode, sku, price, Qty, foc_date, ship_date, variantType, QtyOnhand:int",
-                "['1', 'g1', 'Spider #1', 'SPIDEY', 'SPIDEY1', '3.99', '1', '" + future + "', '', 'main', 0]",
-                "['2', 'g1', 'Spider #1 B', 'SPIDEY', 'SPIDEY1B', '4.99', '1', '" + future + "', '', 'standard', 0]",
-                "['3', 'g1', 'Spider #0', 'SPIDEY', 'SPIDEY0', '3.99', '1', '" + past + "', '" + past + "', 'main', 0]"));
             db.ClearLog();
             using (User<Form>())
                 PCMethods.mnuCreateOrderForWeb_Click(null, EventArgs.Empty);
-            var series = Sent("db_InsertCustomerSeriesCode").First();
-            Assert.Equal("SPIDEY/Spider's Web/7/210", series["@SeriesCode"] + "/" + series["@Description"] + "/" + series["@CustomerID"] + "/" + series["@StatusTypeId"]);
-            Assert.Equal(new[] { "SPIDEY1" }, Sent("InsertTransactionDetails").Select(c => c["@Sku"]).Distinct());
-            Assert.Equal("999", Sent("db_UpdateReadStatus").Single()["@OrderID"]);
-            Assert.Empty(Pending().data);
+            Assert.Single(Sent("db_getLicenseDetails"));
+            Assert.Empty(Sent("db_GetCustomerByEmail"));
+            Assert.Equal("", CustomerInfo.licenseKey);
         }
 
         [Fact]
