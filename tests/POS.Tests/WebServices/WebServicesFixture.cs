@@ -90,7 +90,4 @@ namespace POS.Tests.WebServices
             try { Directory.Delete(Path.GetDirectoryName(DataFolder), true); } catch (IOException) { }
         }
     }
-
-    [CollectionDefinition("WebServices")]
-    public class WebServicesCollection : ICollectionFixture<WebServicesFixture> { }
 }
