@@ -171,7 +171,7 @@ namespace QuariRel
 
         /// <summary>
         /// Opens the distributor choice as a modal dialog between Utils.showLoader and Utils.hideLoader; if an
-        /// exception is thrown, te still runs before the error is logged and shown.
+        /// exception is thrown, hideLoader still runs before the error is logged and shown.
         /// </summary>
         public static void PrimaryDistributorSelection()
         {
