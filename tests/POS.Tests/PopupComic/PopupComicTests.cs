@@ -56,6 +56,17 @@ namespace POS.Tests.PopupComic
 
         private void Press(string button) => Get<Button>(button).PerformClick();
 
+        // The calls once PosFront's background inventory refresh has sent its last one, so that
+        // it can't land in a later test's log.
+        private string CallsAfterInventoryRefresh()
+        {
+            for (var watch = System.Diagnostics.Stopwatch.StartNew(); ; System.Threading.Thread.Sleep(10))
+            {
+                string calls = db.Calls();
+                if (calls.Contains("exec UpdateSkusQuickColumns") || watch.ElapsedMilliseconds > 10000) return calls;
+            }
+        }
+
         private string Csv(string name, params string[] lines)
         {
             string path = Path.Combine(folder, name);
@@ -217,13 +228,13 @@ namespace POS.Tests.PopupComic
                 Press("btnREWIReceiveAll");
                 Assert.Equal("OSD Report", user.Seen.Single().Split(':')[0]);
             }
-            string calls = db.Calls();
+            string calls = CallsAfterInventoryRefresh();
             Assert.Contains("PROC InsertInventoryOrderReceivingSet\n    @InventoryOrderID = 41\n    @InventoryOrderStoreID = 1\n    @StoreID = 1\n", calls);
             Assert.Contains("insert TEMP_ReceiveInventoryOrderItem ([Location],InventoryOrderDetailID,StoreID,Qty,ShippingAmount,DutyAmount,MiscAmount) values ('',41,1,2,0,0,0)", calls);
             Assert.Contains("PROC ReceiveInventoryOrderItems\n    @InventoryOrderReceivingSetID = 31\n", calls);
             Assert.Contains("QUERY update InventoryOrderReceiving set QtyShort =@QtyShort,QtyDamaged =@QtyDamaged,QtyOver =@QtyOver where InventoryOrderReceivingSetID=@InventoryOrderReceivingSetID AND Sku = @SKU\n"
                 + "    @SKU = BAT1\n    @InventoryOrderReceivingSetID = 31\n    @QtyShort = 1\n", calls);
-            Assert.Matches(@"t1 PROC UpdateInventoryOrder_Clerk\n    @InventoryOrderID = 41\n(    .*\n)*t1 COMMIT", calls);
+            Assert.Matches(@"t1 PROC UpdateInventoryOrder_Clerk\n    @InventoryOrderID = 41\n(.*\n)*t1 COMMIT", calls);
         }
 
         [Fact]
@@ -281,7 +292,7 @@ namespace POS.Tests.PopupComic
                 Press("btnRecoInvCommit");
                 Assert.Equal("RMS Default Department and Category Maintenance", user.Seen.Single().Split(':')[0]);
             }
-            Assert.Matches(@"t1 PROC UpdateInventoryItem\n    @StoreID = 1\n(    .*\n)*    @Sku = BAT1\n(    .*\n)*    @QtyMax = 6\n    @QtyMin = 2\n    @QtyReorderPoint = 3\n    @NewQty = 2\n(    .*\n)*t1 COMMIT", db.Calls());
+            Assert.Matches(@"t1 PROC UpdateInventoryItem\n    @StoreID = 1\n(    .*\n)*    @Sku = BAT1\n(    .*\n)*    @QtyMax = 6\n    @QtyMin = 2\n    @QtyReorderPoint = 3\n    @NewQty = 2\n(.*\n)*t1 COMMIT", CallsAfterInventoryRefresh());
         }
 
         [Fact]

@@ -173,7 +173,8 @@ namespace POS.Tests.Start
                 main.Show();
                 db.ClearLog();
                 CustomListView.SQLCommandQueue.Enqueue("exec resetPaymentReferences 'T-1'");
-                User.Pump(1500);
+                for (var watch = Stopwatch.StartNew(); CustomListView.SQLCommandQueue.Count > 0 && watch.ElapsedMilliseconds < 10000; )
+                    User.Pump(100);
             }
             Assert.Contains("QUERY exec resetPaymentReferences 'T-1'", db.Calls());
         }
