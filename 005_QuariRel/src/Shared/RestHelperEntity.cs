@@ -127,10 +127,9 @@ namespace QuariRel.Shared
             public string FocDate { get; set; }
             public string ShipDate { get; set; }
             /// <summary>
-            /// The line's amount, which createOrder totals: Price (a unit price) times Qty, unless set.
+            /// The line's amount, which createOrder totals: its Price as a number, as the caller set it.
             /// </summary>
-            public decimal Cost { get => cost ?? (decimal.TryParse(Price, out decimal price) ? price * Qty : 0); set => cost = value; }
-            private decimal? cost;
+            public decimal Cost => decimal.TryParse(Price, out decimal price) ? price : 0;
         }
 
 

@@ -97,10 +97,10 @@ namespace POS.Tests.AddOn
         {
             var items = new List<SubscriptionItems>
             {
-                new SubscriptionItems { Id = "1", _Id = "g1", Sku = "A1", SeriesNo = "A", Description = "A #1", Qty = 1, Cost = 2.50m },
-                new SubscriptionItems { Id = "2", _Id = "g1", Sku = "A2", SeriesNo = "A", Description = "A #2", Qty = 1, Cost = 3.00m },
-                new SubscriptionItems { Id = "3", _Id = "g2", Sku = "B1", SeriesNo = "B", Description = "B #1", Qty = 1, Cost = 4.00m },
-                new SubscriptionItems { Id = "4", _Id = "g2", Sku = "B0", SeriesNo = "B", Description = "B #0", Qty = 1, Cost = 9.00m, IsAdjustOrder = true },
+                new SubscriptionItems { Id = "1", _Id = "g1", Sku = "A1", SeriesNo = "A", Description = "A #1", Qty = 1, Price = "2.50" },
+                new SubscriptionItems { Id = "2", _Id = "g1", Sku = "A2", SeriesNo = "A", Description = "A #2", Qty = 1, Price = "3.00" },
+                new SubscriptionItems { Id = "3", _Id = "g2", Sku = "B1", SeriesNo = "B", Description = "B #1", Qty = 1, Price = "4.00" },
+                new SubscriptionItems { Id = "4", _Id = "g2", Sku = "B0", SeriesNo = "B", Description = "B #0", Qty = 1, Price = "9.00", IsAdjustOrder = true },
             };
             using (User<Form>())
                 Utils.createOrder(items, 7, 2, true, false, false, false, 0, 0, false, "Subscription", true);

@@ -124,7 +124,7 @@ namespace POS.Tests.PosFrontMembers
             TransactionData();
             CustomerInfo.SetCustomerEmail("ann@shop.test");
             var boxes = User<Form>();
-            var items = new List<SubscriptionItems> { new SubscriptionItems { Id = "3", Sku = "SPIDEY1", SeriesNo = "SPIDEY", Description = "Spider-Man", Qty = 2, Cost = 9.98m } };
+            var items = new List<SubscriptionItems> { new SubscriptionItems { Id = "3", Sku = "SPIDEY1", SeriesNo = "SPIDEY", Description = "Spider-Man", Qty = 2, Price = "9.98" } };
             // Utils is internal to the add-on (its InternalsVisibleTo item takes no effect while GenerateAssemblyInfo is off).
             using (boxes)
                 typeof(CustomerInfo).Assembly.GetType("QuariRel.Utils").GetMethods().Single(m => m.Name == "createOrder" && m.GetParameters().Length == 12)
