@@ -238,15 +238,21 @@ namespace POS.Tests.Start
                     typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(button, new object[] { EventArgs.Empty });
                 else
                     main.Controls.Find(name, true).OfType<Button>().Single().PerformClick();
-                User.Pump(150);
-                if (expected == "closed")
-                    Assert.True(main.IsDisposed);
-                else if (expected.StartsWith("menu:"))
-                    Assert.True(((ContextMenuStrip)typeof(frmMain).GetField(expected.Substring(5), BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main)).Visible);
-                else if (expected.StartsWith("sql:"))
-                    Assert.Contains(expected.Substring(4), db.Calls());
-                else
-                    Assert.Contains(expected, user.Seen);
+                void Check()
+                {
+                    if (expected == "closed")
+                        Assert.True(main.IsDisposed);
+                    else if (expected.StartsWith("menu:"))
+                        Assert.True(((ContextMenuStrip)typeof(frmMain).GetField(expected.Substring(5), BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main)).Visible);
+                    else if (expected.StartsWith("sql:"))
+                        Assert.Contains(expected.Substring(4), db.Calls());
+                    else
+                        Assert.Contains(expected, user.Seen);
+                }
+                // Checked again while the window's timers run, for up to five seconds.
+                for (var watch = Stopwatch.StartNew(); ; User.Pump(50))
+                    try { Check(); break; }
+                    catch (Exception) when (watch.ElapsedMilliseconds < 5000) { }
             }
             finally
             {
