@@ -292,7 +292,8 @@ namespace CustomControls
 
         #region e-mail
 
-        private static string AppSetting(string key)
+        // A setting of the program (appSettings); "" when unset.
+        internal static string AppSetting(string key)
         {
             return ConfigurationManager.AppSettings[key] ?? "";
         }
@@ -487,6 +488,20 @@ namespace CustomControls
             if (!done)
                 CustomMessageBox.Show("This transaction has not been synchronized yet. Please try again in a moment.", Defaults.ProductShortName, MessageBoxButtons.OK, MessageBoxIcon.Information);
             return done;
+        }
+
+        // The lines of a transaction (by its Rowguid) in line order: LineNumber, Sku, Description,
+        // Qty and Price.
+        public static DataTable getTransactionLines(string transactionGuid)
+        {
+            DataTable lines = new DataTable();
+            using (SQLCtrl sql = new SQLCtrl())
+            {
+                sql.AddParam(new Guid(transactionGuid), "@Rowguid", SqlDbType.UniqueIdentifier);
+                sql.ReaderQuery("select td.LineNumber, td.Sku, td.Description, td.Qty, td.Price from TransactionDetails td with (nolock) where td.TransactionsRowguid = @Rowguid order by td.LineNumber");
+                lines.Load(sql.sqlReader);
+            }
+            return lines;
         }
 
         // Adds the user-defined attributes of a table to a report's criteria columns: label, SQL

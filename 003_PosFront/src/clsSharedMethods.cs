@@ -2,8 +2,7 @@
  * Declares SharedMethods as an abstract class whose fields are all static, so this state exists
  * once per process and is reached through the type rather than through an instance. The invoice
  * printer's static import of this type depends on that. Its members show tray notifications, ask
- * for a supervisor's approval, queue SKUs for a background inventory update, name transaction types
- * and read a transaction's lines. TCPServer keeps a port number and a SimpleTcpServer reference for
+ * for a supervisor's approval, queue SKUs for a background inventory update and name transaction types. TCPServer keeps a port number and a SimpleTcpServer reference for
  * each of its instances.
  */
 using System;
@@ -171,22 +170,6 @@ namespace PosFront
         public static string getTransactionTypeName(int transactionTypeID)
         {
             return transactionTypeNames.TryGetValue(transactionTypeID, out string name) ? name : transactionTypeID.ToString();
-        }
-
-        /// <summary>
-        /// The lines of a transaction (by its Rowguid) in line order: LineNumber, Sku, Description,
-        /// Qty and Price.
-        /// </summary>
-        internal static System.Data.DataTable getTransactionLines(string transactionGuid)
-        {
-            System.Data.DataTable lines = new System.Data.DataTable();
-            using (SQLCtrl sql = new SQLCtrl())
-            {
-                sql.AddParam(new Guid(transactionGuid), "@Rowguid", System.Data.SqlDbType.UniqueIdentifier);
-                sql.ReaderQuery("select td.LineNumber, td.Sku, td.Description, td.Qty, td.Price from TransactionDetails td with (nolock) where td.TransactionsRowguid = @Rowguid order by td.LineNumber");
-                lines.Load(sql.sqlReader);
-            }
-            return lines;
         }
     }
 

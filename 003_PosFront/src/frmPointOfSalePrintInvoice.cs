@@ -33,7 +33,7 @@ namespace PosFront
         /// </summary>
         public void LoadInvoice(bool showPackingSlip, bool mergeDims, bool isInPos)
         {
-            DataTable lines = SharedMethods.getTransactionLines(TransactionGUID);
+            DataTable lines = HelperMethods.getTransactionLines(TransactionGUID);
             StringBuilder html = new StringBuilder();
             int storeID = Stores.StoreID;
             using (SQLCtrl sql = new SQLCtrl())

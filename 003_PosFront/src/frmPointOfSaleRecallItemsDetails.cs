@@ -25,7 +25,7 @@ namespace PosFront
                 ltvItems.Items.Clear();
                 if (value?.SelectedItem == null)
                     return;
-                foreach (DataRow line in SharedMethods.getTransactionLines(((string[])value.SelectedItem.Tag)[4]).Rows)
+                foreach (DataRow line in HelperMethods.getTransactionLines(((string[])value.SelectedItem.Tag)[4]).Rows)
                     ltvItems.Items.Add(new ListViewItem(new[] { line["LineNumber"].ToString(), line["Sku"].ToString(), line["Description"].ToString(),
                         line["Qty"].ConvertToDecimal().ToString("0.##"), HelperMethods.ConvertToMoneyStringLTV(line["Price"]),
                         HelperMethods.ConvertToMoneyStringLTV(line["Qty"].ConvertToDecimal() * line["Price"].ConvertToDecimal()) }));

@@ -99,12 +99,11 @@ namespace ShoppingCarts
                     throw new Exception("Transaction " + txGuid + " not found.");
                 int customerID = sql.sqlReader["CustomerID"].ConvertToInt();
                 order["customer_note"] = sql.sqlReader["InvoiceNote"].ToString();
-                sql.ReaderQuery("select td.Sku, td.Description, td.Qty, td.Price from TransactionDetails td with (nolock) where td.TransactionsRowguid = @Rowguid order by td.LineNumber");
-                while (sql.sqlReader.Read())
+                foreach (DataRow line in HelperMethods.getTransactionLines(txGuid).Rows)
                 {
-                    decimal qty = sql.sqlReader["Qty"].ConvertToDecimal(), price = sql.sqlReader["Price"].ConvertToDecimal();
+                    decimal qty = line["Qty"].ConvertToDecimal(), price = line["Price"].ConvertToDecimal();
                     string total = (qty * price).ToString("0.00", CultureInfo.InvariantCulture);
-                    lines.Add(new LineItem { Sku = sql.sqlReader["Sku"].ToString(), Name = sql.sqlReader["Description"].ToString(), Quantity = (float)qty, Price = (float)price, Subtotal = total, Total = total });
+                    lines.Add(new LineItem { Sku = line["Sku"].ToString(), Name = line["Description"].ToString(), Quantity = (float)qty, Price = (float)price, Subtotal = total, Total = total });
                 }
                 sql.Parameters.Clear();
                 sql.AddParam(customerID, "@CustomerID", SqlDbType.Int);

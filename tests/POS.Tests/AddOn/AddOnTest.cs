@@ -68,11 +68,11 @@ namespace POS.Tests.AddOn
         }
 
         // A result set for the SQL Server stand-in: columns "A, B:int", rows "['x', 1]".
-        protected static string Rows(string columns, params string[] rows) =>
+        internal static string Rows(string columns, params string[] rows) =>
             "{ \"results\": [ { \"columns\": [" + string.Join(",", columns.Split(',').Select(c => "\"" + c.Trim() + "\"")) + "], \"rows\": ["
             + string.Join(",", rows.Select(r => r.Replace('\'', '"'))) + "] } ] }";
 
-        protected static string Query(string sql, string columns, params string[] rows) => "{ \"query\": \"" + sql + "\"," + Rows(columns, rows).Substring(1);
+        internal static string Query(string sql, string columns, params string[] rows) => "{ \"query\": \"" + sql + "\"," + Rows(columns, rows).Substring(1);
 
         // A customer row as db_GetCustomerByEmail, db_GetCustomerDetails and db_GetCustomerDetailsById
         // give it: every column they read, blank but for those given ("Email=ann@shop.test").

@@ -22,6 +22,7 @@ using QuariRel;
 using ShoppingCarts;
 using ShoppingCarts.FastBound;
 using Xunit;
+using static POS.Tests.AddOn.AddOnTest;
 using static POS.Tests.Screen;
 using static QuariRel.Shared.RestHelperEntity;
 
@@ -45,35 +46,28 @@ namespace POS.Tests.PosFrontMembers
             WCMethods.ConsumerSecret = "cs_test";
         }
 
-        private static string Rows(string columns, params string[] rows) =>
-            "{ \"results\": [ { \"columns\": [" + columns + "], \"rows\": [" + string.Join(",", rows) + "] } ] }";
-
-        private static string Query(string sql, string columns, params string[] rows) => "{ \"query\": \"" + sql + "\"," + Rows(columns, rows).Substring(1);
-
         private void TransactionData()
         {
             db.Data("invoiceHeader.json", Query("select t.TransactionNumber, t.StoreID, t.TransactionTime, t.TransactionTotal, t.InvoiceNote, t.PONumber, dbo.GetCustomerName(t.CustomerID, t.CustomerStoreID) as CustomerName from Transactions t with (nolock) where t.Rowguid = @Rowguid",
-                "\"TransactionNumber:int\", \"StoreID:int\", \"TransactionTime:datetime\", \"TransactionTotal:decimal\", \"InvoiceNote\", \"PONumber\", \"CustomerName\"", "[1001, 1, \"2024-05-01T10:00:00\", 9.98, \"Thank you\", \"\", \"Lee, Ann\"]"));
+                "TransactionNumber:int, StoreID:int, TransactionTime:datetime, TransactionTotal:decimal, InvoiceNote, PONumber, CustomerName", "[1001, 1, \"2024-05-01T10:00:00\", 9.98, \"Thank you\", \"\", \"Lee, Ann\"]"));
             db.Data("lines.json", Query("select td.LineNumber, td.Sku, td.Description, td.Qty, td.Price from TransactionDetails td with (nolock) where td.TransactionsRowguid = @Rowguid order by td.LineNumber",
-                "\"LineNumber:int\", \"Sku\", \"Description\", \"Qty:decimal\", \"Price:decimal\"", "[1, \"SPIDEY1\", \"Spider-Man #1\", 2, 4.99]"));
-            db.Data("wooHeader.json", Query("select t.CustomerID, t.InvoiceNote from Transactions t with (nolock) where t.Rowguid = @Rowguid", "\"CustomerID:int\", \"InvoiceNote\"", "[7, \"\"]"));
-            db.Data("wooLines.json", Query("select td.Sku, td.Description, td.Qty, td.Price from TransactionDetails td with (nolock) where td.TransactionsRowguid = @Rowguid order by td.LineNumber",
-                "\"Sku\", \"Description\", \"Qty:decimal\", \"Price:decimal\"", "[\"SPIDEY1\", \"Spider-Man #1\", 2, 4.99]"));
-            db.Data("db_GetCustomerDetailsById.json", Rows("\"FirstName\", \"LastName\", \"Email\", \"Phone1\"", "[\"Ann\", \"Lee\", \"ann@shop.test\", \"\"]"));
-            db.Data("GetSku_BySku.json", Rows("\"Description\", \"AvgCost:decimal\", \"CurrentPrice:decimal\", \"Price1:decimal\", \"Taxable1:bit\", \"Taxable2:bit\", \"Taxable3:bit\"",
+                "LineNumber:int, Sku, Description, Qty:decimal, Price:decimal", "[1, \"SPIDEY1\", \"Spider-Man #1\", 2, 4.99]"));
+            db.Data("wooHeader.json", Query("select t.CustomerID, t.InvoiceNote from Transactions t with (nolock) where t.Rowguid = @Rowguid", "CustomerID:int, InvoiceNote", "[7, \"\"]"));
+            db.Data("db_GetCustomerDetailsById.json", Rows("FirstName, LastName, Email, Phone1", "[\"Ann\", \"Lee\", \"ann@shop.test\", \"\"]"));
+            db.Data("GetSku_BySku.json", Rows("Description, AvgCost:decimal, CurrentPrice:decimal, Price1:decimal, Taxable1:bit, Taxable2:bit, Taxable3:bit",
                 "[\"Spider-Man #1\", 2, 4.99, 4.99, false, false, false]"));
         }
 
         [Fact]
         public void AskSupervisor_TakesASupervisorsCodeWhenTheUserLacksThePermission()
         {
-            db.Data("db_GetClerkPermission.json", Rows("\"Allowed:bit\"", "[false]"));
+            db.Data("db_GetClerkPermission.json", Rows("Allowed:bit", "[false]"));
             db.Data("clerkByCode.json", Query("select ClerkID, StoreID, dbo.GetClerkName(ClerkID, StoreID) as ClerkName from Clerks with (nolock) where PassCode = @PassCode",
-                "\"ClerkID:int\", \"StoreID:int\", \"ClerkName\"", "[9, 2, \"Sue\"]"));
+                "ClerkID:int, StoreID:int, ClerkName", "[9, 2, \"Sue\"]"));
             Users.CurrentUserClerkID = 5;
             using (User<frmLogin>(login =>
             {
-                db.Data("db_GetClerkPermission.json", Rows("\"Allowed:bit\"", "[true]"));
+                db.Data("db_GetClerkPermission.json", Rows("Allowed:bit", "[true]"));
                 login.Controls.Find("txtPassCode", true)[0].Text = "4321";
                 Click(login, "btnOk");
             }))
@@ -101,7 +95,7 @@ namespace POS.Tests.PosFrontMembers
         [Fact]
         public void CustomerPicker_ListsTheCustomers_AndHandsBackTheChosenOne()
         {
-            db.Data("db_GetAllCustomers.json", Rows("\"CustomerID:int\", \"FirstName\", \"LastName\", \"Email\", \"StoreID:int\"",
+            db.Data("db_GetAllCustomers.json", Rows("CustomerID:int, FirstName, LastName, Email, StoreID:int",
                 "[7, \"Ann\", \"Lee\", \"ann@shop.test\", 1]", "[8, \"\", \"\", \"bob@shop.test\", 2]"));
             var chosen = new List<string>();
             using (var picker = new frmPointOfSaleCustomers(false))
@@ -191,7 +185,7 @@ namespace POS.Tests.PosFrontMembers
             string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".csv");
             File.WriteAllText(file, "MemberID,First Name,Email\n12,\"Lee, Ann\",ann@shop.test\n");
             db.Data("columns.json", Query("select COLUMN_NAME from INFORMATION_SCHEMA.COLUMNS where TABLE_NAME = @Table order by ORDINAL_POSITION",
-                "\"COLUMN_NAME\"", "[\"MemberID\"]", "[\"FirstName\"]", "[\"LastName\"]", "[\"Email\"]"));
+                "COLUMN_NAME", "[\"MemberID\"]", "[\"FirstName\"]", "[\"LastName\"]", "[\"Email\"]"));
             using (var match = new frmImportMatchColumns("TEMP_DefaultSubscriber", 42, file))
             using (User<frmImportMatchColumns>(f => Click(f, "btnMatchOK")))
                 Assert.Equal(DialogResult.OK, match.ShowDialog());
