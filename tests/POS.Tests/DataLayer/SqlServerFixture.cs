@@ -8,6 +8,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
+using System.Threading;
 using CustomControls;
 using Xunit;
 
@@ -59,6 +60,18 @@ namespace POS.Tests.DataLayer
             }
             return string.Join("\n", File.ReadAllLines(LogPath).Where(l => !l.Contains(" LOGIN "))
                 .Select(l => l.StartsWith(" ") ? l : Regex.Replace(Regex.Replace(l.Substring(24), @"^c\d+ ", ""), @"^t\d+", Tran)));
+        }
+
+        // The calls once done finds them all there (or after ten seconds): for jobs that go on on
+        // a background thread, such as PosFront's inventory refresh.
+        public string CallsWhen(Func<string, bool> done)
+        {
+            for (var watch = Stopwatch.StartNew(); ; Thread.Sleep(10))
+            {
+                string calls = "";
+                try { calls = Calls(); } catch (IOException) { }
+                if (done(calls) || watch.ElapsedMilliseconds > 10000) return calls;
+            }
         }
 
         public void Dispose()

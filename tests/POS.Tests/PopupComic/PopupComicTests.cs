@@ -58,14 +58,7 @@ namespace POS.Tests.PopupComic
 
         // The calls once PosFront's background inventory refresh has sent its last one, so that
         // it can't land in a later test's log.
-        private string CallsAfterInventoryRefresh()
-        {
-            for (var watch = System.Diagnostics.Stopwatch.StartNew(); ; System.Threading.Thread.Sleep(10))
-            {
-                string calls = db.Calls();
-                if (calls.Contains("exec UpdateSkusQuickColumns") || watch.ElapsedMilliseconds > 10000) return calls;
-            }
-        }
+        private string CallsAfterInventoryRefresh() => db.CallsWhen(calls => calls.Contains("exec UpdateSkusQuickColumns"));
 
         private string Csv(string name, params string[] lines)
         {

@@ -11,7 +11,6 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
-using System.Threading;
 using System.Windows.Forms;
 using CrystalDecisions.Windows.Forms;
 using CustomControls;
@@ -82,12 +81,7 @@ namespace POS.Tests.PosFrontMembers
         {
             SharedMethods.updateInventoryThread("A1");
             SharedMethods.updateInventoryThread("B2");
-            string calls = "";
-            for (int i = 0; i < 100 && Regex.Matches(calls, "UpdateSkusQuickColumns").Count < 2; i++)
-            {
-                Thread.Sleep(100);
-                try { calls = db.Calls(); } catch (IOException) { }
-            }
+            string calls = db.CallsWhen(c => Regex.Matches(c, "UpdateSkusQuickColumns").Count >= 2);
             Assert.Equal(string.Concat(new[] { "A1", "B2" }.Select(sku => "PROC ResetInventoryQuantitiesBySku\n    @Sku = " + sku
                 + "\nQUERY exec UpdateSkusQuickColumns @Sku\n    @Sku = " + sku + "\n")).TrimEnd(), calls);
         }
