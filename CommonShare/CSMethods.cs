@@ -7,6 +7,7 @@ using System.Configuration;
 using System.Data;
 using System.IO;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using CustomControls;
 
 namespace CommonShare
@@ -44,14 +45,15 @@ namespace CommonShare
             HelperMethods.addActionLog("repushDatabaseToCloud " + tableNames);
         }
 
-        // Whether the Crystal Reports runtime can be loaded: its engine assembly with the
-        // publisher's key.
+        // Whether the Crystal Reports engine that the calling part is built against can be
+        // loaded.
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public static bool CrystalReportsInstalled()
         {
             try
             {
-                Assembly engine = Assembly.Load("CrystalDecisions.CrystalReports.Engine, Version=13.0.2000.0, Culture=neutral, PublicKeyToken=692fbea5521e1304");
-                return BitConverter.ToString(engine.GetName().GetPublicKeyToken() ?? new byte[0]).Replace("-", "").ToLowerInvariant() == "692fbea5521e1304";
+                AssemblyName engine = Array.Find(Assembly.GetCallingAssembly().GetReferencedAssemblies(), a => a.Name == "CrystalDecisions.CrystalReports.Engine");
+                return engine != null && Assembly.Load(engine) != null;
             }
             catch (Exception)
             {

@@ -58,6 +58,16 @@ namespace ReportLib.Reports
 			set
 			{}
 		}
+
+		public virtual ReportDocument CreateReport()
+		{
+			return new ARStatementOutstandingListing();
+		}
+
+		public virtual string GetCustomizedCacheKey(RequestContext request)
+		{
+			return null;
+		}
 		#endregion
 	}
 }

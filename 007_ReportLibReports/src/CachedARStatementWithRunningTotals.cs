@@ -42,5 +42,15 @@ namespace ReportLib.Reports {
 			get { return CachedReportConstants.DEFAULT_TIMEOUT; }
 			set { /* NOP */ }
 		}
+
+		public virtual ReportDocument CreateReport()
+		{
+			return new ARStatementWithRunningTotals();
+		}
+
+		public virtual string GetCustomizedCacheKey(RequestContext request)
+		{
+			return null;
+		}
 	}
 }

@@ -41,5 +41,15 @@ namespace ReportLib.Reports {
 			get { return CachedReportConstants.DEFAULT_TIMEOUT; }
 			set { /* NOP */ }
 		}
+
+		public virtual ReportDocument CreateReport()
+		{
+			return new BestorWorstSellersList();
+		}
+
+		public virtual string GetCustomizedCacheKey(RequestContext request)
+		{
+			return null;
+		}
 	}
 }

@@ -38,5 +38,15 @@ namespace ReportLib.Reports
 			get;
 			set;
 		}
+
+		public virtual CrystalDecisions.CrystalReports.Engine.ReportDocument CreateReport()
+		{
+			return new GrossProfitBy();
+		}
+
+		public virtual string GetCustomizedCacheKey(RequestContext request)
+		{
+			return null;
+		}
 	}
 }

@@ -46,5 +46,15 @@ namespace ReportLib.Reports
             set {
             }
         }
+
+        public virtual CrystalDecisions.CrystalReports.Engine.ReportDocument CreateReport()
+        {
+            return new InventoryCountVariance();
+        }
+
+        public virtual string GetCustomizedCacheKey(RequestContext request)
+        {
+            return null;
+        }
     }
 }

@@ -25,5 +25,15 @@ namespace ReportLib.Reports
         /// </summary>
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual TimeSpan CacheTimeOut { get; set; }
+
+        public virtual CrystalDecisions.CrystalReports.Engine.ReportDocument CreateReport()
+        {
+            return new InventoryOrderSplit();
+        }
+
+        public virtual string GetCustomizedCacheKey(RequestContext request)
+        {
+            return null;
+        }
     }
 }

@@ -24,5 +24,15 @@ namespace ReportLib.Reports
 
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual TimeSpan CacheTimeOut { get; set; }
+
+        public virtual CrystalDecisions.CrystalReports.Engine.ReportDocument CreateReport()
+        {
+            return new InventoryOrderToBePosted();
+        }
+
+        public virtual string GetCustomizedCacheKey(RequestContext request)
+        {
+            return null;
+        }
     }
 }

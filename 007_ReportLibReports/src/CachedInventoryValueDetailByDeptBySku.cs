@@ -62,6 +62,16 @@ namespace ReportLib.Reports
 			}
 		}
 
+		public virtual CrystalDecisions.CrystalReports.Engine.ReportDocument CreateReport()
+		{
+			return new InventoryValueDetailByDeptBySku();
+		}
+
+		public virtual string GetCustomizedCacheKey(RequestContext request)
+		{
+			return null;
+		}
+
 		#endregion
 
     }

@@ -61,6 +61,16 @@ namespace ReportLib.Reports
 			}
 		}
 
+		public virtual CrystalDecisions.CrystalReports.Engine.ReportDocument CreateReport()
+		{
+			return new InventoryWithOutSales();
+		}
+
+		public virtual string GetCustomizedCacheKey(RequestContext request)
+		{
+			return null;
+		}
+
 		#endregion
 	}
 }

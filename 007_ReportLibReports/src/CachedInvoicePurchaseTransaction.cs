@@ -62,6 +62,16 @@ namespace ReportLib.Reports
 			}
 		}
 
+		public virtual ReportDocument CreateReport()
+		{
+			return new InvoicePurchaseTransaction();
+		}
+
+		public virtual string GetCustomizedCacheKey(RequestContext request)
+		{
+			return null;
+		}
+
 		#endregion
 	}
 }

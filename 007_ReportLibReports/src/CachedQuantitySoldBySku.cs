@@ -75,5 +75,15 @@ namespace ReportLib.Reports
             {
             }
         }
+
+        public virtual ReportDocument CreateReport()
+        {
+            return new QuantitySoldBySku();
+        }
+
+        public virtual string GetCustomizedCacheKey(RequestContext request)
+        {
+            return null;
+        }
     }
 }

@@ -76,5 +76,15 @@ namespace ReportLib.Reports
             {
             }
         }
+
+        public virtual ReportDocument CreateReport()
+        {
+            return new ReceivedPurchaseOrdersSummary();
+        }
+
+        public virtual string GetCustomizedCacheKey(RequestContext request)
+        {
+            return null;
+        }
     }
 }

@@ -52,5 +52,15 @@ namespace ReportLib.Reports {
 				this._cacheTimeOut = value;
 			}
 		}
+
+		public virtual CrystalDecisions.CrystalReports.Engine.ReportDocument CreateReport()
+		{
+			return new SCCLabels();
+		}
+
+		public virtual string GetCustomizedCacheKey(CrystalDecisions.ReportSource.RequestContext request)
+		{
+			return null;
+		}
 	}
 }

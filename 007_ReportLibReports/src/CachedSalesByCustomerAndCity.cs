@@ -43,5 +43,15 @@ namespace ReportLib.Reports
             get;
             set;
         }
+
+        public virtual CrystalDecisions.CrystalReports.Engine.ReportDocument CreateReport()
+        {
+            return new SalesByCustomerAndCity();
+        }
+
+        public virtual string GetCustomizedCacheKey(RequestContext request)
+        {
+            return null;
+        }
     }
 }

@@ -42,5 +42,15 @@ namespace ReportLib.Reports
             get;
             set;
         }
+
+        public virtual CrystalDecisions.CrystalReports.Engine.ReportDocument CreateReport()
+        {
+            return new SalesBySku();
+        }
+
+        public virtual string GetCustomizedCacheKey(RequestContext request)
+        {
+            return null;
+        }
     }
 }

@@ -53,5 +53,15 @@ namespace ReportLib.Reports {
 				this._cacheTimeOut = value;
 			}
 		}
+
+		public virtual CrystalDecisions.CrystalReports.Engine.ReportDocument CreateReport()
+		{
+			return new SalesSummary();
+		}
+
+		public virtual string GetCustomizedCacheKey(CrystalDecisions.ReportSource.RequestContext request)
+		{
+			return null;
+		}
 	}
 }

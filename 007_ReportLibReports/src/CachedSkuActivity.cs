@@ -51,5 +51,15 @@ namespace ReportLib.Reports {
 				this._cacheTimeOut = value;
 			}
 		}
+
+		public virtual CrystalDecisions.CrystalReports.Engine.ReportDocument CreateReport()
+		{
+			return new SkuActivity();
+		}
+
+		public virtual string GetCustomizedCacheKey(CrystalDecisions.ReportSource.RequestContext request)
+		{
+			return null;
+		}
 	}
 }

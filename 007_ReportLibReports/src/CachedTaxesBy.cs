@@ -28,14 +28,14 @@ public class CachedTaxesBy : Component, ICachedReport
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
     public virtual TimeSpan CacheTimeOut { get; set; } = TimeSpan.Parse("00:00:00");
 
-    public virtual ReportDocument CreateReport()
+    ReportDocument ICachedReport.CreateReport()
     {
         TaxesBy report = new TaxesBy();
         report.Site = Site;
         return report;
     }
 
-    public virtual string GetCustomizedCacheKey(RequestContext request)
+    string ICachedReport.GetCustomizedCacheKey(RequestContext request)
     {
         // Returns null for every request, and the request argument is never read.
         return null;

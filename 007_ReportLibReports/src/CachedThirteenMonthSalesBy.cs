@@ -28,14 +28,14 @@ public class CachedThirteenMonthSalesBy : Component, ICachedReport
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
     public virtual TimeSpan CacheTimeOut { get; set; } = TimeSpan.Parse("00:00:00");
 
-    public virtual ReportDocument CreateReport()
+    ReportDocument ICachedReport.CreateReport()
     {
         ThirteenMonthSalesBy report = new ThirteenMonthSalesBy();
         report.Site = Site;
         return report;
     }
 
-    public virtual string GetCustomizedCacheKey(RequestContext request)
+    string ICachedReport.GetCustomizedCacheKey(RequestContext request)
     {
         // Supplies no custom key for any request; the argument is ignored.
         return null;

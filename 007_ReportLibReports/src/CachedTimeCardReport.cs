@@ -28,14 +28,14 @@ public class CachedTimeCardReport : Component, ICachedReport
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
     public virtual TimeSpan CacheTimeOut { get; set; } = TimeSpan.Parse("00:00:00");
 
-    public virtual ReportDocument CreateReport()
+    ReportDocument ICachedReport.CreateReport()
     {
         TimeCardReport report = new TimeCardReport();
         report.Site = Site;
         return report;
     }
 
-    public virtual string GetCustomizedCacheKey(RequestContext request)
+    string ICachedReport.GetCustomizedCacheKey(RequestContext request)
     {
         // Returns null whatever the request, and the request is never read.
         return null;

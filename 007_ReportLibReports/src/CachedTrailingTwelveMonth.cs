@@ -28,14 +28,14 @@ public class CachedTrailingTwelveMonth : Component, ICachedReport
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
     public virtual TimeSpan CacheTimeOut { get; set; } = TimeSpan.Parse("00:00:00");
 
-    public virtual ReportDocument CreateReport()
+    ReportDocument ICachedReport.CreateReport()
     {
         TrailingTwelveMonth report = new TrailingTwelveMonth();
         report.Site = Site;
         return report;
     }
 
-    public virtual string GetCustomizedCacheKey(RequestContext request)
+    string ICachedReport.GetCustomizedCacheKey(RequestContext request)
     {
         // No request-specific key is produced; the argument is unused.
         return null;

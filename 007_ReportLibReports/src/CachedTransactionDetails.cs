@@ -28,14 +28,14 @@ public class CachedTransactionDetails : Component, ICachedReport
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
     public virtual TimeSpan CacheTimeOut { get; set; } = TimeSpan.Parse("00:00:00");
 
-    public virtual ReportDocument CreateReport()
+    ReportDocument ICachedReport.CreateReport()
     {
         TransactionDetails report = new TransactionDetails();
         report.Site = Site;
         return report;
     }
 
-    public virtual string GetCustomizedCacheKey(RequestContext request)
+    string ICachedReport.GetCustomizedCacheKey(RequestContext request)
     {
         // Gives null for every request without reading the request argument.
         return null;

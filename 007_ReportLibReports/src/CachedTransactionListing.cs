@@ -26,5 +26,15 @@ namespace ReportLib.Reports
 		[Browsable(false)]
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual TimeSpan CacheTimeOut { get; set; }
+
+		public virtual CrystalDecisions.CrystalReports.Engine.ReportDocument CreateReport()
+		{
+			return new TransactionListing();
+		}
+
+		public virtual string GetCustomizedCacheKey(CrystalDecisions.ReportSource.RequestContext request)
+		{
+			return null;
+		}
 	}
 }

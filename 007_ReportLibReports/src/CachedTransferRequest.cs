@@ -59,5 +59,15 @@ namespace ReportLib.Reports {
                 _cacheTimeOut = value;
             }
         }
+
+        public virtual ReportDocument CreateReport()
+        {
+            return new TransferRequest();
+        }
+
+        public virtual string GetCustomizedCacheKey(RequestContext request)
+        {
+            return null;
+        }
     }
 }

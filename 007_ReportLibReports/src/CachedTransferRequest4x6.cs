@@ -58,5 +58,15 @@ namespace ReportLib.Reports {
                 _cacheTimeOut = value;
             }
         }
+
+        public virtual ReportDocument CreateReport()
+        {
+            return new TransferRequest4x6();
+        }
+
+        public virtual string GetCustomizedCacheKey(RequestContext request)
+        {
+            return null;
+        }
     }
 }

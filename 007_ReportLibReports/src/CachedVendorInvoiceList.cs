@@ -67,6 +67,16 @@ namespace ReportLib.Reports
 			}
 		}
 
+		public virtual ReportDocument CreateReport()
+		{
+			return new VendorInvoiceList();
+		}
+
+		public virtual string GetCustomizedCacheKey(RequestContext request)
+		{
+			return null;
+		}
+
 		#endregion
 	}
 }

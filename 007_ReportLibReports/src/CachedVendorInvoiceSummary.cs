@@ -67,6 +67,16 @@ namespace ReportLib.Reports
 			}
 		}
 
+		public virtual ReportDocument CreateReport()
+		{
+			return new VendorInvoiceSummary();
+		}
+
+		public virtual string GetCustomizedCacheKey(RequestContext request)
+		{
+			return null;
+		}
+
 		#endregion
 	}
 }

@@ -70,6 +70,16 @@ namespace ReportLib.Reports
 			}
 		}
 
+		public virtual ReportDocument CreateReport()
+		{
+			return new VendorList();
+		}
+
+		public virtual string GetCustomizedCacheKey(RequestContext request)
+		{
+			return null;
+		}
+
 		#endregion
 	}
 }

@@ -66,6 +66,16 @@ namespace ReportLib.Reports
 			}
 		}
 
+		public virtual ReportDocument CreateReport()
+		{
+			return new VendorPaymentReport();
+		}
+
+		public virtual string GetCustomizedCacheKey(RequestContext request)
+		{
+			return null;
+		}
+
 		#endregion
 	}
 }

@@ -298,5 +298,15 @@ namespace ReportLib.Reports {
                 // do nothing
             }
         }
+
+        public virtual ReportDocument CreateReport()
+        {
+            return new CustomerAgedReceivablesSummary();
+        }
+
+        public virtual string GetCustomizedCacheKey(RequestContext request)
+        {
+            return null;
+        }
     }
 }

@@ -272,5 +272,15 @@ namespace ReportLib.Reports {
                 // do nothing
             }
         }
+
+        public virtual ReportDocument CreateReport()
+        {
+            return new CustomerListing();
+        }
+
+        public virtual string GetCustomizedCacheKey(RequestContext request)
+        {
+            return null;
+        }
     }
 }

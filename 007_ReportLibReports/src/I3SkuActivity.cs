@@ -280,5 +280,15 @@ namespace ReportLib.Reports
 				// read-only. do nothing.
 			}
 		}
+
+		public virtual ReportDocument CreateReport()
+		{
+			return new I3SkuActivity();
+		}
+
+		public virtual string GetCustomizedCacheKey(CrystalDecisions.ReportSource.RequestContext request)
+		{
+			return null;
+		}
 	}
 } 

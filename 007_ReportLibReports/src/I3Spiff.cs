@@ -254,5 +254,15 @@ namespace ReportLib.Reports
 				// read-only. do nothing.
 			}
 		}
+
+		public virtual ReportDocument CreateReport()
+		{
+			return new I3Spiff();
+		}
+
+		public virtual string GetCustomizedCacheKey(CrystalDecisions.ReportSource.RequestContext request)
+		{
+			return null;
+		}
 	}
 } 

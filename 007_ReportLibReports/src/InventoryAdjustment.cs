@@ -250,5 +250,15 @@ namespace ReportLib.Reports
 				// read-only. do nothing.
 			}
 		}
+
+		public virtual ReportDocument CreateReport()
+		{
+			return new InventoryAdjustment();
+		}
+
+		public virtual string GetCustomizedCacheKey(CrystalDecisions.ReportSource.RequestContext request)
+		{
+			return null;
+		}
 	}
 } 

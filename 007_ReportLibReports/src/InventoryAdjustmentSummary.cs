@@ -273,5 +273,15 @@ namespace ReportLib.Reports
 				// read-only. do nothing.
 			}
 		}
+
+		public virtual ReportDocument CreateReport()
+		{
+			return new InventoryAdjustmentSummary();
+		}
+
+		public virtual string GetCustomizedCacheKey(CrystalDecisions.ReportSource.RequestContext request)
+		{
+			return null;
+		}
 	}
 } 

@@ -280,5 +280,15 @@ namespace ReportLib.Reports
 				// read-only. do nothing.
 			}
 		}
+
+		public virtual ReportDocument CreateReport()
+		{
+			return new InventoryAnalysisBy();
+		}
+
+		public virtual string GetCustomizedCacheKey(CrystalDecisions.ReportSource.RequestContext request)
+		{
+			return null;
+		}
 	}
 } 

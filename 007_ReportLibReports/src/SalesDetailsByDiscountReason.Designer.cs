@@ -250,5 +250,15 @@ namespace ReportLib.Reports {
                 // do nothing
             }
         }
+
+        public virtual ReportDocument CreateReport()
+        {
+            return new SalesDetailsByDiscountReason();
+        }
+
+        public virtual string GetCustomizedCacheKey(RequestContext request)
+        {
+            return null;
+        }
     }
 }

@@ -254,5 +254,15 @@ namespace ReportLib.Reports {
                 // do nothing
             }
         }
+
+        public virtual ReportDocument CreateReport()
+        {
+            return new SalesHourly();
+        }
+
+        public virtual string GetCustomizedCacheKey(RequestContext request)
+        {
+            return null;
+        }
     }
 }

@@ -194,5 +194,15 @@ namespace ReportLib.Reports {
                 // do nothing
             }
         }
+
+        public virtual ReportDocument CreateReport()
+        {
+            return new SalesPerPeriod();
+        }
+
+        public virtual string GetCustomizedCacheKey(RequestContext request)
+        {
+            return null;
+        }
     }
 }

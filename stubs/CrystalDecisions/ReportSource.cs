@@ -2,6 +2,7 @@
  * Stand-in for CrystalDecisions.ReportSource: what a report server reads of a cached report.
  */
 using System;
+using CrystalDecisions.CrystalReports.Engine;
 
 namespace CrystalDecisions.ReportSource
 {
@@ -10,6 +11,8 @@ namespace CrystalDecisions.ReportSource
         bool IsCacheable { get; set; }
         bool ShareDBLogonInfo { get; set; }
         TimeSpan CacheTimeOut { get; set; }
+        ReportDocument CreateReport();
+        string GetCustomizedCacheKey(RequestContext request);
     }
 
     public class RequestContext

@@ -289,18 +289,27 @@ namespace POS.Tests.PopupComic
         }
 
         [Fact]
-        public void PullReports_RunTheChosenReport_WhichSaysWhenCrystalReportsIsMissing()
+        public void PullReports_ShowTheChosenReportWithTheChosenDates()
         {
             Open();
-            using (var user = User<frmOrdersPullReports>(f =>
+            string viewer = null;
+            using (var user = User<Form>(f =>
             {
-                ((ComboBox)f.Controls.Find("cmbReport", true)[0]).SelectedItem = "Special Order";
+                ((ComboBox)f.Controls.Find("cmbReport", true)[0]).SelectedItem = "Customers By Item";
+                ((DateTimePicker)f.Controls.Find("dtpStart", true)[0]).Value = new DateTime(2024, 3, 1, 15, 30, 0);
                 Click(f, "btnRun");
+            }, f =>
+            {
+                viewer = f.Controls.Find("CRV0", true).Single().Text;
+                f.Close();
             }))
             {
                 Tab("Pull Reports");
-                Assert.StartsWith(Defaults.ProductShortName + ": SAP Crystal Report has not been installed!", user.Seen.Last());
+                Assert.StartsWith("Customers By Item: ", user.Seen.Last());
             }
+            Assert.StartsWith("CustomerListingByItem\r\n", viewer);
+            Assert.Contains("@startDate = " + new DateTime(2024, 3, 1), viewer);
+            Assert.Contains("@NoItemList = 0", viewer);
         }
     }
 }

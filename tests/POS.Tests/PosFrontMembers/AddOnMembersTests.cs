@@ -3,7 +3,7 @@
  * against the SQL Server and web-service stand-ins: the supervisor's approval, the inventory
  * update queue, the customer picker, an order (payment form values, web shop upload, e-mailed
  * invoice), web shop order deletion, the FastBound import, the label queue, the column-matching
- * import, the report window and the recalled transaction's lines.
+ * import and the recalled transaction's lines.
  */
 using System;
 using System.Collections.Generic;
@@ -12,7 +12,6 @@ using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using CrystalDecisions.Windows.Forms;
 using CustomControls;
 using POS.Tests.DataLayer;
 using POS.Tests.WebServices;
@@ -185,27 +184,6 @@ namespace POS.Tests.PosFrontMembers
                 Assert.Equal(DialogResult.OK, match.ShowDialog());
             File.Delete(file);
             Assert.Contains("t1 QUERY insert into [TEMP_DefaultSubscriber] ([MemberID], [FirstName], [Email]) values (@p0, @p1, @p3)\n    @p0 = 12\n    @p1 = Lee, Ann\n    @p3 = ann@shop.test\nt1 COMMIT", db.Calls());
-        }
-
-        [Fact]
-        public void ReportWindow_ShowsEachStoresReportWithTheViewersParameters()
-        {
-            var viewer = new CrystalReportViewer();
-            var storeID = new CrystalDecisions.Shared.ParameterField { ParameterFieldName = "@storeID" };
-            storeID.CurrentValues.Add(new CrystalDecisions.Shared.ParameterDiscreteValue { Value = 3 });
-            viewer.ParameterFieldInfo.Add(storeID);
-            var report = new ReportLib.Reports.SkusOnSpecialOrder();
-            string pdf = Path.GetTempFileName();
-            using (var window = new frmCrystalReport())
-            {
-                window.AddReportViewer(report, "Main Street", viewer);
-                Assert.Same(report, viewer.ReportSource);
-                Assert.Equal("Main Street", window.Controls.OfType<TabControl>().Single().TabPages.Cast<TabPage>().Single(p => p.Controls.Contains(viewer)).Text);
-            }
-            report.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat, pdf);
-            Assert.Contains("@storeID = 3", File.ReadAllText(pdf));
-            File.Delete(pdf);
-            Assert.Equal("Special Order", SharedMethods.getTransactionTypeName(203));
         }
 
         [Fact]

@@ -58,6 +58,16 @@ namespace ReportLib.SpecialReports
 			set
 			{}
 		}
+
+		public virtual ReportDocument CreateReport()
+		{
+			return new Consignment();
+		}
+
+		public virtual string GetCustomizedCacheKey(RequestContext request)
+		{
+			return null;
+		}
 		#endregion
 	}
 }
