@@ -1439,6 +1439,7 @@ namespace QuariRel
             // 
             // btnFOCPicture
             // 
+            this.btnFOCPicture.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left));
             this.btnFOCPicture.Location = new System.Drawing.Point(218, 642);
             this.btnFOCPicture.Name = "btnFOCPicture";
             this.btnFOCPicture.Size = new System.Drawing.Size(100, 23);
@@ -1449,6 +1450,7 @@ namespace QuariRel
             // 
             // btnFOCExit
             // 
+            this.btnFOCExit.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right));
             this.btnFOCExit.Location = new System.Drawing.Point(1086, 642);
             this.btnFOCExit.Name = "btnFOCExit";
             this.btnFOCExit.Size = new System.Drawing.Size(100, 23);
@@ -1769,6 +1771,7 @@ namespace QuariRel
             // 
             // btnREWIImport
             // 
+            this.btnREWIImport.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right));
             this.btnREWIImport.Location = new System.Drawing.Point(874, 644);
             this.btnREWIImport.Name = "btnREWIImport";
             this.btnREWIImport.Size = new System.Drawing.Size(100, 23);
@@ -1779,6 +1782,7 @@ namespace QuariRel
             // 
             // btnREWIReceiveAll
             // 
+            this.btnREWIReceiveAll.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right));
             this.btnREWIReceiveAll.Location = new System.Drawing.Point(980, 644);
             this.btnREWIReceiveAll.Name = "btnREWIReceiveAll";
             this.btnREWIReceiveAll.Size = new System.Drawing.Size(100, 23);
@@ -1789,6 +1793,7 @@ namespace QuariRel
             // 
             // btnREWIPicture
             // 
+            this.btnREWIPicture.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right));
             this.btnREWIPicture.Location = new System.Drawing.Point(1086, 644);
             this.btnREWIPicture.Name = "btnREWIPicture";
             this.btnREWIPicture.Size = new System.Drawing.Size(100, 23);
