@@ -1,6 +1,6 @@
 /*
- * Program-wide services: the brand settings, the SQL port, the cloud re-push and the Crystal
- * Reports runtime check.
+ * Program-wide services: the brand settings, the SQL port, the current store, the cloud re-push
+ * and the Crystal Reports runtime check.
  */
 using System;
 using System.Configuration;
@@ -28,6 +28,26 @@ namespace CommonShare
         public static string getSQLPort()
         {
             return ConfigurationManager.AppSettings["DB_PORT"] ?? "1433";
+        }
+
+        // The current store's name, country and default customer, from its row of the POS table
+        // Defaults (a missing row or database leaves them as they are), and the web shop's type
+        // (setting ShoppingCartType: WC for WooCommerce, SPF for a Shopify storefront).
+        public static void loadStore()
+        {
+            Defaults.ShoppingCartType = ConfigurationManager.AppSettings["ShoppingCartType"] ?? "";
+            using (SQLCtrl sql = new SQLCtrl(false, true))
+            {
+                sql.AddParam(Stores.StoreID, "@StoreID", SqlDbType.Int);
+                sql.ReaderQuery("SELECT StoreCompanyName, StoreCountry, DefaultCustomerID, DefaultCustomerStoreID FROM Defaults WITH (NOLOCK) WHERE StoreID=@StoreID");
+                if (sql.sqlReader.Read())
+                {
+                    Stores.StoreName = sql.sqlReader["StoreCompanyName"].ToString();
+                    Stores.StoreCountry = sql.sqlReader["StoreCountry"].ToString();
+                    Stores.StoreDefaultCustomerID = sql.sqlReader["DefaultCustomerID"].ToString();
+                    Stores.StoreDefaultCustomerStoreID = sql.sqlReader["DefaultCustomerStoreID"].ToString();
+                }
+            }
         }
 
         // Marks the local database's data (all of it when tableNames is blank) to be sent to the

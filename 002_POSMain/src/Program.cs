@@ -94,6 +94,7 @@ internal static partial class Program
             if (CustomControls.DBConnections.DB_PORT == sqlPort)
                 Defaults.SQLInstanceName = Defaults.ProductShortName.Replace(" ", "").ToUpperInvariant();
         }
+        CommonShare.CSMethods.loadStore();
         // Handlers are attached only when xtp.ini is missing or the MAC address is unknown.
         if (!File.Exists(Defaults.AppDataFolder + @"\xtp.ini") || !Locals.IsKnownMacAddress(HelperMethods.GetMacAddress()))
         {

@@ -133,6 +133,28 @@ namespace POS.Tests.Start
                 Assert.NotEqual("", db.Calls());
         }
 
+        [Fact]
+        public void Start_LoadsTheStoresRow_WhoseNameTheARCheckSends()
+        {
+            FieldInfo[] stores = typeof(Stores).GetFields();
+            object[] saved = stores.Select(f => f.GetValue(null)).ToArray();
+            db.Data("store.json", AddOn.AddOnTest.Query("SELECT StoreCompanyName, StoreCountry, DefaultCustomerID, DefaultCustomerStoreID FROM Defaults WITH (NOLOCK) WHERE StoreID=@StoreID",
+                "StoreCompanyName, StoreCountry, DefaultCustomerID, DefaultCustomerStoreID", "['Main Street Comics', 'Canada', '7', '1']"));
+            try
+            {
+                RunMain(new string[0], out _);
+                db.ClearLog();
+                QuariRel.Utils.Run();
+                Assert.Contains("@storeName = Main Street Comics", db.Calls());
+            }
+            finally
+            {
+                db.Data("store.json", "{}");
+                for (int i = 0; i < stores.Length; i++)
+                    stores[i].SetValue(null, saved[i]);
+            }
+        }
+
         private static void check(string pair, Dictionary<string, string> settings, List<string> seen)
         {
             string[] kv = pair.Split(new[] { '=' }, 2);
