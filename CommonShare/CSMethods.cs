@@ -31,11 +31,9 @@ namespace CommonShare
         }
 
         // The current store's name, country and default customer, from its row of the POS table
-        // Defaults (a missing row or database leaves them as they are), and the web shop's type
-        // (setting ShoppingCartType: WC for WooCommerce, SPF for a Shopify storefront).
+        // Defaults (a missing row or database leaves them as they are).
         public static void loadStore()
         {
-            Defaults.ShoppingCartType = ConfigurationManager.AppSettings["ShoppingCartType"] ?? "";
             using (SQLCtrl sql = new SQLCtrl(false, true))
             {
                 sql.AddParam(Stores.StoreID, "@StoreID", SqlDbType.Int);

@@ -14,7 +14,8 @@ namespace CustomControls
         public static string SQLInstanceName = "";
         public static string remoteDesktopKeys = "";
         public static string LoginToSupplierKeys = "";
-        public static string ShoppingCartType = "";
+        // The web shop's type (setting ShoppingCartType): WC WooCommerce, SPF a Shopify storefront.
+        public static string ShoppingCartType = HelperMethods.AppSetting("ShoppingCartType");
         public static bool isRemoteDesktop;
         public static bool isSetupWizard;
         public static bool StartWhenComputerStarts;
