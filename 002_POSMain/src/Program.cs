@@ -109,7 +109,7 @@ internal static partial class Program
             else if (args[0] == "r")
                 Defaults.StartWhenComputerStarts = true;
             else if (args[0] == "wr")
-                Defaults.LoginToSupplierKeys = args[1];
+                Defaults.LoginToSupplierKeys = args.Length > 1 ? args[1] : Defaults.LoginToSupplierKeys;
             else if (args[0] != "dr")
                 POSMain.frmMain.runArgs(args);
         }

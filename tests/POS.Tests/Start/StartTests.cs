@@ -99,6 +99,7 @@ namespace POS.Tests.Start
         [InlineData("f", "isSetupWizard=True")]
         [InlineData("r", "StartWhenComputerStarts=True")]
         [InlineData("wr SUPPLIER-KEY", "LoginToSupplierKeys=SUPPLIER-KEY")]
+        [InlineData("wr", "LoginToSupplierKeys=")]
         [InlineData("dr my_shop {port}", "SQLInstanceName=MYSHOP AppDataFolder=/MYSHOP DB_PORT={port}")]
         [InlineData("f shop {sqlport}", "SQLInstanceName=VELDAZAPOS AppDataFolder=/SHOP isSetupWizard=True")]
         [InlineData("ts 0123456789012345678901234567890123456789X", "isRemoteDesktop=True remoteDesktopKeys=0123456789012345678901234567890123456789X")]
