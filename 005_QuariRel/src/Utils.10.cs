@@ -31,6 +31,9 @@ namespace QuariRel
             if (callFor == "WooCommerce")
                 baseUri = new Uri(WooCommerceUrl);
             HttpClient _httpClient = new HttpClient { Timeout = TimeSpan.FromSeconds(300) };
+            HttpResponseMessage response = null;
+            try
+            {
             _httpClient.BaseAddress = baseUri;
             _httpClient.DefaultRequestHeaders.Accept.Clear();
             _httpClient.DefaultRequestHeaders.TryAddWithoutValidation("Content-Type", "application/json; charset=utf-8");
@@ -45,7 +48,7 @@ namespace QuariRel
             // Null content is allowed, and in that case the header step is skipped.
             if (httpContent != null)
                 httpContent.Headers.ContentType = new MediaTypeHeaderValue("application/json");
-            HttpResponseMessage response = new HttpResponseMessage();
+            response = new HttpResponseMessage();
             #region Credentials
             byte[] Url = ASCIIEncoding.ASCII.GetBytes("YOUR_CONSUMER_KEY" + ":" + "YOUR_CONSUMER_SECRET");
             // The header value is the Base64 of the ASCII bytes of "key:secret".
@@ -68,6 +71,12 @@ namespace QuariRel
             _httpClient.Dispose();
             // Reached when the status code is not a success code.
             return null;
+            }
+            finally
+            {
+                response?.Dispose();
+                _httpClient.Dispose();
+            }
         }
         #endregion
     }
