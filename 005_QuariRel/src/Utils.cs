@@ -64,7 +64,7 @@ namespace QuariRel
                 // cloud push and the restart.
                 if (!string.IsNullOrWhiteSpace(importdocids) && importdocids != ",")
                 {
-                    string[] requestTypes = importdocids.Split(',');
+                    string[] requestTypes = importdocids.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
                     foreach (string requestType in requestTypes)
                     {
                         _release_id = "0";
