@@ -250,13 +250,17 @@ namespace QuariRel
         /// <summary>
         /// Grows the grid to twice the row template height per row so DrawToBitmap captures every
         /// row. For example, 10 rows of 22 pixels give 440 pixels. It snapshots the grid into bmp
-        /// and restores the height before the preview asks for pages. With no rows the height is 0,
-        /// and the Bitmap constructor rejects a zero size.
+        /// and restores the height before the preview asks for pages. With no rows there is nothing
+        /// to snapshot, so it returns at once.
         /// </summary>
         private void btnBSEPrintSubSeries_Click(object sender, EventArgs e)
         {
+            if (dgvBSESubscribeSeries.RowCount == 0)
+                return;
             int height = dgvBSESubscribeSeries.Height;
             dgvBSESubscribeSeries.Height = dgvBSESubscribeSeries.RowCount * dgvBSESubscribeSeries.RowTemplate.Height * 2;
+            if (bmp != null)
+                bmp.Dispose();
             bmp = new Bitmap(dgvBSESubscribeSeries.Width, dgvBSESubscribeSeries.Height);
             dgvBSESubscribeSeries.DrawToBitmap(bmp, new Rectangle(0, 0, dgvBSESubscribeSeries.Width, dgvBSESubscribeSeries.Height));
             BatchSubEntryPrintPreviewDialog.PrintPreviewControl.Zoom = 1;
