@@ -30,7 +30,7 @@ namespace QuariRel
             // This replaces the Short format set in InitializeComponent so the already loaded
             // timestamp also shows its time.
             dtpCNO.Format = DateTimePickerFormat.Custom;
-            dtpCNO.CustomFormat = "MM/dd/yyyy hh:mm:ss";
+            dtpCNO.CustomFormat = "MM/dd/yyyy hh:mm:ss tt";
         }
 
         private void LoadPreviousOrderSeriesDetail()
