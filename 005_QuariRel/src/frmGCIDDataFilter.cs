@@ -143,9 +143,8 @@ namespace QuariRel
                         else { tn.Checked = false; }
                     }
                     // checkedCategoryCount also counts children marked in AddTreeNodes, so Select
-                    // All starts checked when any single node was restored, not only when all of
-                    // them were.
-                    if (checkedCategoryCount > 0) { treeView1.Nodes[0].Checked = true; }
+                    // All starts checked only when every node other than Select All was restored.
+                    if (checkedCategoryCount > 0 && checkedCategoryCount == treeView1.GetNodeCount(true) - 1) { treeView1.Nodes[0].Checked = true; }
                     else { treeView1.Nodes[0].Checked = false; }
 
                     treeView1.ExpandAll();
@@ -268,13 +267,19 @@ namespace QuariRel
                     }
 
                     _SQL = new CustomControls.SQLCtrl(false, false);
+                    try
+                    {
                     _SQL.Parameters.Clear();
                     // Both log tables are emptied in one batch before the import starts, so the
                     // new run begins with no rows left from an earlier one.
                     string deleteQuery = @"DELETE FROM  GCID_Data_Import_Log; 
                                                   DELETE FROM GCID_Logs;";
                     _SQL.ExecuteNonQuery(deleteQuery);
+                    }
+                    finally
+                    {
                     _SQL.Close();
+                    }
 
                     PublisherLookupChecks(treeView2);
                     GetSelectedType();
