@@ -201,6 +201,19 @@ namespace QuariRel
         private void btnGSMJumpTo_Click(object sender, EventArgs e)
         {
             loadAvailableSeries();
+            // Rows already in the group list are taken out of the reloaded available list.
+            HashSet<string> inGroupCodes = new HashSet<string>();
+            foreach (ListViewItem item in ltvSeriesInGroup.Items)
+            {
+                inGroupCodes.Add(item.SubItems[1].Text);
+            }
+            for (int i = ltvAvailSeries.Items.Count - 1; i >= 0; i--)
+            {
+                if (inGroupCodes.Contains(ltvAvailSeries.Items[i].SubItems[1].Text))
+                {
+                    ltvAvailSeries.Items.RemoveAt(i);
+                }
+            }
         }
 
         private void btnGSMCancel_Click(object sender, EventArgs e)

@@ -128,6 +128,8 @@ namespace POS.Tests.AddOn
                 available.Items[1].Selected = true;
                 db.ClearLog();
                 Click(group, "btnGSMForward");
+                Click(group, "btnGSMJumpTo"); // the reload leaves out what was moved but not saved
+                Assert.Equal(new[] { "Bats" }, available.Items.Cast<ListViewItem>().Select(i => i.Text));
                 Click(group, "btnGSMOK");
                 Assert.Equal(new[] { "Success: Records updated successfully." }, user.Seen);
             }
