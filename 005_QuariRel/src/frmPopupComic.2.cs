@@ -541,6 +541,7 @@ namespace QuariRel
 			}
 			frmPointOfSaleCustomers.Load_CustomerList(false);
 			frmPointOfSaleCustomers.ShowDialog(null);
+			frmPointOfSaleCustomers.Dispose();
 		}
 
 		private void frmPointOfSaleCustomers_Closing()
