@@ -45,6 +45,7 @@ namespace QuariRel
                     // change it mid-enumeration and throw. Only Panel children are removed; a
                     // control of any other type placed directly on pnlMain stays.
                     pnlMain.Controls.Remove(labelsToRemove);
+                    labelsToRemove.Dispose();
                 }
                 // Returning here skips both queries, so a blank series never touches the database.
                 return;
@@ -89,6 +90,7 @@ namespace QuariRel
                 // The old blocks are removed only after the SKU list has been read. If that query
                 // throws, the previous series stays on screen instead of leaving pnlMain empty.
                 pnlMain.Controls.Remove(labelsToRemove);
+                labelsToRemove.Dispose();
             }
             // Resetting the counter here makes the first block start at y = 79 and the first
             // control names end in 0. Without it, the new blocks would be placed below where the
