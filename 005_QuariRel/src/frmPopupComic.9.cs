@@ -237,7 +237,7 @@ namespace QuariRel
 				// requires ORDER BY columns in the select list. Only Transaction and Return
 				// reasons are listed.
 				QueryColumnList.Add(new string[] { "Transaction Reason", "DBO.GetTransactionReason(t.rowGuid,0)", "C", "select distinct ReasonName as QueryColumn,DisplayOrder from Reasons WITH (NOLOCK) where ReasonType in ('Transaction','Return') Order By DisplayOrder,ReasonName" });
-				QueryColumnList.Add(new string[] { "Transaction Reason w/Details", "DBO.GetTransactionReason(t.rowGuid,0)", "C", "" });
+				QueryColumnList.Add(new string[] { "Transaction Reason w/Details", "DBO.GetTransactionReason(t.rowGuid,1)", "C", "" });
 				QueryColumnList.Add(new string[] { "Sell Price", "td.Price", "N", "" });
 				QueryColumnList.Add(new string[] { "Qty(Per Line)", "td.Qty", "N", "" });
 				// The value query lists every clerk by name, while the column computes the
