@@ -62,6 +62,7 @@ namespace QuariRel
 
 		private void btnSave_Click(object sender, EventArgs e)
         {
+            Exception saveError = null;
             try
             {
                 frmRunning.show("Loading", "Saving primary distributor for selected manufacturer...");
@@ -86,12 +87,15 @@ namespace QuariRel
             catch (Exception ex)
             {
                 // A failure ends the loop at that row. Rows already sent stay written, and the
-                // error is only logged, not shown.
+                // error is logged and then shown once the progress window is closed.
                 HelperMethods.addActionLog("frmPrimaryDistributorSelection btnSave_Click Error: " + ex.Message);
+                saveError = ex;
             }
             // This sits outside the try, so the progress window and the form close even after an
             // error.
             frmRunning.close();
+            if (saveError != null)
+                CustomMessageBox.Show("Not all primary distributor selections were saved: " + saveError.Message, "Primary Distributor Selection", MessageBoxButtons.OK, MessageBoxIcon.Error);
             Close();
         }
 
