@@ -243,11 +243,12 @@ namespace QuariRel
         /// </summary>
         private void btnUpdate_Click(object sender, EventArgs e)
         {            
+            PosFront.frmPrintLabels frmPrintLabels = null;
             try
             {
                 // The label form is built here and its item list is cleared first, so only rows
                 // from this run get queued.
-                PosFront.frmPrintLabels frmPrintLabels = new PosFront.frmPrintLabels("",false);
+                frmPrintLabels = new PosFront.frmPrintLabels("",false);
                 var item = frmPrintLabels.ltvLabelItems.Items;
 
                 item.Clear();
@@ -300,12 +301,15 @@ namespace QuariRel
 
                 // This form is disposed and closed only after the label dialog returns.
                 frmPrintLabels.ShowDialog(null);
+                frmPrintLabels.Dispose();
                 Dispose();
                 Close();
             }
             catch (Exception error)
             {
                 HelperMethods.addActionLog("frmUpdateComicDetails btnUpdate_Click Error: " + error.Message);
+                if (frmPrintLabels != null)
+                    frmPrintLabels.Dispose();
                 Dispose();
                 Close();
             }
