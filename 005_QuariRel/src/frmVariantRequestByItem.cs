@@ -72,7 +72,8 @@ namespace QuariRel
 
                 // Binding the dictionary makes each item a KeyValuePair<string, string>, which the
                 // grid loaders cast SelectedItem back to. Index 0 is selected so that a key is
-                // present for them, and an empty result makes that selection throw.
+                // present for them; an empty result leaves nothing selected.
+                if ( !( dictSeries.Count > 0 ) ) return;
                 cbFindSeries.DataSource = new BindingSource( dictSeries, null );
                 cbFindSeries.DisplayMember = "Value";
                 cbFindSeries.ValueMember = "Key";
@@ -84,6 +85,8 @@ namespace QuariRel
         {
             // Clearing first makes each call replace the grid's rows rather than append to them.
             dataGridViewAvailableCustomer.Rows.Clear();
+            if ( cbFindSeries.SelectedItem == null )
+                return;
 
             using ( SQLCtrl sqlCtrl = new SQLCtrl( DBConnections.DB_IP, DBConnections.DB_USER, DBConnections.DB_PASS, DBConnections.DB_NAME, false, 9999 ) )
             {
@@ -116,6 +119,8 @@ namespace QuariRel
             // Like GetAvailableCustomers, but lists the series' subscribed customers
             // (db_GetSubscritionCustomer) in the subscribed grid.
             dataGridViewSubscribedCustomer.Rows.Clear();
+            if ( cbFindSeries.SelectedItem == null )
+                return;
 
             using ( SQLCtrl sqlCtrl = new SQLCtrl( DBConnections.DB_IP, DBConnections.DB_USER, DBConnections.DB_PASS, DBConnections.DB_NAME, false, 9999 ) )
             {

@@ -206,6 +206,10 @@ namespace POS.Tests.AddOn
                 ((ComboBox)request.Controls.Find("cbFindSeries", true)[0]).SelectedIndex = 1;
             }
             Assert.Equal(new[] { "BATS", "BATS" }, Sent("db_GetCustomerBySeriesCode").Concat(Sent("db_GetSubscritionCustomer")).Select(c => c["@SeriesCode"]));
+            // With no series at all the screen opens with empty lists.
+            Data("db_GetSeriesList.json", Rows("SeriesCode, Description"));
+            using (var request = new frmVariantRequestByItem())
+                Assert.Empty(Grid(request, "dataGridViewAvailableCustomer").Rows);
         }
     }
 }
