@@ -29,7 +29,7 @@ namespace ReportLib.Reports
 		{
 			get
 			{
-				return "I3StoreActivity.rpt";
+				return "I3SkuActivity.rpt";
 			}
 			// The empty setter discards any assignment, so the name stays fixed whatever a caller
 			// or designer writes; NewGenerator and FullResourceName behave the same way.
