@@ -27,7 +27,7 @@ namespace ReportLib.Reports
 		{
 			get
 			{
-				return "I3StoreActivity.rpt";
+				return "InventoryBelowMinQty.rpt";
 			}
 			set
 			{
