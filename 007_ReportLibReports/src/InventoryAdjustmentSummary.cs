@@ -29,7 +29,7 @@ namespace ReportLib.Reports
 		{
 			get
 			{
-				return "I3StoreActivity.rpt";
+				return "InventoryAdjustmentSummary.rpt";
 			}
 			set
 			{

@@ -29,7 +29,7 @@ namespace ReportLib.Reports
 		{
 			get
 			{
-				return "I3StoreActivity.rpt";
+				return "InventoryAnalysisBy.rpt";
 			}
 			set
 			{
