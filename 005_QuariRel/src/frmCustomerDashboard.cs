@@ -1080,6 +1080,7 @@ namespace QuariRel
         HelperMethods.re_locate(customerSearch, 5, 94);
         customerSearch.Load_CustomerList(false);
         customerSearch.ShowDialog();
+        customerSearch.Dispose();
       }
       catch (Exception ex)
       {
