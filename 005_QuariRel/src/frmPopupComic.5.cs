@@ -187,6 +187,7 @@ namespace QuariRel
                 string[] foldersToRemove = keys.Split(',');
                 for (int i = 0; i < foldersToRemove.Length; i++) publisher.Remove(foldersToRemove[i]);
             }
+            if (!(publisher.Count > 0)) return;
             cbFOCFileType.DataSource = new BindingSource(publisher, null);
             cbFOCFileType.DisplayMember = "Value";
             cbFOCFileType.ValueMember = "Key";
