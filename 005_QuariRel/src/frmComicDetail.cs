@@ -298,7 +298,8 @@ namespace QuariRel
                                 {
                                     using (Stream sm = response.GetResponseStream())
                                     {
-                                        pictureBox.Image = Image.FromStream(sm);
+                                        using (Image img = Image.FromStream(sm))
+                                            pictureBox.Image = new Bitmap(img);
                                     }
                                 }
                             }
