@@ -855,8 +855,12 @@ namespace QuariRel
     /// </summary>
     private void btnPrintSubList_Click(object sender, EventArgs e)
     {
+      if (dataGridViewSubscriptions.RowCount == 0)
+        return;
       Int32 tempHeight = dataGridViewSubscriptions.Height;
       dataGridViewSubscriptions.Height = dataGridViewSubscriptions.RowCount * dataGridViewSubscriptions.RowTemplate.Height * 2;
+      if (bmp != null)
+        bmp.Dispose();
       bmp = new Bitmap(dataGridViewSubscriptions.Width, dataGridViewSubscriptions.Height);
       dataGridViewSubscriptions.DrawToBitmap(bmp, new Rectangle(0, 0, dataGridViewSubscriptions.Width, dataGridViewSubscriptions.Height));
       dataGridViewSubscriptions.Height = tempHeight;
@@ -1247,8 +1251,12 @@ namespace QuariRel
     /// </summary>
     private void btnSpecOrdPostPrint_Click(object sender, EventArgs e)
     {
+      if (dataGridViewSpecialOrdPosting.RowCount == 0)
+        return;
       Int32 tempHeight = dataGridViewSpecialOrdPosting.Height;
       dataGridViewSpecialOrdPosting.Height = dataGridViewSpecialOrdPosting.RowCount * dataGridViewSpecialOrdPosting.RowTemplate.Height * 2;
+      if (bmp != null)
+        bmp.Dispose();
       bmp = new Bitmap(dataGridViewSpecialOrdPosting.Width, dataGridViewSpecialOrdPosting.Height);
       dataGridViewSpecialOrdPosting.DrawToBitmap(bmp, new Rectangle(0, 0, dataGridViewSpecialOrdPosting.Width, dataGridViewSpecialOrdPosting.Height));
       dataGridViewSpecialOrdPosting.Height = tempHeight;
@@ -1262,8 +1270,12 @@ namespace QuariRel
     /// </summary>
     private void btnSubPostPrint_Click(object sender, EventArgs e)
     {
+      if (dataGridViewSubPostrings.RowCount == 0)
+        return;
       Int32 tempHeight = dataGridViewSubPostrings.Height;
       dataGridViewSubPostrings.Height = dataGridViewSubPostrings.RowCount * dataGridViewSubPostrings.RowTemplate.Height * 2;
+      if (bmp != null)
+        bmp.Dispose();
       bmp = new Bitmap(dataGridViewSubPostrings.Width, dataGridViewSubPostrings.Height);
       dataGridViewSubPostrings.DrawToBitmap(bmp, new Rectangle(0, 0, dataGridViewSubPostrings.Width, dataGridViewSubPostrings.Height));
       dataGridViewSubPostrings.Height = tempHeight;

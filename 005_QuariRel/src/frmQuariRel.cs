@@ -75,10 +75,14 @@ namespace QuariRel
         /// </summary>
         protected void frmQuariRel_MSBSbtnPrint_Click(object sender, EventArgs e)
         {
+            if (dgvMSBSSubscribeCustomer.RowCount == 0)
+                return;
             int height = dgvMSBSSubscribeCustomer.Height;
             // Twice the row count times the template row height, which leaves room for the header
             // and any taller rows. For example, 10 rows of 22 px give 440 px.
             dgvMSBSSubscribeCustomer.Height = dgvMSBSSubscribeCustomer.RowCount * dgvMSBSSubscribeCustomer.RowTemplate.Height * 2;
+            if (bmp != null)
+                bmp.Dispose();
             bmp = new Bitmap(dgvMSBSSubscribeCustomer.Width, dgvMSBSSubscribeCustomer.Height);
             // DrawToBitmap captures the grid at its stretched size, so rows that were scrolled out
             // of view are in the image.

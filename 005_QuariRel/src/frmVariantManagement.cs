@@ -302,12 +302,16 @@ namespace QuariRel
 
         private void btnPrint_Click(object sender, EventArgs e)
         {
+            if (dgvVariantMgtMainGrid.RowCount == 0)
+                return;
             // The grid is briefly resized so every row is on screen for DrawToBitmap, then
             // restored: 12 rows with a row template height of 22 pixels make it 264 pixels tall
             // for the capture.
             int height = dgvVariantMgtMainGrid.Height;
             dgvVariantMgtMainGrid.Height = dgvVariantMgtMainGrid.RowCount * dgvVariantMgtMainGrid.RowTemplate.Height;
 
+            if (bitmap != null)
+                bitmap.Dispose();
             bitmap = new Bitmap(this.dgvVariantMgtMainGrid.Width, this.dgvVariantMgtMainGrid.Height);
             dgvVariantMgtMainGrid.DrawToBitmap(bitmap, new Rectangle(0, 0, this.dgvVariantMgtMainGrid.Width, this.dgvVariantMgtMainGrid.Height));
             dgvVariantMgtMainGrid.Height = height;
