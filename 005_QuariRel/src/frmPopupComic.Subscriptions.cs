@@ -551,13 +551,13 @@ namespace QuariRel
 			this.cbxCustomerName.Items.Clear();
 		}
 
-		private void custform_Selected(int storeid, int cust_id, string cust_name)
+		private void custform_Selected(int cust_id, int storeid, string cust_name)
 		{
 			// The combo holds only the chosen customer, and selecting index 0 makes sure
 			// LoadSubscriptionList finds a selected item to cast. Choosing a customer does not
 			// reload the list by itself.
 			this.cbxCustomerName.Items.Clear();
-			TaggedText item = new TaggedText(cust_name, storeid, cust_id);
+			TaggedText item = new TaggedText(cust_name, cust_id, storeid);
 			this.cbxCustomerName.Items.Add(item);
 			this.cbxCustomerName.SelectedIndex = 0;
 		}
