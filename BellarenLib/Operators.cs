@@ -1,5 +1,5 @@
 /*
- * The comparison operators of the query builder (003 ctrlQueryBuilderItem), loaded by name; each
+ * The comparison operators of the query builder (PosFront's ctrlQueryBuilderItem), loaded by name; each
  * holds its SQL Server text. Only these names load, so no other text reaches the SQL.
  */
 using System;

@@ -1,6 +1,6 @@
 /*
  * The program's stored text formats, looked up by key. "MSSQL" lays out one SQL Server condition
- * of the query builder (003 ctrlQueryBuilderItem): {0} field, {1} operator, {2} value.
+ * of the query builder (PosFront's ctrlQueryBuilderItem): {0} field, {1} operator, {2} value.
  */
 using System;
 

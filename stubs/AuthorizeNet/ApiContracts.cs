@@ -1,6 +1,6 @@
 /*
  * Stand-in for the Authorize.Net SDK (not served by any registry here): the two contract types
- * that 006_WooCommerceAPI's request and response classes hold as fields. Nothing calls a member.
+ * that WooCommerceAPI's request and response classes hold as fields. Nothing calls a member.
  */
 namespace AuthorizeNet.APICore
 {

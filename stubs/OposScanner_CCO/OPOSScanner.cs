@@ -1,7 +1,7 @@
 /*
  * Stand-in for the OPOS Common Control Object of a barcode scanner (the OposScanner_CCO COM
  * interop library, not served by any registry): the scanner type that the customer display
- * (003 frmPointOfSaleBuyerInfo) holds as a field. Nothing calls a member.
+ * (PosFront's frmPointOfSaleBuyerInfo) holds as a field. Nothing calls a member.
  */
 namespace OposScanner_CCO
 {

@@ -1,6 +1,6 @@
 /*
  * Stand-in for PortableDeviceApiLib, the COM interop library of Windows Portable Devices (not
- * served by any registry): the types that 001's PortableDevice holds or calls, with those members
+ * served by any registry): the types that MobileDevice's PortableDevice holds or calls, with those members
  * alone. There is no WPD service off Windows, so opening a device's content fails with the
  * COMException that Windows gives for a COM class that is not registered.
  */

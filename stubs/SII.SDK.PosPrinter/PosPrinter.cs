@@ -1,6 +1,6 @@
 /*
  * Stand-in for the SII POS printer SDK (SII.SDK.PosPrinter, not served by any registry): the status
- * and customer-display API objects that 001's DllFunc holds as fields. No member of them is used.
+ * and customer-display API objects that MobileDevice's DllFunc holds as fields. No member of them is used.
  */
 namespace SII.SDK.PosPrinter
 {

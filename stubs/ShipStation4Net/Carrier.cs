@@ -1,6 +1,6 @@
 /*
  * Stand-in for the ShipStation4Net client library (not served by any registry here): the carrier
- * entity that 003's frmShippingRatesLabel holds a list of. Nothing calls a member.
+ * entity that PosFront's frmShippingRatesLabel holds a list of. Nothing calls a member.
  */
 namespace ShipStation4Net.Domain.Entities
 {

@@ -1,6 +1,6 @@
 /*
  * Stand-in for the ShopifySharp library (not served by any registry): the three entity types that
- * 008's connector, listing form and GraphQL customer list hold as fields. No member of them is used.
+ * ShoppingCarts' connector, listing form and GraphQL customer list hold as fields. No member of them is used.
  */
 namespace ShopifySharp
 {

@@ -1,6 +1,6 @@
 /*
  * Stand-in for the SimpleTcp library (not served by any registry here): the TCP server type that
- * 003's TCPServer holds as a field. Nothing calls a member.
+ * PosFront's TCPServer holds as a field. Nothing calls a member.
  */
 namespace SimpleTcp
 {

@@ -1,5 +1,5 @@
 /*
- * Stands in for the outside services that the add-on (005_QuariRel) and the program's web-shop code
+ * Stands in for the outside services that the add-on (QuariRel) and the program's web-shop code
  * call, all on loopback: one HTTP port serves the catalogue (GCID) API under /gcid/, the licence
  * service under /license/, the web shop's subscription service under /subscription/, the
  * WooCommerce REST API under /wp-json/wc/v3/ and the FastBound API under /fastbound/; a second port
