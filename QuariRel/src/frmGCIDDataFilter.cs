@@ -269,16 +269,16 @@ namespace QuariRel
                     _SQL = new CustomControls.SQLCtrl(false, false);
                     try
                     {
-                    _SQL.Parameters.Clear();
-                    // Both log tables are emptied in one batch before the import starts, so the
-                    // new run begins with no rows left from an earlier one.
-                    string deleteQuery = @"DELETE FROM  GCID_Data_Import_Log; 
+                        _SQL.Parameters.Clear();
+                        // Both log tables are emptied in one batch before the import starts, so the
+                        // new run begins with no rows left from an earlier one.
+                        string deleteQuery = @"DELETE FROM  GCID_Data_Import_Log; 
                                                   DELETE FROM GCID_Logs;";
-                    _SQL.ExecuteNonQuery(deleteQuery);
+                        _SQL.ExecuteNonQuery(deleteQuery);
                     }
                     finally
                     {
-                    _SQL.Close();
+                        _SQL.Close();
                     }
 
                     PublisherLookupChecks(treeView2);
