@@ -1,7 +1,7 @@
 /*
  * Wires the comic add-on into the host point-of-sale through one startup routine and a set of
  * static menu handlers. mainEntrance logs a version string, shows a notifier, runs a fixed
- * sequence of Utils calls (tn twice, first with AttributeType and then with AttributeSet), and
+ * sequence of Utils calls (SyncAttributesFromAPI twice, first with AttributeType and then with AttributeSet), and
  * then runs the web-order sync. All of this sits inside one try, so the first exception skips
  * every later step. Each dialog is created in a using block, so it is disposed once it closes.
  * UpdateLicenseDetails and PrimaryDistributorSelection place their dialogs between Utils.showLoader and
@@ -30,8 +30,8 @@ namespace QuariRel
                 SharedMethods.showNotifier("Checking for database changes.");
                 Utils.showLoader();
                 Utils.RunDefault();
-                Utils.tn("AttributeType");
-                Utils.tn("AttributeSet");
+                Utils.SyncAttributesFromAPI("AttributeType");
+                Utils.SyncAttributesFromAPI("AttributeSet");
                 Utils.hideLoader();
                 Utils.RunARScheduleCheck();
                 // below process as per the CRON JOB

@@ -74,7 +74,7 @@ namespace QuariRel
         /// ("AttributeSet") and hands them as JSON to db_AddUpdateAttributeType or
         /// db_AddUpdateAttributeSet. A failed call or an empty list writes nothing.
         /// </summary>
-        public static void tn(string type)
+        public static void SyncAttributesFromAPI(string type)
         {
             string requestJson = JsonConvert.SerializeObject(new ActivateLicenseRequest { type = type, license_key = CustomerInfo.licenseKey });
             Task<string> task = Task.Run(() => RestAPIAsync("api/get-attributes", "GCID", new StringContent(requestJson, Encoding.UTF8, "application/json"), "Post"));

@@ -1,5 +1,5 @@
 /*
- * The designer code of the comic module's form (ni(), called first by the constructor): the tab
+ * The designer code of the comic module's form (InitializeComponent(), called first by the constructor): the tab
  * control with its pages, whose texts end in four spaces as ts_TabComic_Selected compares them,
  * the controls and grid/list columns that the form's code reads and fills, and the handlers wired
  * to the controls and events their names give (where no control has the name, to the tab's control
@@ -16,7 +16,7 @@ namespace QuariRel
         /// Required method for Designer support - do not modify
         /// the contents of this method with the code editor.
         /// </summary>
-        private void ni()
+        private void InitializeComponent()
         {
             this.tabComic = new CustomControls.CustomTabControl();
             this.tpTransferIn = new System.Windows.Forms.TabPage();

@@ -1,6 +1,6 @@
 /*
  * Holds the state and control references for the comic module's main form, and builds the form in
- * its constructor. The constructor shows a wait message and calls ni(). It then sets a default
+ * its constructor. The constructor shows a wait message and calls InitializeComponent(). It then sets a default
  * date range on the two pickers, takes two pages off the tab control, sizes the form to the main
  * window and closes the wait message. The other fields carry state that the rest of this partial
  * class shares: report and query strings, the current inventory order ids, a list of reconcile
@@ -140,19 +140,19 @@ namespace QuariRel
 
 
         /// <summary>
-        /// Runs its steps in a fixed order. The wait message opens first, then ni(), then the date
+        /// Runs its steps in a fixed order. The wait message opens first, then InitializeComponent(), then the date
         /// defaults and tab removal, then sizing, and the message closes last.
         /// </summary>
         public frmPopupComic()
         {
             // Opens the wait message before the setup work starts, with a title and a message. The
             // matching frmRunning.close() call is the constructor's last line, so the message
-            // spans ni() and every later step.
+            // spans InitializeComponent() and every later step.
             CustomControls.frmRunning.show("Comic Module", "Loading Data.  Please Wait . . . ");
 
             // Must run before the lines below it. They read dtpFrom, dtpTo and tabComic and their
             // members, so those fields have to be set by this point or the reads fail.
-            ni();
+            InitializeComponent();
 
             // Takes the value HelperMethods.BeginOfTheMonth returns for the store clock and moves
             // it back ten calendar years with AddYears(-10). The default window therefore starts a
@@ -163,7 +163,7 @@ namespace QuariRel
             // same day, so anything stamped earlier that day falls inside the range.
             dtpTo.Value = new DateTime(Stores.StoreTimeNow.Year, Stores.StoreTimeNow.Month, Stores.StoreTimeNow.Day, 23, 59, 59);
 
-            // Only these two pages are removed. Every other page that ni() places on tabComic
+            // Only these two pages are removed. Every other page that InitializeComponent() places on tabComic
             // stays visible.
             tabComic.TabPages.Remove(tpTransferIn);
             tabComic.TabPages.Remove(tpSubscriptions);
@@ -463,7 +463,7 @@ namespace QuariRel
         private Label lblIOImageComics;
         /// <summary>
         /// Declared apart from the other TabPage fields. The constructor does not remove it, so it
-        /// is left wherever ni() places it.
+        /// is left wherever InitializeComponent() places it.
         /// </summary>
         private TabPage tpRecievingEntryWeekInv;
         private Panel pnlRecEntryWeeklyInvoice;
