@@ -48,7 +48,6 @@ namespace QuariRel
                 // Null content is allowed, and in that case the header step is skipped.
                 if (httpContent != null)
                     httpContent.Headers.ContentType = new MediaTypeHeaderValue("application/json");
-                response = new HttpResponseMessage();
                 #region Credentials
                 byte[] Url = ASCIIEncoding.ASCII.GetBytes("YOUR_CONSUMER_KEY" + ":" + "YOUR_CONSUMER_SECRET");
                 // The header value is the Base64 of the ASCII bytes of "key:secret".
