@@ -595,7 +595,7 @@ namespace QuariRel
                 }
                 // Looks for a transaction already tied to this customer and series by matching the
                 // transaction's SubscriptionSeriesCode attribute against the customer's
-                // CustomerSeriesCode row.
+                // CustomerSeriesCode row; only the customer's own transactions count.
                 SQLCtrl detailSql = new SQLCtrl(false, false, 10);
                 using (detailSql)
                 {
@@ -603,7 +603,7 @@ namespace QuariRel
                     detailSql.AddParam(customerDetails.CustomerID, "@CustomerID", SqlDbType.NVarChar);
                     detailSql.ReaderQuery(@"SELECT t.rowguid, t.TransactionNumber FROM CustomerSeriesCode  CSC WITH (NOLOCK)
                                 INNER JOIN Transactions T WITH(NOLOCK) ON csc.SeriesCode = DBO.GetAttribute('Transactions', t.rowguid, 'SubscriptionSeriesCode')
-                                WHERE csc.SeriesCode = @SeriesCode and csc.CustomerID = @CustomerID");
+                                WHERE csc.SeriesCode = @SeriesCode and csc.CustomerID = @CustomerID and t.CustomerID = csc.CustomerID");
 
                     // Only the first row is read; if several transactions match, the one returned
                     // depends on the order the query yields them.
