@@ -52,6 +52,7 @@ namespace QuariRel
             // throws.
             using (SQLCtrl shipto = new SQLCtrl(DBConnections.DB_IP, DBConnections.DB_USER, DBConnections.DB_PASS, DBConnections.DB_NAME, false, decimal.Parse("9999")))
             {
+                shipto.AddParam(iiorsID, "@InventoryOrderReceivingSetID", System.Data.SqlDbType.Int);
                 shipto.RunProc("db_GetInventoryOrderReceiving");
                 while (shipto.sqlReader.Read())
                 {

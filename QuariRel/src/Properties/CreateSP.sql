@@ -1152,14 +1152,14 @@ BEGIN
 END
 GO
 
--- Over/short/damage report of the last receiving set.
-CREATE OR ALTER PROCEDURE dbo.db_GetInventoryOrderReceiving
+-- Over/short/damage report of the given receiving set.
+CREATE OR ALTER PROCEDURE dbo.db_GetInventoryOrderReceiving @InventoryOrderReceivingSetID int
 AS
 BEGIN
 	SET NOCOUNT ON;
-	DECLARE @set int, @setStore int;
-	SELECT TOP 1 @set = InventoryOrderReceivingSetID, @setStore = InventoryOrderReceivingSetStoreID
-	FROM dbo.InventoryOrderReceiving WITH (NOLOCK) ORDER BY InventoryOrderReceivingSetID DESC;
+	DECLARE @set int = @InventoryOrderReceivingSetID, @setStore int;
+	SELECT TOP 1 @setStore = InventoryOrderReceivingSetStoreID
+	FROM dbo.InventoryOrderReceiving WITH (NOLOCK) WHERE InventoryOrderReceivingSetID = @set ORDER BY InventoryOrderReceivingSetStoreID DESC;
 	SELECT s.ProductNumber, s.Description, CAST(ISNULL(iod.QtyOrdered, 0) AS int) AS QtyOnOrder,
 		CAST(ISNULL(iod.QtyReceived, 0) AS int) AS QtyReceived, CAST(ISNULL(ior.QtyReceived, 0) AS int) AS iorQtyReceived,
 		CAST(ISNULL(ior.QtyOver, 0) AS int) AS QtyOver, CAST(ISNULL(ior.QtyShort, 0) AS int) AS DistShort, 0 AS ShipShort,

@@ -49,7 +49,7 @@ namespace POS.Tests.AddOn
             using (var user = User<Form>())
             using (var report = new frmOSDReport())
             {
-                report.BindOSDRDataGridView(1);
+                report.BindOSDRDataGridView(31);
                 Assert.Equal(new[] { "8", "7", "1", "2" }, new[] { "lblOSDRTotalQtyOrd", "lblOSDRTotalQtyRec", "lblOSDRTotalTotShort", "lblOSDRSummaryPrintDmg" }
                     .Select(l => report.Controls.Find(l, true)[0].Text));
                 // The print captures the window from the screen: it is kept within the test display.
@@ -59,6 +59,7 @@ namespace POS.Tests.AddOn
                 Click(report, "btnOSDRPrintReport");
                 Assert.Single(user.Seen);
             }
+            Assert.Equal("31", Sent("db_GetInventoryOrderReceiving").Single()["@InventoryOrderReceivingSetID"]);
         }
 
         [Fact]
