@@ -493,7 +493,9 @@ namespace QuariRel
                             {
                                 conn.Parameters.Clear();
                                 // The item number comes from the second field and is looked up for
-                                // the current Stores.StoreID.
+                                // the current Stores.StoreID. A line the lookup doesn't find gets
+                                // no SKU, description or levels rather than the previous line's.
+                                Description = SkuOriginal = string.Empty; OldQty = OldMinQty = OldMaxQty = 0;
                                 conn.AddParam(RemoveSpecial(fields[1]), "@ItemNumber", SqlDbType.NVarChar);
                                 conn.AddParam(Stores.StoreID, "@StoreID", SqlDbType.Int);
                                 conn.RunProc("db_GetItemDetailsByItemNumber");
@@ -510,8 +512,8 @@ namespace QuariRel
                             }
                             // Field positions are: 0 quantity, 1 item number, 2 description (used
                             // only when the database gave none), 3 price and 4 cost. Field 6 is
-                            // the new reorder point, and field 7 supplies both the new restock
-                            // minimum and the new restock maximum. Blank numeric fields become 0,
+                            // the new reorder point, and field 7 the new restock maximum; the new
+                            // minimum stays the one the lookup found. Blank numeric fields become 0,
                             // while a non-numeric one makes Convert.ToInt32 throw FormatException.
                             var itemDetails = new Shared.RestHelperEntity.ReconCileGridEntity
                             {
@@ -524,7 +526,7 @@ namespace QuariRel
                                 ReorderPointOldQty = OldQty,
                                 ReorderPointNewQty = string.IsNullOrWhiteSpace(fields[6]) ? 0 : Convert.ToInt32(RemoveSpecial(fields[6])),
                                 RestockLevelOldMinQty = OldMinQty,
-                                RestockLevelNewMinQty = string.IsNullOrWhiteSpace(fields[7]) ? 0 : Convert.ToInt32(RemoveSpecial(fields[7])),
+                                RestockLevelNewMinQty = OldMinQty,
                                 RestockLevelOldMaxQty = OldMaxQty,
                                 RestockLevelNewMaxQty = string.IsNullOrWhiteSpace(fields[7]) ? 0 : Convert.ToInt32(RemoveSpecial(fields[7])),
                             };

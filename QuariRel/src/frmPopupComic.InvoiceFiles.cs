@@ -262,6 +262,7 @@ namespace QuariRel
                                 // The stock lookup sends column 1 as the item number together with
                                 // the current store. If several rows come back, the last one read
                                 // sets the values.
+                                SkuOriginal = string.Empty; reorderOldQty = oldMinQty = oldMaxQty = 0;
                                 sql.AddParam(RemoveSpecial(arrvalues[1]), "@ItemNumber", SqlDbType.NVarChar);
                                 sql.AddParam(Stores.StoreID, "@StoreID", SqlDbType.Int);
                                 sql.RunProc("db_GetItemDetailsByItemNumber");
@@ -278,7 +279,8 @@ namespace QuariRel
                             }
 
                             // Column layout: 0 quantity, 1 item number, 2 description, 3 price, 4
-                            // cost, 6 new reorder point, 7 new restock level. The stored
+                            // cost, 6 new reorder point, 7 new restock maximum; the new minimum
+                            // stays the one the lookup found. The stored
                             // description is preferred, and the file's description is used only
                             // when the stored one is blank.
                             ReconCileGridEntity obj = new ReconCileGridEntity()
@@ -292,7 +294,7 @@ namespace QuariRel
                                 ReorderPointOldQty = reorderOldQty,
                                 ReorderPointNewQty = string.IsNullOrWhiteSpace(arrvalues[6]) ? 0 : Convert.ToInt32(RemoveSpecial(arrvalues[6])),
                                 RestockLevelOldMinQty = oldMinQty,
-                                RestockLevelNewMinQty = string.IsNullOrWhiteSpace(arrvalues[7]) ? 0 : Convert.ToInt32(RemoveSpecial(arrvalues[7])),
+                                RestockLevelNewMinQty = oldMinQty,
                                 RestockLevelOldMaxQty = oldMaxQty,
                                 RestockLevelNewMaxQty = string.IsNullOrWhiteSpace(arrvalues[7]) ? 0 : Convert.ToInt32(RemoveSpecial(arrvalues[7]))
 
@@ -331,6 +333,7 @@ namespace QuariRel
                                     sql.Parameters.Clear();
                                     // The lookup sends the item number, column 0, with the current
                                     // store.
+                                    SkuOriginal = string.Empty; reorderOldQty = oldMinQty = oldMaxQty = 0;
                                     sql.AddParam(RemoveSpecial(arrvalues[0]), "@ItemNumber", SqlDbType.NVarChar);
                                     sql.AddParam(Stores.StoreID, "@StoreID", SqlDbType.Int);
                                     sql.RunProc("db_GetItemDetailsByItemNumber");
@@ -391,6 +394,7 @@ namespace QuariRel
                                 using (var sql = new SQLCtrl(false, false, 3))
                                 {
                                     sql.Parameters.Clear();
+                                    SkuOriginal = string.Empty; reorderOldQty = oldMinQty = oldMaxQty = 0;
                                     sql.AddParam(RemoveSpecial(arrvalues[1]), "@ItemNumber", SqlDbType.NVarChar);
                                     sql.AddParam(Stores.StoreID, "@StoreID", SqlDbType.Int);
                                     sql.RunProc("db_GetItemDetailsByItemNumber");

@@ -203,7 +203,7 @@ namespace POS.Tests.PopupComic
             Tab("Initial Order");
             using (User<Form>(f => ChooseFile(f, file)))
                 Press("btnIOImport");
-            Assert.Equal(new[] { "JAN241", "Batman #1 (stock)", "2", "1.50", "3.99", "3.00", "", "1", "4", "2", "5", "6", "6", "BAT1", "True" }, Cells(Get<DataGridView>("dataGridViewIO").Rows[0]));
+            Assert.Equal(new[] { "JAN241", "Batman #1 (stock)", "2", "1.50", "3.99", "3.00", "", "1", "4", "2", "5", "2", "6", "BAT1", "True" }, Cells(Get<DataGridView>("dataGridViewIO").Rows[0]));
             Assert.Contains("PROC db_GetItemDetailsByItemNumber\n    @ItemNumber = JAN241\n    @StoreID = 1", db.Calls());
         }
 
