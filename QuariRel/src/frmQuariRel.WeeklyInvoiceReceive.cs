@@ -316,7 +316,9 @@ namespace QuariRel
                         queryText = queryText + "\ninsert TEMP_ReceiveInventoryOrderItem ([Location],InventoryOrderDetailID,StoreID,Qty,ShippingAmount,DutyAmount,MiscAmount) values (";
                         // Location is always written as an empty quoted string.
                         queryText += "'" + string.Empty.Replace("'", "''") + "',";
-                        queryText += InventoryOrderID.ToString() + ",";
+                        // The order's detail line for the row's item, found as the upload found it.
+                        queryText += "(select top 1 iod.InventoryOrderDetailID from inventoryorderdetails iod with(nolock) inner join Skus sk with(nolock) on iod.Sku = sk.Sku where iod.InventoryOrderID = " + InventoryOrderID.ToString() + " and iod.InventoryOrderStoreID = " + InventoryOrderStoreID.ToString() + " and sk.ProductNumber = @ProductNumber" + i_AppendInventoryOrderItem + "),";
+                        sqlRcv.AddParam(dgvRecEntryWeeklyInv.Rows[i_AppendInventoryOrderItem].Cells["ColumnREWIItemNo"].Value, "@ProductNumber" + i_AppendInventoryOrderItem, SqlDbType.NVarChar);
                         queryText += destinationStoreID.ToString() + ",";
                         // Numbers are formatted as en-US and thousands separators are stripped, so
                         // they work as SQL literals. For example, 1,234.5000 becomes 1234.5000.
@@ -328,6 +330,7 @@ namespace QuariRel
                     }
                     // Runs the whole insert batch in one call.
                     sqlRcv.ExecuteNonQuery(queryText);
+                    sqlRcv.Parameters.Clear();
 
                     // These six parameters are all the receiving procedure gets, because the
                     // collection was cleared earlier in this pass.

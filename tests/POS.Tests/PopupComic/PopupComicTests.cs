@@ -223,7 +223,8 @@ namespace POS.Tests.PopupComic
             }
             string calls = CallsAfterInventoryRefresh();
             Assert.Contains("PROC InsertInventoryOrderReceivingSet\n    @InventoryOrderID = 41\n    @InventoryOrderStoreID = 1\n    @StoreID = 1\n", calls);
-            Assert.Contains("insert TEMP_ReceiveInventoryOrderItem ([Location],InventoryOrderDetailID,StoreID,Qty,ShippingAmount,DutyAmount,MiscAmount) values ('',41,1,2,0,0,0)", calls);
+            Assert.Contains("insert TEMP_ReceiveInventoryOrderItem ([Location],InventoryOrderDetailID,StoreID,Qty,ShippingAmount,DutyAmount,MiscAmount) values ('',(select top 1 iod.InventoryOrderDetailID from inventoryorderdetails iod with(nolock) "
+                + "inner join Skus sk with(nolock) on iod.Sku = sk.Sku where iod.InventoryOrderID = 41 and iod.InventoryOrderStoreID = 1 and sk.ProductNumber = @ProductNumber0),1,2,0,0,0)\n    @ProductNumber0 = JAN241\n", calls);
             Assert.Contains("PROC ReceiveInventoryOrderItems\n    @InventoryOrderReceivingSetID = 31\n", calls);
             Assert.Contains("QUERY update InventoryOrderReceiving set QtyShort =@QtyShort,QtyDamaged =@QtyDamaged,QtyOver =@QtyOver where InventoryOrderReceivingSetID=@InventoryOrderReceivingSetID AND Sku = @SKU\n"
                 + "    @SKU = BAT1\n    @InventoryOrderReceivingSetID = 31\n    @QtyShort = 1\n", calls);
