@@ -473,8 +473,8 @@ namespace QuariRel
         
         /// <summary>
         /// Lists the customers for the selected series and leaves out anyone already in the
-        /// subscribed grid. That grid is read as it stands when this runs, because
-        /// btnGoForwardMSBS_Click calls this method before loadMSBSSubscribedCustomer refreshes it.
+        /// subscribed grid. That grid is read as it stands when this runs, so
+        /// btnGoForwardMSBS_Click calls this method after loadMSBSSubscribedCustomer refreshes it.
         /// </summary>
         private void loadMSBSAvailableCustomer()
         {
@@ -592,14 +592,13 @@ namespace QuariRel
         }
         
         /// <summary>
-        /// The order matters here. The available list is built first and filtered against the
-        /// subscribed grid as it currently is, and only then is the subscribed grid reloaded from
-        /// the database.
+        /// The order matters here. The subscribed grid is reloaded from the database first, and
+        /// the available list is then filtered against the chosen series' subscribers.
         /// </summary>
         private void btnGoForwardMSBS_Click(object sender, System.EventArgs e)
         {
-            this.loadMSBSAvailableCustomer();
             this.loadMSBSSubscribedCustomer();
+            this.loadMSBSAvailableCustomer();
         }
         
         /// <summary>

@@ -167,8 +167,8 @@ namespace QuariRel
 			if (tabComic.SelectedTab.Text == "Maintain Subscription By Series    ")
 			{
 				this.loadMSBSSeriesCodeList();
-				this.loadMSBSAvailableCustomer();
 				this.loadMSBSSubscribedCustomer();
+				this.loadMSBSAvailableCustomer();
 				return;
 			}
 			if (tabComic.SelectedTab.Text == "Cycle Sheet    ")

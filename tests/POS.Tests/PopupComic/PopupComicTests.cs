@@ -157,6 +157,10 @@ namespace POS.Tests.PopupComic
             db.ClearLog();
             Press("btnMSBSSave");
             Assert.EndsWith("PROC db_deleteSubscriptionByCustomer\n    @SeriesCode = BAT\n    @CustomerIDs = 9, 7", db.Calls());
+            // Go on a series with no subscribers lists all of its customers as available.
+            db.Data("db_GetSubscritionCustomer.json", Rows(customers));
+            Press("btnMSBSRefresh");
+            Assert.Equal(new[] { "Lee, Ann" }, available.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["ColumnMSBSACCustomer"].Value));
         }
 
         [Fact]
