@@ -517,10 +517,10 @@ namespace QuariRel
                 ComboBox cmbDepartment = (ComboBox)this.Controls.Find("cmbDepartment" + i.ToString(), true)[0];
                 QuariRel.Shared.RestHelperEntity.Receiving2Entity _NewData = new QuariRel.Shared.RestHelperEntity.Receiving2Entity();
                 _NewData.StockNo = lblStockNo.Text;
-                // SelectedItem is a KeyValuePair from the bound dictionary: its Key becomes
-                // CategoryId and its display text Value becomes Category.
-                _NewData.CategoryId = ((KeyValuePair<string, string>)cmbDepartment.SelectedItem).Key;
-                _NewData.Category = ((KeyValuePair<string, string>)cmbDepartment.SelectedItem).Value;
+                // The selected entry of the bound dictionary: its Key becomes CategoryId and its
+                // display text Value becomes Category. A row with no category chosen sends none.
+                _NewData.CategoryId = (string)cmbDepartment.SelectedValue;
+                _NewData.Category = cmbDepartment.Text;
                 // Sku is taken from the loaded data at the same index, not from a control.
                 _NewData.Sku = Receiving2Details[i].Sku;
                 _Data.Add(_NewData);
