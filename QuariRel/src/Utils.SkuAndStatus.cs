@@ -370,9 +370,10 @@ namespace QuariRel
             }
             catch (Exception ex)
             {
-                // An exception skips Commit and is not rethrown; the method then returns whatever
-                // created_sku held, which is empty if no row was read.
+                // An exception skips Commit and is not rethrown; the method then returns an empty
+                // SKU, as the variation was not created.
                 var Message = ex.Message;
+                created_sku = "";
             }
 
             return created_sku;
