@@ -495,7 +495,7 @@ namespace QuariRel
                             Qty = string.IsNullOrWhiteSpace(RemoveSpecial(s.sqlReader["Qty"].ToString())) ? 0 : Convert.ToInt32(RemoveSpecial(s.sqlReader["Qty"].ToString())),
                             Cost = Math.Round(Convert.ToDecimal(RemoveSpecial(s.sqlReader["Cost"].ToString())), 2).ToString(),
                             Price = Math.Round(Convert.ToDecimal(RemoveSpecial(s.sqlReader["Price"].ToString())), 2).ToString(),
-                            TotalCost = Math.Round(Convert.ToInt32(s.sqlReader["Qty"].ToString()) * Math.Round(Convert.ToDecimal(RemoveSpecial(s.sqlReader["Cost"].ToString())), 2), 2).ToString(),
+                            TotalCost = Math.Round((string.IsNullOrWhiteSpace(RemoveSpecial(s.sqlReader["Qty"].ToString())) ? 0 : Convert.ToInt32(RemoveSpecial(s.sqlReader["Qty"].ToString()))) * Math.Round(Convert.ToDecimal(RemoveSpecial(s.sqlReader["Cost"].ToString())), 2), 2).ToString(),
                             PONumber = s.sqlReader["PONumber"].ToString(),
                             ReorderPointOldQty = Convert.ToInt32(s.sqlReader["ReorderPointOldQty"].ToString()),
                             ReorderPointNewQty = Convert.ToInt32(s.sqlReader["ReorderPointNewQty"].ToString()),
