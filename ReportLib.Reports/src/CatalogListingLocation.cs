@@ -18,12 +18,14 @@ namespace ReportLib.Reports
 	{
 		public CatalogListingLocation()
 		{
+			ResourceName = "CatalogListingLocation.rpt";
+			FullResourceName = "ReportLib.Reports.CatalogListingLocation.rpt";
 		}
 
 		/// <summary>
 		/// ResourceName, NewGenerator and FullResourceName pass both get and set straight to
-		/// ReportClass. Which embedded definition gets loaded is therefore decided entirely by the
-		/// base class.
+		/// ReportClass. The constructor names this class's embedded definition, which a caller may
+		/// still replace.
 		/// </summary>
 		public override string ResourceName
 		{

@@ -18,6 +18,8 @@ namespace ReportLib.Reports
 	{
 		public ClerkProductivity()
 		{
+			ResourceName = "ClerkProductivity.rpt";
+			FullResourceName = "ReportLib.Reports.ClerkProductivity.rpt";
 		}
 
 		/// <summary>

@@ -17,6 +17,8 @@ namespace ReportLib.Reports
 	{
 		public CreditCardAuthForm()
 		{
+			ResourceName = "CreditCardAuthForm.rpt";
+			FullResourceName = "ReportLib.Reports.CreditCardAuthForm.rpt";
 		}
 
 		/// <summary>

@@ -19,6 +19,8 @@ namespace ReportLib.Reports
 	{
 		public CustomerAgedReceivables()
 		{
+			ResourceName = "CustomerAgedReceivables.rpt";
+			FullResourceName = "ReportLib.Reports.CustomerAgedReceivables.rpt";
 		}
 
 		/// <summary>

@@ -19,6 +19,8 @@ namespace ReportLib.Reports
 	{
 		public CustomerAgedReceivablesPerCustomer()
 		{
+			ResourceName = "CustomerAgedReceivablesPerCustomer.rpt";
+			FullResourceName = "ReportLib.Reports.CustomerAgedReceivablesPerCustomer.rpt";
 		}
 
 		/// <summary>

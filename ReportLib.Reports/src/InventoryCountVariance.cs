@@ -17,10 +17,10 @@ namespace ReportLib.Reports
     public class InventoryCountVariance : ReportClass
     {
         /// <summary>
-        /// Auto-implemented override with no initializer, so it holds null until a caller assigns
-        /// it; nothing in this class sets it.
+        /// Auto-implemented override that starts as this report's definition name; a caller may
+        /// assign another.
         /// </summary>
-        public override string ResourceName {get; set; }
+        public override string ResourceName {get; set; } = "InventoryCountVariance.rpt";
         
         /// <summary>
         /// Defaults to false, since the class never assigns it.
@@ -28,9 +28,9 @@ namespace ReportLib.Reports
         public override bool NewGenerator {get; set; }
         
         /// <summary>
-        /// Holds null until assigned from outside, like ResourceName.
+        /// Starts as the definition's full name, like ResourceName.
         /// </summary>
-        public override string FullResourceName {get; set; }
+        public override string FullResourceName {get; set; } = "ReportLib.Reports.InventoryCountVariance.rpt";
         
         /// <summary>
         /// Section5 Section.

@@ -17,10 +17,9 @@ namespace ReportLib.Reports
     public class InventoryCountVarianceDetailed : ReportClass
     {
         /// <summary>
-        /// No initializer and no assignment in this class, so the value is null until set by a
-        /// caller.
+        /// Starts as this report's definition name until a caller sets another.
         /// </summary>
-        public override string ResourceName {get; set; }
+        public override string ResourceName {get; set; } = "InventoryCountVarianceDetailed.rpt";
         
         /// <summary>
         /// Starts at false, the bool default.
@@ -28,9 +27,9 @@ namespace ReportLib.Reports
         public override bool NewGenerator {get; set; }
         
         /// <summary>
-        /// Null until assigned, as with ResourceName.
+        /// Starts as the definition's full name, as with ResourceName.
         /// </summary>
-        public override string FullResourceName {get; set; }
+        public override string FullResourceName {get; set; } = "ReportLib.Reports.InventoryCountVarianceDetailed.rpt";
         
         /// <summary>
         /// Section5 Section.

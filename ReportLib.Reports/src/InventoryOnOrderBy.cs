@@ -18,10 +18,10 @@ namespace ReportLib.Reports
     public class InventoryOnOrderBy : ReportClass
     {
         /// <summary>
-        /// Auto-implemented with no initializer, so it is null until a caller assigns it; nothing
-        /// here does.
+        /// Auto-implemented; it starts as this report's definition name until a caller assigns
+        /// another.
         /// </summary>
-        public override string ResourceName {get; set; }
+        public override string ResourceName {get; set; } = "InventoryOnOrderBy.rpt";
         
         /// <summary>
         /// False by default and never set in this class.
@@ -29,9 +29,9 @@ namespace ReportLib.Reports
         public override bool NewGenerator {get; set; }
         
         /// <summary>
-        /// Null until assigned externally.
+        /// Starts as the definition's full name.
         /// </summary>
-        public override string FullResourceName {get; set; }
+        public override string FullResourceName {get; set; } = "ReportLib.Reports.InventoryOnOrderBy.rpt";
         
         /// <summary>
         /// Section5 Section.

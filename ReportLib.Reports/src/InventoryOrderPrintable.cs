@@ -18,10 +18,10 @@ namespace ReportLib.Reports
     public class InventoryOrderPrintable : ReportClass
     {
         /// <summary>
-        /// Auto-implemented with no initializer, so it is null until some caller sets it; this
-        /// class never does.
+        /// Auto-implemented; it starts as this report's definition name until some caller sets
+        /// another.
         /// </summary>
-        public override string ResourceName {get; set; }
+        public override string ResourceName {get; set; } = "InventoryOrderPrintable.rpt";
         
         /// <summary>
         /// Holds false, the bool default, unless assigned elsewhere.
@@ -29,9 +29,9 @@ namespace ReportLib.Reports
         public override bool NewGenerator {get; set; }
         
         /// <summary>
-        /// Null until assigned, like ResourceName.
+        /// Starts as the definition's full name, like ResourceName.
         /// </summary>
-        public override string FullResourceName {get; set; }
+        public override string FullResourceName {get; set; } = "ReportLib.Reports.InventoryOrderPrintable.rpt";
         
         /// <summary>
         /// Section1 Section.

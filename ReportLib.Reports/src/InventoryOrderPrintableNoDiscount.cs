@@ -19,10 +19,10 @@ namespace ReportLib.Reports
     public class InventoryOrderPrintableNoDiscount : ReportClass
     {
         /// <summary>
-        /// Short name of the embedded report definition. As an auto-property it starts null, so it
-        /// must be set before the base class loads the report.
+        /// Short name of the embedded report definition, which the base class loads the report
+        /// from.
         /// </summary>
-        public override string ResourceName { get; set; }
+        public override string ResourceName { get; set; } = "InventoryOrderPrintableNoDiscount.rpt";
 
         /// <summary>
         /// Settable override of the ReportClass flag; as an auto-property it reads false until
@@ -35,7 +35,7 @@ namespace ReportLib.Reports
         /// Fully qualified name of the same embedded definition, which must match the name under
         /// which the definition is embedded in the assembly.
         /// </summary>
-        public override string FullResourceName { get; set; }
+        public override string FullResourceName { get; set; } = "ReportLib.Reports.InventoryOrderPrintableNoDiscount.rpt";
 
         /// <summary>
         /// Browsable(false) keeps each section out of the Properties window, and the Hidden

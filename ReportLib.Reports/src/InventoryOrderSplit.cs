@@ -12,15 +12,14 @@ namespace ReportLib.Reports
     public class InventoryOrderSplit : ReportClass
     {
         /// <summary>
-        /// Must name the embedded definition before the base class loads it, because the
-        /// auto-property starts null.
+        /// Names the embedded definition that the base class loads.
         /// </summary>
-        public override string ResourceName { get; set; }
+        public override string ResourceName { get; set; } = "InventoryOrderSplit.rpt";
 
         public override bool NewGenerator { get; set; }
 
 
-        public override string FullResourceName { get; set; }
+        public override string FullResourceName { get; set; } = "ReportLib.Reports.InventoryOrderSplit.rpt";
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), Browsable(false)]
         public Section ReportHeaderSection1 { get; }

@@ -18,9 +18,9 @@ namespace ReportLib.Reports
     public class InventoryOrderToBePosted : ReportClass
     {
         /// <summary>
-        /// Name of the embedded definition; it starts null, so it must be assigned before loading.
+        /// Name of the embedded definition that is loaded; a caller may assign another.
         /// </summary>
-        public override string ResourceName { get; set; }
+        public override string ResourceName { get; set; } = "InventoryOrderToBePosted.rpt";
 
         /// <summary>
         /// Settable override of the base flag, false until assigned.
@@ -32,7 +32,7 @@ namespace ReportLib.Reports
         /// Must match the fully qualified name under which the definition is embedded in the
         /// assembly.
         /// </summary>
-        public override string FullResourceName { get; set; }
+        public override string FullResourceName { get; set; } = "ReportLib.Reports.InventoryOrderToBePosted.rpt";
 
         /// <summary>
         /// Every member repeats the pair of Browsable(false) and Hidden serialization, so none

@@ -21,13 +21,13 @@ namespace ReportLib.Reports
     
         /// <summary>
         /// A plain auto-property replaces the base implementation, so the base class reads back
-        /// exactly what a caller last assigned.
+        /// this report's definition name, or what a caller last assigned.
         /// </summary>
         public override string ResourceName
         {
             get;
             set;
-        }
+        } = "SkusOnSpecialOrder.rpt";
 
         public override bool NewGenerator
         {
@@ -39,7 +39,7 @@ namespace ReportLib.Reports
         {
             get;
             set;
-        }
+        } = "ReportLib.Reports.SkusOnSpecialOrder.rpt";
 
         /// <summary>
         /// Browsable(false) keeps the section out of the property grid, and Hidden stops the

@@ -27,7 +27,7 @@ namespace ReportLib.Reports
         {
             get;
             set;
-        }
+        } = "SpecialPriceItemsbySKU.rpt";
 
         public override bool NewGenerator
         {
@@ -39,7 +39,7 @@ namespace ReportLib.Reports
         {
             get;
             set;
-        }
+        } = "ReportLib.Reports.SpecialPriceItemsbySKU.rpt";
 
         /// <summary>
         /// Hidden from the property grid and from designer serialization, so tools neither show the

@@ -24,7 +24,7 @@ namespace ReportLib.Reports
         {
             get;
             set;
-        }
+        } = "SpecialSettings.rpt";
 
         public override bool NewGenerator
         {
@@ -36,7 +36,7 @@ namespace ReportLib.Reports
         {
             get;
             set;
-        }
+        } = "ReportLib.Reports.SpecialSettings.rpt";
 
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public Section TSection5

@@ -24,7 +24,7 @@ namespace ReportLib.Reports
         {
             get;
             set;
-        }
+        } = "SpiffActivity.rpt";
 
         public override bool NewGenerator
         {
@@ -36,7 +36,7 @@ namespace ReportLib.Reports
         {
             get;
             set;
-        }
+        } = "ReportLib.Reports.SpiffActivity.rpt";
 
         /// <summary>
         /// Hidden from the property grid and from designer code generation, like every accessor in

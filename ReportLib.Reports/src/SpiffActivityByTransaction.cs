@@ -25,7 +25,7 @@ namespace ReportLib.Reports
         {
             get;
             set;
-        }
+        } = "SpiffActivityByTransaction.rpt";
 
         public override bool NewGenerator
         {
@@ -37,7 +37,7 @@ namespace ReportLib.Reports
         {
             get;
             set;
-        }
+        } = "ReportLib.Reports.SpiffActivityByTransaction.rpt";
 
         /// <summary>
         /// Hidden from the property grid and from designer serialization, as is every accessor

@@ -25,7 +25,7 @@ namespace ReportLib.Reports
         {
             get;
             set;
-        }
+        } = "StoreHeader.rpt";
 
         public override bool NewGenerator
         {
@@ -37,7 +37,7 @@ namespace ReportLib.Reports
         {
             get;
             set;
-        }
+        } = "ReportLib.Reports.StoreHeader.rpt";
 
         /// <summary>
         /// First of three report header bands, numbered in the order they print at the start of the

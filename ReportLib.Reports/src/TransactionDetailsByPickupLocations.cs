@@ -16,14 +16,14 @@ namespace ReportLib.Reports
 	public class TransactionDetailsByPickupLocations : ReportClass
 	{
 		/// <summary>
-		/// These plain auto-properties replace the base implementations, so the base sees only what
-		/// a caller assigns: null for the two names and false for NewGenerator until set.
+		/// These plain auto-properties replace the base implementations: the two names start as
+		/// this report's definition, and NewGenerator is false until set.
 		/// </summary>
-		public override string ResourceName { get; set; }
+		public override string ResourceName { get; set; } = "TransactionDetailsByPickupLocations.rpt";
 
 		public override bool NewGenerator { get; set; }
 
-		public override string FullResourceName { get; set; }
+		public override string FullResourceName { get; set; } = "ReportLib.Reports.TransactionDetailsByPickupLocations.rpt";
 
 		/// <summary>
 		/// Browsable(false) hides each of these from property grids, and Hidden keeps designers

@@ -16,14 +16,14 @@ namespace ReportLib.Reports
 	public class TransactionDetailsWithPayment : ReportClass
 	{
 		/// <summary>
-		/// These overrides use plain storage: whatever is assigned is returned unchanged, and null
-		/// is the default.
+		/// These overrides use plain storage: whatever is assigned is returned unchanged, and the
+		/// names start as this report's definition.
 		/// </summary>
-		public override string ResourceName { get; set; }
+		public override string ResourceName { get; set; } = "TransactionDetailsWithPayment.rpt";
 
 		public override bool NewGenerator { get; set; }
 
-		public override string FullResourceName { get; set; }
+		public override string FullResourceName { get; set; } = "ReportLib.Reports.TransactionDetailsWithPayment.rpt";
 
 		/// <summary>
 		/// Hidden from property grids and from designer code generation. The key is "Section5",

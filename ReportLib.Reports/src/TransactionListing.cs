@@ -17,16 +17,16 @@ namespace ReportLib.Reports
 	{
 		/// <summary>
 		/// These are auto-property overrides: the base class reads back exactly what is assigned,
-		/// and null before that.
+		/// and this report's definition name before that.
 		/// </summary>
-		public override string ResourceName { get; set; }
+		public override string ResourceName { get; set; } = "TransactionListing.rpt";
 
 		/// <summary>
 		/// False until a caller sets it.
 		/// </summary>
 		public override bool NewGenerator { get; set; }
 
-		public override string FullResourceName { get; set; }
+		public override string FullResourceName { get; set; } = "ReportLib.Reports.TransactionListing.rpt";
 
 		/// <summary>
 		/// Browsable(false) keeps each property out of property grids, and the Hidden setting keeps

@@ -17,14 +17,14 @@ namespace ReportLib.Reports
 	public class TransactionListingByClerk : ReportClass
 	{
 		/// <summary>
-		/// These overrides store and return what is assigned; the base class gets null or false
-		/// until then.
+		/// These overrides store and return what is assigned; until then the base class gets this
+		/// report's definition names and false.
 		/// </summary>
-		public override string ResourceName { get; set; }
+		public override string ResourceName { get; set; } = "TransactionListingByClerk.rpt";
 
 		public override bool NewGenerator { get; set; }
 
-		public override string FullResourceName { get; set; }
+		public override string FullResourceName { get; set; } = "ReportLib.Reports.TransactionListingByClerk.rpt";
 
 		/// <summary>
 		/// Browsable(false) hides these from property grids, and the Hidden setting keeps them out
