@@ -1,7 +1,7 @@
 /*
  * Wraps the customer listing layout, an embedded .rpt resource, in a typed report class and a
  * cache-enabled hosting component. The report class pins the resource names the base engine loads.
- * Its sections use T-prefixed and numbered detail names rather than the header and footer names of
+ * Its sections use numbered page and detail names rather than the header and footer names of
  * the aging reports. Its parameter set differs from theirs: it has no customer ID or interest rate
  * keys, adds sort and item-list keys, and spells the date and store keys differently. The cached
  * component returns constant settings and ignores assignments.
@@ -59,14 +59,14 @@ namespace ReportLib.Reports {
         
         /// <summary>
         /// Section properties are hidden from the property grid and from designer serialization.
-        /// Each one looks up a section by a literal name such as TSection5; these names are taken
-        /// as they stand and must exist in the layout.
+        /// Each one looks up a section by its layout name, the property name without the T: TSection5
+        /// reads "Section5"; these names must exist in the layout.
         /// </summary>
         [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [Browsable(false)]
         public CrystalDecisions.CrystalReports.Engine.Section TSection5 {
             get {
-                return this.ReportDefinition.Sections["TSection5"];
+                return this.ReportDefinition.Sections["Section5"];
             }
         }
         
@@ -74,7 +74,7 @@ namespace ReportLib.Reports {
         [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public CrystalDecisions.CrystalReports.Engine.Section TSection1 {
             get {
-                return this.ReportDefinition.Sections["TSection1"];
+                return this.ReportDefinition.Sections["Section1"];
             }
         }
         
@@ -82,7 +82,7 @@ namespace ReportLib.Reports {
         [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public CrystalDecisions.CrystalReports.Engine.Section TSection2 {
             get {
-                return this.ReportDefinition.Sections["TSection2"];
+                return this.ReportDefinition.Sections["Section2"];
             }
         }
         
@@ -90,7 +90,7 @@ namespace ReportLib.Reports {
         [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public CrystalDecisions.CrystalReports.Engine.Section TSection4 {
             get {
-                return this.ReportDefinition.Sections["TSection4"];
+                return this.ReportDefinition.Sections["Section4"];
             }
         }
         
@@ -126,7 +126,7 @@ namespace ReportLib.Reports {
         [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public CrystalDecisions.CrystalReports.Engine.Section TSection6 {
             get {
-                return this.ReportDefinition.Sections["TSection6"];
+                return this.ReportDefinition.Sections["Section6"];
             }
         }
         
@@ -138,7 +138,7 @@ namespace ReportLib.Reports {
         [Browsable(false)]
         public CrystalDecisions.CrystalReports.Engine.Section TSection3 {
             get {
-                return this.ReportDefinition.Sections["TSection3"];
+                return this.ReportDefinition.Sections["Section3"];
             }
         }
         

@@ -71,7 +71,7 @@ namespace ReportLib.Reports
 		{
 			get
 			{
-				return Sections["TSection5"];
+				return Sections["Section5"];
 			}
 		}
 		[Browsable(false)]
@@ -80,7 +80,7 @@ namespace ReportLib.Reports
 		{
 			get
 			{
-				return Sections["TSection1"];
+				return Sections["Section1"];
 			}
 		}
 		[Browsable(false)]
@@ -89,7 +89,7 @@ namespace ReportLib.Reports
 		{
 			get
 			{
-				return Sections["TSection2"];
+				return Sections["Section2"];
 			}
 		}
 		[Browsable(false)]
@@ -116,7 +116,7 @@ namespace ReportLib.Reports
 		{
 			get
 			{
-				return Sections["TSection4"];
+				return Sections["Section4"];
 			}
 		}
 		[Browsable(false)]
@@ -143,7 +143,7 @@ namespace ReportLib.Reports
 		{
 			get
 			{
-				return Sections["TSection6"];
+				return Sections["Section6"];
 			}
 		}
 		[Browsable(false)]
@@ -152,7 +152,7 @@ namespace ReportLib.Reports
 		{
 			get
 			{
-				return Sections["TSection3"];
+				return Sections["Section3"];
 			}
 		}
 		

@@ -58,8 +58,8 @@ namespace ReportLib.Reports
 			}
 		}
 		/// <summary>
-		/// Section accessors re-read Sections by name each time; the strings, including the
-		/// T-prefixed ones, must match the names stored in the layout.
+		/// Section accessors re-read Sections by name each time; the strings must match the names
+		/// stored in the layout, which drop the T of the property name.
 		/// </summary>
 		[Browsable(false)]
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -67,7 +67,7 @@ namespace ReportLib.Reports
 		{
 			get
 			{
-				return Sections["TSection5"];
+				return Sections["Section5"];
 			}
 		}
 		[Browsable(false)]
@@ -76,7 +76,7 @@ namespace ReportLib.Reports
 		{
 			get
 			{
-				return Sections["TSection1"];
+				return Sections["Section1"];
 			}
 		}
 		[Browsable(false)]
@@ -85,7 +85,7 @@ namespace ReportLib.Reports
 		{
 			get
 			{
-				return Sections["TSection2"];
+				return Sections["Section2"];
 			}
 		}
 		[Browsable(false)]
@@ -94,7 +94,7 @@ namespace ReportLib.Reports
 		{
 			get
 			{
-				return Sections["TSection4"];
+				return Sections["Section4"];
 			}
 		}
 		/// <summary>
@@ -115,7 +115,7 @@ namespace ReportLib.Reports
 		{
 			get
 			{
-				return Sections["TSection6"];
+				return Sections["Section6"];
 			}
 		}
 		[Browsable(false)]
@@ -124,7 +124,7 @@ namespace ReportLib.Reports
 		{
 			get
 			{
-				return Sections["TSection3"];
+				return Sections["Section3"];
 			}
 		}
 		

@@ -67,7 +67,7 @@ namespace ReportLib.Reports
 		{
 			get
 			{
-				return Sections["TSection5"];
+				return Sections["Section5"];
 			}
 		}
 		[Browsable(false)]
@@ -76,7 +76,7 @@ namespace ReportLib.Reports
 		{
 			get
 			{
-				return Sections["TSection1"];
+				return Sections["Section1"];
 			}
 		}
 		[Browsable(false)]
@@ -85,7 +85,7 @@ namespace ReportLib.Reports
 		{
 			get
 			{
-				return Sections["TSection2"];
+				return Sections["Section2"];
 			}
 		}
 		/// <summary>
@@ -107,7 +107,7 @@ namespace ReportLib.Reports
 		{
 			get
 			{
-				return Sections["TSection4"];
+				return Sections["Section4"];
 			}
 		}
 		[Browsable(false)]
@@ -125,7 +125,7 @@ namespace ReportLib.Reports
 		{
 			get
 			{
-				return Sections["TSection6"];
+				return Sections["Section6"];
 			}
 		}
 		[Browsable(false)]
@@ -134,7 +134,7 @@ namespace ReportLib.Reports
 		{
 			get
 			{
-				return Sections["TSection3"];
+				return Sections["Section3"];
 			}
 		}
 		

@@ -58,8 +58,8 @@ namespace ReportLib.Reports
 			}
 		}
 		/// <summary>
-		/// Six sections, each found by name in Sections on every read; the T-prefixed strings must
-		/// match the layout's stored names exactly.
+		/// Six sections, each found by name in Sections on every read; the strings, which drop the
+		/// T of the property name, must match the layout's stored names exactly.
 		/// </summary>
 		[Browsable(false)]
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -67,7 +67,7 @@ namespace ReportLib.Reports
 		{
 			get
 			{
-				return Sections["TSection5"];
+				return Sections["Section5"];
 			}
 		}
 		[Browsable(false)]
@@ -76,7 +76,7 @@ namespace ReportLib.Reports
 		{
 			get
 			{
-				return Sections["TSection1"];
+				return Sections["Section1"];
 			}
 		}
 		[Browsable(false)]
@@ -85,7 +85,7 @@ namespace ReportLib.Reports
 		{
 			get
 			{
-				return Sections["TSection2"];
+				return Sections["Section2"];
 			}
 		}
 		[Browsable(false)]
@@ -94,7 +94,7 @@ namespace ReportLib.Reports
 		{
 			get
 			{
-				return Sections["TSection4"];
+				return Sections["Section4"];
 			}
 		}
 		[Browsable(false)]
@@ -103,7 +103,7 @@ namespace ReportLib.Reports
 		{
 			get
 			{
-				return Sections["TSection6"];
+				return Sections["Section6"];
 			}
 		}
 		[Browsable(false)]
@@ -112,7 +112,7 @@ namespace ReportLib.Reports
 		{
 			get
 			{
-				return Sections["TSection3"];
+				return Sections["Section3"];
 			}
 		}
 		

@@ -65,7 +65,7 @@ namespace ReportLib.Reports
 		{
 			get
 			{
-				return Sections["TSection5"];
+				return Sections["Section5"];
 			}
 		}
 		[Browsable(false)]
@@ -74,7 +74,7 @@ namespace ReportLib.Reports
 		{
 			get
 			{
-				return Sections["TSection1"];
+				return Sections["Section1"];
 			}
 		}
 		[Browsable(false)]
@@ -83,7 +83,7 @@ namespace ReportLib.Reports
 		{
 			get
 			{
-				return Sections["TSection2"];
+				return Sections["Section2"];
 			}
 		}
 		[Browsable(false)]
@@ -92,7 +92,7 @@ namespace ReportLib.Reports
 		{
 			get
 			{
-				return Sections["TSection4"];
+				return Sections["Section4"];
 			}
 		}
 		[Browsable(false)]
@@ -101,7 +101,7 @@ namespace ReportLib.Reports
 		{
 			get
 			{
-				return Sections["TSection6"];
+				return Sections["Section6"];
 			}
 		}
 		[Browsable(false)]
@@ -110,7 +110,7 @@ namespace ReportLib.Reports
 		{
 			get
 			{
-				return Sections["TSection3"];
+				return Sections["Section3"];
 			}
 		}
 		

@@ -60,7 +60,7 @@ namespace ReportLib.Reports {
             get {
                 // The key must match the section name saved in the .rpt file; the C# property name
                 // is only a label and may differ from it.
-                return this.ReportDefinition.Sections["TSection5"];
+                return this.ReportDefinition.Sections["Section5"];
             }
         }
         
@@ -68,7 +68,7 @@ namespace ReportLib.Reports {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public Section TSection1 {
             get {
-                return this.ReportDefinition.Sections["TSection1"];
+                return this.ReportDefinition.Sections["Section1"];
             }
         }
         
@@ -92,7 +92,7 @@ namespace ReportLib.Reports {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public Section TSection4 {
             get {
-                return this.ReportDefinition.Sections["TSection4"];
+                return this.ReportDefinition.Sections["Section4"];
             }
         }
         
@@ -108,7 +108,7 @@ namespace ReportLib.Reports {
         [Browsable(false)]
         public Section TSection6 {
             get {
-                return this.ReportDefinition.Sections["TSection6"];
+                return this.ReportDefinition.Sections["Section6"];
             }
         }
         
@@ -116,7 +116,7 @@ namespace ReportLib.Reports {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public Section TSection3 {
             get {
-                return this.ReportDefinition.Sections["TSection3"];
+                return this.ReportDefinition.Sections["Section3"];
             }
         }
         

@@ -61,7 +61,7 @@ namespace ReportLib.Reports {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public Section TSection5 {
             get {
-                return this.ReportDefinition.Sections["TSection5"];
+                return this.ReportDefinition.Sections["Section5"];
             }
         }
         
@@ -69,7 +69,7 @@ namespace ReportLib.Reports {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public Section TSection1 {
             get {
-                return this.ReportDefinition.Sections["TSection1"];
+                return this.ReportDefinition.Sections["Section1"];
             }
         }
         
@@ -77,7 +77,7 @@ namespace ReportLib.Reports {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public Section TSection2 {
             get {
-                return this.ReportDefinition.Sections["TSection2"];
+                return this.ReportDefinition.Sections["Section2"];
             }
         }
         
@@ -105,7 +105,7 @@ namespace ReportLib.Reports {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public Section TSection4 {
             get {
-                return this.ReportDefinition.Sections["TSection4"];
+                return this.ReportDefinition.Sections["Section4"];
             }
         }
         
@@ -121,7 +121,7 @@ namespace ReportLib.Reports {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public Section TSection6 {
             get {
-                return this.ReportDefinition.Sections["TSection6"];
+                return this.ReportDefinition.Sections["Section6"];
             }
         }
         
@@ -129,7 +129,7 @@ namespace ReportLib.Reports {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public Section TSection3 {
             get {
-                return this.ReportDefinition.Sections["TSection3"];
+                return this.ReportDefinition.Sections["Section3"];
             }
         }
         

@@ -59,7 +59,7 @@ namespace ReportLib.Reports {
             get {
                 // The key must match the section name stored in the report file; the property name
                 // is only a C# label.
-                return this.ReportDefinition.Sections["TSection5"];
+                return this.ReportDefinition.Sections["Section5"];
             }
         }
         
@@ -67,7 +67,7 @@ namespace ReportLib.Reports {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public Section TSection1 {
             get {
-                return this.ReportDefinition.Sections["TSection1"];
+                return this.ReportDefinition.Sections["Section1"];
             }
         }
         
@@ -75,7 +75,7 @@ namespace ReportLib.Reports {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public Section TSection2 {
             get {
-                return this.ReportDefinition.Sections["TSection2"];
+                return this.ReportDefinition.Sections["Section2"];
             }
         }
         
@@ -83,7 +83,7 @@ namespace ReportLib.Reports {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public Section TSection4 {
             get {
-                return this.ReportDefinition.Sections["TSection4"];
+                return this.ReportDefinition.Sections["Section4"];
             }
         }
         
@@ -91,7 +91,7 @@ namespace ReportLib.Reports {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public Section TSection6 {
             get {
-                return this.ReportDefinition.Sections["TSection6"];
+                return this.ReportDefinition.Sections["Section6"];
             }
         }
         
@@ -99,7 +99,7 @@ namespace ReportLib.Reports {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public Section TSection3 {
             get {
-                return this.ReportDefinition.Sections["TSection3"];
+                return this.ReportDefinition.Sections["Section3"];
             }
         }
         

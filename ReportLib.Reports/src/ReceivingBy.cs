@@ -60,7 +60,7 @@ namespace ReportLib.Reports {
         [Browsable(false)]
         public Section TSection5 {
             get {
-                return this.ReportDefinition.Sections["TSection5"];
+                return this.ReportDefinition.Sections["Section5"];
             }
         }
         
@@ -68,7 +68,7 @@ namespace ReportLib.Reports {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public Section TSection1 {
             get {
-                return this.ReportDefinition.Sections["TSection1"];
+                return this.ReportDefinition.Sections["Section1"];
             }
         }
         
@@ -76,7 +76,7 @@ namespace ReportLib.Reports {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public Section TSection2 {
             get {
-                return this.ReportDefinition.Sections["TSection2"];
+                return this.ReportDefinition.Sections["Section2"];
             }
         }
         
@@ -96,7 +96,7 @@ namespace ReportLib.Reports {
         [Browsable(false)]
         public Section TSection4 {
             get {
-                return this.ReportDefinition.Sections["TSection4"];
+                return this.ReportDefinition.Sections["Section4"];
             }
         }
         
@@ -112,7 +112,7 @@ namespace ReportLib.Reports {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public Section TSection6 {
             get {
-                return this.ReportDefinition.Sections["TSection6"];
+                return this.ReportDefinition.Sections["Section6"];
             }
         }
         
@@ -120,7 +120,7 @@ namespace ReportLib.Reports {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public Section TSection3 {
             get {
-                return this.ReportDefinition.Sections["TSection3"];
+                return this.ReportDefinition.Sections["Section3"];
             }
         }
         

@@ -46,14 +46,14 @@ namespace ReportLib.Reports {
 		}
 
 		/// <summary>
-		/// Section keys must match the layout exactly. Dotted keys such as DetailSection1.TSection4
-		/// and PageFooterSection1.TSection6 are passed whole to the lookup.
+		/// Section keys must match the layout exactly. A T-prefixed property reads the section named
+		/// without the T: TSection4 reads "Section4".
 		/// </summary>
 		[Browsable(false)]
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public Section TSection5 {
 			get {
-				return this.ReportDefinition.Sections["TSection5"];
+				return this.ReportDefinition.Sections["Section5"];
 			}
 		}
 		
@@ -69,7 +69,7 @@ namespace ReportLib.Reports {
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public Section TSection4 {
 			get {
-				return this.ReportDefinition.Sections["DetailSection1.TSection4"];
+				return this.ReportDefinition.Sections["Section4"];
 			}
 		}
 		
@@ -77,7 +77,7 @@ namespace ReportLib.Reports {
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public Section TSection6 {
 			get {
-				return this.ReportDefinition.Sections["PageFooterSection1.TSection6"];
+				return this.ReportDefinition.Sections["Section6"];
 			}
 		}
 		
@@ -85,7 +85,7 @@ namespace ReportLib.Reports {
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public Section TSection3 {
 			get {
-				return this.ReportDefinition.Sections["TSection3"];
+				return this.ReportDefinition.Sections["Section3"];
 			}
 		}
 

@@ -50,7 +50,7 @@ namespace ReportLib.Reports {
 
 		/// <summary>
 		/// Sections are found by string key, so each key must match the name stored in the .rpt. A
-		/// dotted key such as GroupHeaderSection1.TSection5 is used whole, exactly as written.
+		/// T-prefixed property such as TSection5 reads the section named "Section5".
 		/// Browsable(false) and Hidden keep these properties out of the property grid and out of
 		/// designer-generated code.
 		/// </summary>
@@ -58,7 +58,7 @@ namespace ReportLib.Reports {
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public Section TSection5 {
 			get {
-				return this.ReportDefinition.Sections["GroupHeaderSection1.TSection5"];
+				return this.ReportDefinition.Sections["Section5"];
 			}
 		}
 		
@@ -66,7 +66,7 @@ namespace ReportLib.Reports {
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public Section TSection1 {
 			get {
-				return this.ReportDefinition.Sections["TSection1"];
+				return this.ReportDefinition.Sections["Section1"];
 			}
 		}
 		
@@ -74,7 +74,7 @@ namespace ReportLib.Reports {
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public Section TSection2 {
 			get {
-				return this.ReportDefinition.Sections["TSection2"];
+				return this.ReportDefinition.Sections["Section2"];
 			}
 		}
 		
@@ -90,7 +90,7 @@ namespace ReportLib.Reports {
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public Section TSection4 {
 			get {
-				return this.ReportDefinition.Sections["DetailSection1.TSection4"];
+				return this.ReportDefinition.Sections["Section4"];
 			}
 		}
 		
@@ -106,7 +106,7 @@ namespace ReportLib.Reports {
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public Section TSection6 {
 			get {
-				return this.ReportDefinition.Sections["TSection6"];
+				return this.ReportDefinition.Sections["Section6"];
 			}
 		}
 		
@@ -114,7 +114,7 @@ namespace ReportLib.Reports {
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public Section TSection3 {
 			get {
-				return this.ReportDefinition.Sections["TSection3"];
+				return this.ReportDefinition.Sections["Section3"];
 			}
 		}
 

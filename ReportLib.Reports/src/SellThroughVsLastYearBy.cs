@@ -1,8 +1,8 @@
 /*
  * Gives typed access to the year-over-year sell-through layout, which is embedded in the assembly
  * as an .rpt resource. ReportClass performs loading and rendering, and this class fixes the
- * resource and exposes sections and parameters by key. It has a second grouping level, reached
- * through GroupHeaderSection2.TSection4, and its own DetailSection2. It exposes no group footer
+ * resource and exposes sections and parameters by key. It has a second grouping level and its
+ * own DetailSection2. It exposes no group footer
  * properties. Beyond store, date range, query, display text and time zone, a caller must also set
  * RankSellThrough, by and orderby through the returned fields before the report runs.
  */
@@ -48,8 +48,8 @@ namespace ReportLib.Reports {
 		}
 
 		/// <summary>
-		/// Section keys are plain strings that must match the layout. Dotted keys such as
-		/// GroupHeaderSection1.TSection5 and GroupHeaderSection2.TSection4 are used whole. The
+		/// Section keys are plain strings that must match the layout; TSection5 and TSection4 look
+		/// up "Section5" and "Section4". The
 		/// attributes hide these properties from the property grid and from generated designer
 		/// code.
 		/// </summary>
@@ -57,7 +57,7 @@ namespace ReportLib.Reports {
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public Section TSection5 {
 			get {
-				return this.ReportDefinition.Sections["GroupHeaderSection1.TSection5"];
+				return this.ReportDefinition.Sections["Section5"];
 			}
 		}
 		
@@ -65,7 +65,7 @@ namespace ReportLib.Reports {
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public Section TSection1 {
 			get {
-				return this.ReportDefinition.Sections["TSection1"];
+				return this.ReportDefinition.Sections["Section1"];
 			}
 		}
 		
@@ -73,7 +73,7 @@ namespace ReportLib.Reports {
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public Section TSection2 {
 			get {
-				return this.ReportDefinition.Sections["TSection2"];
+				return this.ReportDefinition.Sections["Section2"];
 			}
 		}
 		
@@ -81,7 +81,7 @@ namespace ReportLib.Reports {
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public Section TSection4 {
 			get {
-				return this.ReportDefinition.Sections["GroupHeaderSection2.TSection4"];
+				return this.ReportDefinition.Sections["Section4"];
 			}
 		}
 		
@@ -97,7 +97,7 @@ namespace ReportLib.Reports {
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public Section TSection6 {
 			get {
-				return this.ReportDefinition.Sections["TSection6"];
+				return this.ReportDefinition.Sections["Section6"];
 			}
 		}
 		
@@ -105,7 +105,7 @@ namespace ReportLib.Reports {
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public Section TSection3 {
 			get {
-				return this.ReportDefinition.Sections["TSection3"];
+				return this.ReportDefinition.Sections["Section3"];
 			}
 		}
 

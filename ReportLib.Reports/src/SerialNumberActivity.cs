@@ -48,15 +48,15 @@ namespace ReportLib.Reports {
 		}
 
 		/// <summary>
-		/// Each section key must match the layout's stored name. Dotted keys such as
-		/// GroupHeaderSection1.TSection5 and DetailSection1.TSection4 are looked up whole. The
+		/// Each section key must match the layout's stored name; TSection5 and TSection4 look up
+		/// "Section5" and "Section4". The
 		/// attributes keep these properties out of the property grid and designer serialization.
 		/// </summary>
 		[Browsable(false)]
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public Section TSection5 {
 			get {
-				return this.ReportDefinition.Sections["GroupHeaderSection1.TSection5"];
+				return this.ReportDefinition.Sections["Section5"];
 			}
 		}
 		
@@ -64,7 +64,7 @@ namespace ReportLib.Reports {
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public Section TSection1 {
 			get {
-				return this.ReportDefinition.Sections["TSection1"];
+				return this.ReportDefinition.Sections["Section1"];
 			}
 		}
 		
@@ -72,7 +72,7 @@ namespace ReportLib.Reports {
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public Section TSection2 {
 			get {
-				return this.ReportDefinition.Sections["TSection2"];
+				return this.ReportDefinition.Sections["Section2"];
 			}
 		}
 		
@@ -88,7 +88,7 @@ namespace ReportLib.Reports {
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public Section TSection4 {
 			get {
-				return this.ReportDefinition.Sections["DetailSection1.TSection4"];
+				return this.ReportDefinition.Sections["Section4"];
 			}
 		}
 		
@@ -104,7 +104,7 @@ namespace ReportLib.Reports {
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public Section TSection6 {
 			get {
-				return this.ReportDefinition.Sections["TSection6"];
+				return this.ReportDefinition.Sections["Section6"];
 			}
 		}
 		
@@ -112,7 +112,7 @@ namespace ReportLib.Reports {
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public Section TSection3 {
 			get {
-				return this.ReportDefinition.Sections["TSection3"];
+				return this.ReportDefinition.Sections["Section3"];
 			}
 		}
 

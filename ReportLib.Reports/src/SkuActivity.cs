@@ -48,8 +48,8 @@ namespace ReportLib.Reports {
 		}
 
 		/// <summary>
-		/// Section keys are strings that must match the layout. Dotted keys such as
-		/// GroupHeaderSection1.TSection5 and DetailSection1.TSection4 are used whole. Both group
+		/// Section keys are strings that must match the layout; TSection5 and TSection4 look up
+		/// "Section5" and "Section4". Both group
 		/// levels appear here: GroupHeaderSection1 and GroupFooterSection1 for the outer group, and
 		/// GroupHeaderSection2 and GroupFooterSection2 for the inner one.
 		/// </summary>
@@ -57,7 +57,7 @@ namespace ReportLib.Reports {
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public Section TSection5 {
 			get {
-				return this.ReportDefinition.Sections["GroupHeaderSection1.TSection5"];
+				return this.ReportDefinition.Sections["Section5"];
 			}
 		}
 		
@@ -65,7 +65,7 @@ namespace ReportLib.Reports {
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public Section TSection1 {
 			get {
-				return this.ReportDefinition.Sections["TSection1"];
+				return this.ReportDefinition.Sections["Section1"];
 			}
 		}
 		
@@ -73,7 +73,7 @@ namespace ReportLib.Reports {
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public Section TSection2 {
 			get {
-				return this.ReportDefinition.Sections["TSection2"];
+				return this.ReportDefinition.Sections["Section2"];
 			}
 		}
 		
@@ -97,7 +97,7 @@ namespace ReportLib.Reports {
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public Section TSection4 {
 			get {
-				return this.ReportDefinition.Sections["DetailSection1.TSection4"];
+				return this.ReportDefinition.Sections["Section4"];
 			}
 		}
 		
@@ -121,7 +121,7 @@ namespace ReportLib.Reports {
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public Section TSection6 {
 			get {
-				return this.ReportDefinition.Sections["TSection6"];
+				return this.ReportDefinition.Sections["Section6"];
 			}
 		}
 		
@@ -129,7 +129,7 @@ namespace ReportLib.Reports {
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public Section TSection3 {
 			get {
-				return this.ReportDefinition.Sections["TSection3"];
+				return this.ReportDefinition.Sections["Section3"];
 			}
 		}
 

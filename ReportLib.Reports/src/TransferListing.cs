@@ -71,7 +71,7 @@ namespace ReportLib.Reports {
             get {
                 // The lookup is by section name inside the layout. The string must match that
                 // name, not the area type in the trailing comment.
-                return this.ReportDefinition.Sections["TSection5"];
+                return this.ReportDefinition.Sections["Section5"];
             }
         }
         
@@ -84,7 +84,7 @@ namespace ReportLib.Reports {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public Section TSection1 { // ReportHeader
             get {
-                return this.ReportDefinition.Sections["TSection1"];
+                return this.ReportDefinition.Sections["Section1"];
             }
         }
         
@@ -92,7 +92,7 @@ namespace ReportLib.Reports {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public Section TSection2 { // PageHeader
             get {
-                return this.ReportDefinition.Sections["TSection2"];
+                return this.ReportDefinition.Sections["Section2"];
             }
         }
         
@@ -100,7 +100,7 @@ namespace ReportLib.Reports {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public Section TSection4 { // GroupFooter2
             get {
-                return this.ReportDefinition.Sections["TSection4"];
+                return this.ReportDefinition.Sections["Section4"];
             }
         }
         
@@ -110,7 +110,7 @@ namespace ReportLib.Reports {
             // Outer group header. It has a higher number than the inner header TSection5, so don't
             // infer nesting from the suffix.
             get {
-                return this.ReportDefinition.Sections["TSection6"];
+                return this.ReportDefinition.Sections["Section6"];
             }
         }
         
@@ -118,7 +118,7 @@ namespace ReportLib.Reports {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public Section TSection3 { // GroupFooter1
             get {
-                return this.ReportDefinition.Sections["TSection3"];
+                return this.ReportDefinition.Sections["Section3"];
             }
         }
         
