@@ -285,11 +285,11 @@ namespace QuariRel
                         }
                         else
                         {
-                            // With a group selected, the check only looks at the row whose Code
-                            // equals the selected item's Code.
-                            if (item.Text == ltvUserDefinedSeriesGroup.SelectedItem.Text)
+                            // With a group selected, the other rows are compared with the trimmed
+                            // name, so the group can keep its own name but not take another's.
+                            if (item.Text != ltvUserDefinedSeriesGroup.SelectedItem.Text)
                             {
-                                if (ltvUserDefinedSeriesGroup.SelectedItems[0].SubItems[1].Text != item.SubItems[1].Text)
+                                if (item.SubItems[1].Text == txtUsrDefSerGrpName.Text.Trim())
                                 {
                                     nameExists = true;
                                     break;

@@ -238,16 +238,21 @@ namespace POS.Tests.PopupComic
         [Fact]
         public void SeriesGroups_AreListed_AndANewOneIsAdded()
         {
-            db.Data("db_getUserDefinedSeriesGroups.json", Rows("Code, Description", "['1', 'Group A']"));
+            db.Data("db_getUserDefinedSeriesGroups.json", Rows("Code, Description", "['1', 'Group A']", "['2', 'Group C']"));
             Open();
             Tab("User Defined Series Group");
-            Assert.Equal("1 Records", Get<Label>("lblUsrDefSerGrpCount").Text);
+            Assert.Equal("2 Records", Get<Label>("lblUsrDefSerGrpCount").Text);
             Get<TextBox>("txtUsrDefSerGrpName").Text = "Group B";
             db.ClearLog();
             using (var user = User<Form>())
             {
                 Press("btnUsrDefSerGrpAddGroup");
                 Assert.Equal(new[] { "Success: User series group added successfully." }, user.Seen);
+                // A group can't be renamed to another group's name.
+                Get<ListView>("ltvUserDefinedSeriesGroup").Items[0].Selected = true;
+                Get<TextBox>("txtUsrDefSerGrpName").Text = "Group C";
+                Press("btnUsrDefSerGrpAddGroup");
+                Assert.Equal("Error: A series group with this name already exists.", user.Seen.Last());
             }
             Assert.StartsWith("PROC db_AddUpdateUserDefinedSeriesGroup\n    @Code = 0\n    @Description = Group B\nPROC db_getUserDefinedSeriesGroups", db.Calls());
         }
