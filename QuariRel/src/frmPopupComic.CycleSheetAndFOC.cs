@@ -393,7 +393,7 @@ namespace QuariRel
                                 {
                                     if (dataGridViewFOC.Rows[i - 1].Cells[j].Value != null)
                                     {
-                                        outputCsv[i] += dataGridViewFOC.Rows[i - 1].Cells[j].Value.ToString() + ",";
+                                        outputCsv[i] += CsvField(dataGridViewFOC.Rows[i - 1].Cells[j].Value.ToString()) + ",";
                                     }
                                     else
                                     {

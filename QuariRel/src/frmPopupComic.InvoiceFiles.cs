@@ -545,6 +545,17 @@ namespace QuariRel
             }
             return sbDest.ToString();
         }
+        /// <summary>
+        /// One field of an exported CSV line: a value holding a comma, a quote or a line break is
+        /// quoted, with its quotes doubled, so "Batman, Vol 1" stays one field. Any other value is
+        /// written as it is.
+        /// </summary>
+        private static string CsvField(string value)
+        {
+            if (value.IndexOfAny(new[] { ',', '"', '\r', '\n' }) < 0)
+                return value;
+            return "\"" + value.Replace("\"", "\"\"") + "\"";
+        }
         #endregion
 
         /// <summary>

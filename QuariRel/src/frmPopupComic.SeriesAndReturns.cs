@@ -387,11 +387,11 @@ namespace QuariRel
                                 {
                                     // A cell whose Value is null makes ToString throw. The catch
                                     // below reports it, and no file is written because
-                                    // WriteAllLines comes after the loop. Fields are not quoted,
-                                    // and the separator is a comma, not the semicolon that the
-                                    // import splits on.
+                                    // WriteAllLines comes after the loop. CsvField quotes a field
+                                    // that holds a comma, and the separator is a comma, not the
+                                    // semicolon that the import splits on.
                                     output[i] = (output[i] 
-                                                + (this.dgvAR.Rows[(i - 1)].Cells[j].Value.ToString() + ","));
+                                                + (CsvField(this.dgvAR.Rows[(i - 1)].Cells[j].Value.ToString()) + ","));
                                 }
                             }
                             // Encoding.UTF8 writes a byte-order mark at the start of the file.

@@ -89,7 +89,7 @@ namespace QuariRel
                                     // the same number of separators as the header.
                                     if (dataGridViewIO.Rows[i - 1].Cells[j].Value != null)
                                     {
-                                        outputCsv[i] += dataGridViewIO.Rows[i - 1].Cells[j].Value.ToString() + ",";
+                                        outputCsv[i] += CsvField(dataGridViewIO.Rows[i - 1].Cells[j].Value.ToString()) + ",";
                                     }
                                     else
                                     {

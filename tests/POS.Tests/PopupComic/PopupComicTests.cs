@@ -191,11 +191,13 @@ namespace POS.Tests.PopupComic
             using (var user = User<Form>(f => ChooseFile(f, file), f => ChooseFile(f, export)))
             {
                 Press("btnFOCSelectFile");
+                var grid = Get<DataGridView>("dataGridViewFOC");
+                Assert.Equal(new[] { "JAN241", "Batman #1", "2024-05-01", "2024-05-29", "3", "0", "4.00", "0" }, Cells(grid.Rows[0]));
+                grid.Rows[0].Cells[1].Value = "Batman, Vol 1";
                 Press("btnFOCExport");
                 Assert.Equal("Info: Data Exported Successfully !!!", user.Seen.Last());
             }
-            Assert.Equal(new[] { "JAN241", "Batman #1", "2024-05-01", "2024-05-29", "3", "0", "4.00", "0" }, Cells(Get<DataGridView>("dataGridViewFOC").Rows[0]));
-            Assert.Equal("JAN241,Batman #1,2024-05-01,2024-05-29,3,0,4.00,0,", File.ReadAllLines(export)[1]);
+            Assert.Equal("JAN241,\"Batman, Vol 1\",2024-05-01,2024-05-29,3,0,4.00,0,", File.ReadAllLines(export)[1]);
         }
 
         [Fact]
