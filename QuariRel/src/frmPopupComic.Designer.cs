@@ -2012,6 +2012,7 @@ namespace QuariRel
             this.dgvReconcileInvoice.Size = new System.Drawing.Size(1180, 634);
             this.dgvReconcileInvoice.TabIndex = 2;
             this.dgvReconcileInvoice.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvReconcileInvoice_CellValueChanged);
+            this.dgvReconcileInvoice.UserDeletingRow += new System.Windows.Forms.DataGridViewRowCancelEventHandler(this.dgvReconcileInvoice_UserDeletingRow);
             // 
             // tpPullReports
             // 

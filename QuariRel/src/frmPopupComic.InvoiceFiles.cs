@@ -628,6 +628,15 @@ namespace QuariRel
             }
         }
 
+        /// <summary>
+        /// A row the user deletes leaves the list too, so the list keeps lining up with the grid
+        /// rows and the deleted line is not saved.
+        /// </summary>
+        private void dgvReconcileInvoice_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
+        {
+            _ReconCileGridEntity.RemoveAt(e.Row.Index);
+        }
+
 
         /// <summary>
         /// Applies the same filtering as cmbRecEntryDistributores_Initialization, but fills
