@@ -131,7 +131,10 @@ namespace QuariRel
                                 GenreName = sqlData.sqlReader["genre"].ToString(),
                                 Sku = sqlData.sqlReader["Sku"].ToString()
                             };
-                            Receiving2Details.Add(_Data);
+                            // With Show Only Blank Dep/Cat ticked, an item that has a category
+                            // is left out.
+                            if (!chkRec2ShowBlankDep.Checked || string.IsNullOrWhiteSpace(_Data.Category))
+                                Receiving2Details.Add(_Data);
                         }
                         sqlData.Close();
                     }
@@ -561,7 +564,8 @@ namespace QuariRel
 
         /// <summary>
         /// Reserializes the current _ReconCileData and reloads it through loadDataBySeries with the
-        /// same distributor, which rebuilds every row and reruns every catalogue lookup.
+        /// same distributor, which rebuilds every row and reruns every catalogue lookup; ticked, only
+        /// the items with no category are shown.
         /// </summary>
         private void chkRec2ShowBlankDep_CheckedChanged(object sender, EventArgs e)
         {

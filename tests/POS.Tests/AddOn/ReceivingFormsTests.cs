@@ -35,6 +35,8 @@ namespace POS.Tests.AddOn
                 category.SelectedIndex = category.FindStringExact("Games");
                 db.ClearLog();
                 Click(receiving, "btnRec2Confirm");
+                ((CheckBox)receiving.Controls.Find("chkRec2ShowBlankDep", true)[0]).Checked = true;
+                Assert.Empty(receiving.Controls.Find("cmbDepartment0", true));
             }
             Assert.Equal("STK1/c2/SPIDEY1", string.Join(" ", JArray.Parse(Sent("db_ReceivingCategoryMaintenance").Single()["@json"]).Select(i => i["StockNo"] + "/" + i["CategoryId"] + "/" + i["Sku"])));
             Assert.Equal("Diamond/STK1/1", string.Join(" ", Sent("db_UpdateReconcileTempDataStatus").Select(c => c["@DistributorType"] + "/" + c["@ItemNumber"] + "/" + c["@StatusId"])));
