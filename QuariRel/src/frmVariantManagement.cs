@@ -261,8 +261,8 @@ namespace QuariRel
                         while (sqlCtrl.sqlReader.Read())
                         {
                             // Marks rows whose Qty is above 1 with "*": Qty 3 gives "*", Qty 1
-                            // gives nothing. The marker is shown in the Auto column.
-                            if (System.Convert.ToInt32((sqlCtrl.sqlReader["Qty"])) > 1)
+                            // or none gives nothing. The marker is shown in the Auto column.
+                            if (sqlCtrl.sqlReader["Qty"] != System.DBNull.Value && System.Convert.ToInt32((sqlCtrl.sqlReader["Qty"])) > 1)
                                 booktol = "*";
                             else 
                                 booktol = string.Empty;
@@ -295,6 +295,7 @@ namespace QuariRel
             catch (Exception ex)
             {
                 Utils.AddAPILog(DateTime.Now, false, "Error: " + ex.Message, "GetVariantDetialsByFilter");
+                Utils.hideLoader();
             }
         }
 
@@ -304,11 +305,11 @@ namespace QuariRel
         {
             if (dgvVariantMgtMainGrid.RowCount == 0)
                 return;
-            // The grid is briefly resized so every row is on screen for DrawToBitmap, then
-            // restored: 12 rows with a row template height of 22 pixels make it 264 pixels tall
-            // for the capture.
+            // The grid is briefly resized so the header and every row are on screen for
+            // DrawToBitmap, then restored: 12 rows with a row template height of 22 pixels and a
+            // 23-pixel header make it 287 pixels tall for the capture.
             int height = dgvVariantMgtMainGrid.Height;
-            dgvVariantMgtMainGrid.Height = dgvVariantMgtMainGrid.RowCount * dgvVariantMgtMainGrid.RowTemplate.Height;
+            dgvVariantMgtMainGrid.Height = dgvVariantMgtMainGrid.ColumnHeadersHeight + dgvVariantMgtMainGrid.RowCount * dgvVariantMgtMainGrid.RowTemplate.Height;
 
             if (bitmap != null)
                 bitmap.Dispose();

@@ -160,7 +160,7 @@ namespace POS.Tests.AddOn
             Data("db_GetAllCustomers.json", Rows("CustomerID, FirstName, LastName, Email", "['7', 'Ann', 'Lee', 'ann@shop.test']"));
             Data("db_GetSeriesCodeList.json", Rows("SeriesCode, Description", "['SPIDEY', 'Spider']"));
             Data("db_GetVariantdData.json", Rows("rowguid, SeriesCode, MainCvr:int, StdVar:int, CardVar:int, PostSubIssue:int, VariantNumber, variantType, CustomerName, CustomerID, StoreID, Sku, Description, variantIssueNumber, Qty:int",
-                "['r1', 'SPIDEY', 1, 0, 0, 0, 'B', 'standard', 'Lee, Ann', '7', '2', 'SPIDEY1B', 'Spider #1 B', '1', 2]", "['r2', 'SPIDEY', 1, 0, 0, 0, 'C', 'cardstock', 'Lee, Ann', '7', '2', 'SPIDEY1C', 'Spider #1 C', '1', 1]"));
+                "['r1', 'SPIDEY', 1, 0, 0, 0, 'B', 'standard', 'Lee, Ann', '7', '2', 'SPIDEY1B', 'Spider #1 B', '1', 2]", "['r2', 'SPIDEY', 1, 0, 0, 0, 'C', 'cardstock', 'Lee, Ann', '7', '2', 'SPIDEY1C', 'Spider #1 C', '1', null]"));
             using (User<Form>())
             using (var variants = new frmVariantManagement())
             {
@@ -168,7 +168,7 @@ namespace POS.Tests.AddOn
                 db.ClearLog();
                 ((ComboBox)variants.Controls.Find("cbCustomers", true)[0]).SelectedIndex = 1;
                 Assert.Equal(new[] { "SPIDEY1B", "SPIDEY1C" }, Grid(variants, "dgvVariantMgtMainGrid").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["dgvVariantMgtMainGridSKU"].Value));
-                Assert.Equal("3", variants.Controls.Find("lblQtyOrd", true)[0].Text);
+                Assert.Equal("2", variants.Controls.Find("lblQtyOrd", true)[0].Text);
             }
             Assert.Equal("7/0", string.Join(" ", Sent("db_GetVariantdData").Select(c => c["@CustomerId"] + "/" + c["@SeriesCode"])));
         }
