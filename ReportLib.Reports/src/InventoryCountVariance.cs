@@ -42,8 +42,8 @@ namespace ReportLib.Reports
             // grid and out of designer-generated code, so they are used only from code at run
             // time.
             get {
-                // Zero-based index 4, the fifth section in the definition's order.
-                return this.ReportDefinition.Sections[4];
+                // Looked up by its name, Section5, as index 4 is GroupFooterSection1's.
+                return this.ReportDefinition.Sections["Section5"];
             }
         }
         

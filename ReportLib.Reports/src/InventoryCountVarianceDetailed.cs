@@ -40,8 +40,8 @@ namespace ReportLib.Reports
             // The two attributes hide each accessor from the designer's property grid and keep it
             // out of generated initialization code.
             get {
-                // Position 4, counting from zero.
-                return this.ReportDefinition.Sections[4];
+                // Looked up by its name, Section5, as position 4 is GroupFooterSection1's.
+                return this.ReportDefinition.Sections["Section5"];
             }
         }
         

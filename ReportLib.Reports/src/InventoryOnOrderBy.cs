@@ -42,8 +42,8 @@ namespace ReportLib.Reports
             // Both attributes keep these accessors out of the property grid and out of
             // designer-generated code.
             get {
-                // Position 4 in the zero-based section list.
-                return this.ReportDefinition.Sections[4];
+                // Looked up by its name, Section5, as position 4 is GroupHeaderSection3's.
+                return this.ReportDefinition.Sections["Section5"];
             }
         }
         
