@@ -722,12 +722,13 @@ namespace QuariRel
         private void comboBox_SelectedIndexChangedAvlBefFocDate(object sender, EventArgs e)
         {
             var input = sender as ComboBox;
+            // A change to no item, as when the editing control is reset, opens nothing.
+            if (input.SelectedItem == null)
+                return;
             if (input.SelectedItem != null && input.SelectedItem.ToString() != "Create New Order")
             {
                 CustomerInfo.SetSeriesId(dgvAvlBefFocDate.Rows[dgvAvlBefFocDate.CurrentCell.RowIndex].Cells[0].Value.ToString());
             }
-            // Reads SelectedItem outside the null check above, so this line needs an item to be
-            // selected.
             CustomerInfo.SetorderId(input.SelectedItem.ToString());
 
             using (var newOrder = new frmCreateNewOrder())
@@ -763,6 +764,8 @@ namespace QuariRel
         private void comboBox_SelectedIndexChangedBefArrivalDate(object sender, EventArgs e)
         {
             var input = sender as ComboBox;
+            if (input.SelectedItem == null)
+                return;
             if (input.SelectedItem != null && input.SelectedItem.ToString() != "Create New Order")
             {
                 CustomerInfo.SetSeriesId(dgvBefArrivalDate.Rows[dgvBefArrivalDate.CurrentCell.RowIndex].Cells[0].Value.ToString());
@@ -801,6 +804,8 @@ namespace QuariRel
         private void comboBox_SelectedIndexChangedAvlInStock(object sender, EventArgs e)
         {
             var input = sender as ComboBox;
+            if (input.SelectedItem == null)
+                return;
             if (input.SelectedItem != null && input.SelectedItem.ToString() != "Create New Order")
             {
                 CustomerInfo.SetSeriesId(dgvAvlInStock.Rows[dgvAvlInStock.CurrentCell.RowIndex].Cells[0].Value.ToString());
