@@ -119,7 +119,7 @@ namespace QuariRel
                             poName = RemoveSpecial(descriptions[9]);
 
                             // A new SQLCtrl is created for every file line, so each line runs its
-                            // own query.
+                            // own query; its connection is closed once the rows are read.
                             SQLCtrl sqlc = new SQLCtrl(false, false, 1);
 
 
@@ -287,6 +287,7 @@ namespace QuariRel
                                                                                                                                         ,true
                                                                                                                                         ,0});
                             }
+                            sqlc.Close();
                         }
 
                         else
