@@ -1382,7 +1382,7 @@ namespace QuariRel
                                                         daSQL.AddParam(cost, "@Cost", SqlDbType.NVarChar);
                                                         daSQL.AddParam(price, "@Price1", SqlDbType.NVarChar);
                                                         daSQL.AddParam(GCID_SkuVariantResponse[itemIndex].product_variant[subItem]._id, "@GCID", SqlDbType.NVarChar);
-                                                        daSQL.AddParam(subSku, "@Sku", SqlDbType.NVarChar);
+                                                        daSQL.AddParam(nsku, "@Sku", SqlDbType.NVarChar);
 
                                                         daSQL.ExecuteNonQuery(@"UPDATE [dbo].[Skus]
                                                    SET 
