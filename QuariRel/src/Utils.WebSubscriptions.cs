@@ -84,8 +84,8 @@ namespace QuariRel
                             {
                                 // The reply text is read as a UserSubscriptionResponse. A
                                 // malformed reply, or any exception from the per-item work below,
-                                // lands in the empty catch at the end and stops the remaining
-                                // items without anything being logged.
+                                // lands in the catch at the end, which logs it; the remaining
+                                // items are left for the next pass.
                                 var data = JsonConvert.DeserializeObject<UserSubscriptionResponse>(response.Result.ToString());
                                 // When success is false, every returned item is ignored.
                                 if (data.success)
@@ -414,8 +414,9 @@ namespace QuariRel
                                     }
                                 }
                             }
-                            catch
+                            catch (Exception ex)
                             {
+                                HelperMethods.addActionLog("Utils CreteWooCommerceOrders Error: " + ex.Message);
                             }
                         }
                     }
