@@ -353,7 +353,7 @@ namespace QuariRel
 
                     // For each grid row, the SKUs of the set are read again, and each one gets
                     // that row's short, damaged and over-shipped counts. Each update runs on its
-                    // own SQLCtrl, filtered by set ID and SKU.
+                    // own SQLCtrl, filtered by set ID and SKU, and closes its connection.
                     for (int int_updateDamagedQtyInInventoryOrderReceiving = 0; int_updateDamagedQtyInInventoryOrderReceiving < dgvRecEntryWeeklyInv.Rows.Count; int_updateDamagedQtyInInventoryOrderReceiving++)
                     {
 
@@ -369,6 +369,7 @@ namespace QuariRel
                             sqlDmg.AddParam(CustomControls.HelperMethods.ConvertToDecimal(dgvRecEntryWeeklyInv.Rows[int_updateDamagedQtyInInventoryOrderReceiving].Cells["ColumnREWIDamaged"].Value), "@QtyDamaged", SqlDbType.Decimal);
                             sqlDmg.AddParam(CustomControls.HelperMethods.ConvertToDecimal(dgvRecEntryWeeklyInv.Rows[int_updateDamagedQtyInInventoryOrderReceiving].Cells["ColumnREWIOverShip"].Value), "@QtyOver", SqlDbType.Decimal);
                             sqlDmg.ExecuteNonQuery("update InventoryOrderReceiving set QtyShort =@QtyShort,QtyDamaged =@QtyDamaged,QtyOver =@QtyOver where InventoryOrderReceivingSetID=@InventoryOrderReceivingSetID AND Sku = @SKU");
+                            sqlDmg.Close();
                         }
 
                     }
