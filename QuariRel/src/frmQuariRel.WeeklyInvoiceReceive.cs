@@ -113,6 +113,7 @@ namespace QuariRel
                     this.InventoryOrderID = CustomControls.HelperMethods.ConvertToInt(sql.sqlReader["InventoryOrderID"]);
                     this.InventoryOrderStoreID = CustomControls.HelperMethods.ConvertToInt(sql.sqlReader["StoreID"]);
                 }
+                sql.Close();
             }
 
 
