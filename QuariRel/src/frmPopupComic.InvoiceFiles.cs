@@ -617,11 +617,11 @@ namespace QuariRel
                     // The total in cell 5 is the quantity in cell 2 times the cost in cell 3
                     // rounded to two places, then rounded again. Setting it raises this handler
                     // for column 5, which matches neither name, so the handler does not repeat.
-                    dgvReconcileInvoice.Rows[e.RowIndex].Cells[5].Value = Math.Round((Convert.ToInt32(RemoveSpecial(dgvReconcileInvoice.Rows[e.RowIndex].Cells[2].Value.ToString())) * Math.Round(Convert.ToDecimal(RemoveSpecial(dgvReconcileInvoice.Rows[e.RowIndex].Cells[3].Value.ToString())), 2)), 2);
+                    dgvReconcileInvoice.Rows[e.RowIndex].Cells[5].Value = Math.Round((HelperMethods.ConvertToInt(RemoveSpecial(dgvReconcileInvoice.Rows[e.RowIndex].Cells[2].Value.ToString())) * Math.Round(HelperMethods.ConvertToDecimal(RemoveSpecial(dgvReconcileInvoice.Rows[e.RowIndex].Cells[3].Value.ToString())), 2)), 2);
                     // The edited values are copied into the list entry at the same index, and
                     // SaveData later reads them from there.
-                    _ReconCileGridEntity[e.RowIndex].Qty = Convert.ToInt32(RemoveSpecial(dgvReconcileInvoice.Rows[e.RowIndex].Cells[2].Value.ToString()));
-                    _ReconCileGridEntity[e.RowIndex].Cost = (Math.Round(Convert.ToDecimal(RemoveSpecial(dgvReconcileInvoice.Rows[e.RowIndex].Cells[3].Value.ToString())), 2)).ToString();
+                    _ReconCileGridEntity[e.RowIndex].Qty = HelperMethods.ConvertToInt(RemoveSpecial(dgvReconcileInvoice.Rows[e.RowIndex].Cells[2].Value.ToString()));
+                    _ReconCileGridEntity[e.RowIndex].Cost = (Math.Round(HelperMethods.ConvertToDecimal(RemoveSpecial(dgvReconcileInvoice.Rows[e.RowIndex].Cells[3].Value.ToString())), 2)).ToString();
                     _ReconCileGridEntity[e.RowIndex].TotalCost = dgvReconcileInvoice.Rows[e.RowIndex].Cells[5].Value.ToString();
 
                 }

@@ -289,6 +289,9 @@ namespace POS.Tests.PopupComic
             Tab("Reconcile Invoice");
             var grid = Get<DataGridView>("dgvReconcileInvoice");
             Assert.Equal(new[] { "JAN241", "Batman #1", "2", "1.50" }, Cells(grid.Rows[0]).Take(4));
+            // A cleared cost cell counts as 0.
+            grid.Rows[0].Cells[3].Value = DBNull.Value;
+            Assert.Equal("0", grid.Rows[0].Cells[5].Value);
             Press("btnRecoInvCheckAll");
             Assert.True((bool)grid.Rows[0].Cells[14].Value);
             db.ClearLog();
