@@ -130,10 +130,9 @@ namespace QuariRel
                             }
                         }
                     }
-                    // Drops entries whose display text repeats, keeping the first key met: two
-                    // customers both shown as "L, F" with IDs 12 and 40 leave only 12 when 12 was
-                    // read first, so the other cannot be picked from the list.
-                    Dictionary<int, string> result = customerList.GroupBy(s => s.Value).Select(g => g.First()).ToDictionary(kvp => kvp.Key, kvp => kvp.Value);
+                    // Every customer keeps an entry, also when two share a name, so that each one's
+                    // records can be filtered.
+                    Dictionary<int, string> result = customerList.ToDictionary(kvp => kvp.Key, kvp => kvp.Value);
                     // A BindingSource over a Dictionary exposes KeyValuePair items, which is why
                     // DisplayMember and ValueMember are Value and Key.
                     cbCustomers.DataSource = new BindingSource(result, null);
@@ -384,9 +383,8 @@ namespace QuariRel
                 using (frmVariantMaintancePopup frm = new frmVariantMaintancePopup())
                 {
                     HelperMethods.re_locate(frm, 5, 94);
-                    // The customer ID and store ID cells are parsed with Convert.ToInt32, so a
-                    // blank value there throws, and this handler has no catch.
-                    frm.loadSelectedData(dgvVariantMgtMainGrid.Rows[e.RowIndex].Cells["dgvVariantMgtMainGridId"].Value.ToString(), Convert.ToInt32(dgvVariantMgtMainGrid.Rows[e.RowIndex].Cells["dgvVariantMgtMainGridCustomerId"].Value.ToString()), Convert.ToInt32(dgvVariantMgtMainGrid.Rows[e.RowIndex].Cells["dgvVariantMgtMainGridCustomerStoreId"].Value.ToString()), dgvVariantMgtMainGrid.Rows[e.RowIndex].Cells["dgvVariantMgtMainSeriesCode"].Value.ToString(), dgvVariantMgtMainGrid.Rows[e.RowIndex].Cells["dgvVariantMgtMainGridDescription"].Value.ToString(), Convert.ToBoolean(true), Convert.ToBoolean(true), Convert.ToBoolean(true), "Variant Management");
+                    // A blank customer ID or store ID (NULL in the database) is passed as 0.
+                    frm.loadSelectedData(dgvVariantMgtMainGrid.Rows[e.RowIndex].Cells["dgvVariantMgtMainGridId"].Value.ToString(), HelperMethods.ConvertToInt(dgvVariantMgtMainGrid.Rows[e.RowIndex].Cells["dgvVariantMgtMainGridCustomerId"].Value.ToString()), HelperMethods.ConvertToInt(dgvVariantMgtMainGrid.Rows[e.RowIndex].Cells["dgvVariantMgtMainGridCustomerStoreId"].Value.ToString()), dgvVariantMgtMainGrid.Rows[e.RowIndex].Cells["dgvVariantMgtMainSeriesCode"].Value.ToString(), dgvVariantMgtMainGrid.Rows[e.RowIndex].Cells["dgvVariantMgtMainGridDescription"].Value.ToString(), Convert.ToBoolean(true), Convert.ToBoolean(true), Convert.ToBoolean(true), "Variant Management");
                     frm.ShowDialog();
                 }
                 // Reloads with the current filters so that changes made in the popup show in the

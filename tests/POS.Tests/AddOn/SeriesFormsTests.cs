@@ -157,10 +157,10 @@ namespace POS.Tests.AddOn
         [Fact]
         public void VariantManagement_ListsTheVariantsOfTheChosenCustomer()
         {
-            Data("db_GetAllCustomers.json", Rows("CustomerID, FirstName, LastName, Email", "['7', 'Ann', 'Lee', 'ann@shop.test']"));
+            Data("db_GetAllCustomers.json", Rows("CustomerID, FirstName, LastName, Email", "['7', 'Ann', 'Lee', 'ann@shop.test']", "['9', 'Ann', 'Lee', 'ann.lee@shop.test']"));
             Data("db_GetSeriesCodeList.json", Rows("SeriesCode, Description", "['SPIDEY', 'Spider']"));
             Data("db_GetVariantdData.json", Rows("rowguid, SeriesCode, MainCvr:int, StdVar:int, CardVar:int, PostSubIssue:int, VariantNumber, variantType, CustomerName, CustomerID, StoreID, Sku, Description, variantIssueNumber, Qty:int",
-                "['r1', 'SPIDEY', 1, 0, 0, 0, 'B', 'standard', 'Lee, Ann', '7', '2', 'SPIDEY1B', 'Spider #1 B', '1', 2]", "['r2', 'SPIDEY', 1, 0, 0, 0, 'C', 'cardstock', 'Lee, Ann', '7', '2', 'SPIDEY1C', 'Spider #1 C', '1', null]"));
+                "['6f1c1d2e-0000-4000-8000-000000000011', 'SPIDEY', 1, 0, 0, 0, 'B', 'standard', 'Lee, Ann', '7', null, 'SPIDEY1B', 'Spider #1 B', '1', 2]", "['r2', 'SPIDEY', 1, 0, 0, 0, 'C', 'cardstock', 'Lee, Ann', '7', '2', 'SPIDEY1C', 'Spider #1 C', '1', null]"));
             using (User<Form>())
             using (var variants = new frmVariantManagement())
             {
@@ -169,8 +169,15 @@ namespace POS.Tests.AddOn
                 ((ComboBox)variants.Controls.Find("cbCustomers", true)[0]).SelectedIndex = 1;
                 Assert.Equal(new[] { "SPIDEY1B", "SPIDEY1C" }, Grid(variants, "dgvVariantMgtMainGrid").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["dgvVariantMgtMainGridSKU"].Value));
                 Assert.Equal("2", variants.Controls.Find("lblQtyOrd", true)[0].Text);
+                // Both customers named "Lee, Ann" can be chosen.
+                Assert.Equal(3, ((ComboBox)variants.Controls.Find("cbCustomers", true)[0]).Items.Count);
+                // Edit on a row whose store is NULL opens the variant popup for that line.
+                var grid = Grid(variants, "dgvVariantMgtMainGrid");
+                typeof(DataGridView).GetMethod("OnCellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns["dgvVariantMgtMainGridEdit"].Index, 0) });
+                Assert.Contains("@rowguid = 6f1c1d2e-0000-4000-8000-000000000011", Calls());
             }
-            Assert.Equal("7/0", string.Join(" ", Sent("db_GetVariantdData").Select(c => c["@CustomerId"] + "/" + c["@SeriesCode"])));
+            Assert.Equal("7/0 7/0", string.Join(" ", Sent("db_GetVariantdData").Select(c => c["@CustomerId"] + "/" + c["@SeriesCode"])));
         }
 
         [Fact]
